@@ -10,7 +10,6 @@
 using System;
 using System.IO;
 using Com.Objsys.Asn1.Runtime;
-using GeoAPI;
 namespace DSRC {
 /// <summary>
 /// Field order here is the wire order. The presence of the two optional fields is signalled by bits

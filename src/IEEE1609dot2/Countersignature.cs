@@ -32,7 +32,7 @@ public class Countersignature : Ieee1609Dot2Data
 	{
 	}
 
-	public override string AsnTypeName
+	public new string AsnTypeName
 	{
 		get{ return "Countersignature"; }
 	}

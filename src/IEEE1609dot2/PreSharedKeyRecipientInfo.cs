@@ -11,7 +11,7 @@ using IEEE1609dot2BaseTypes;
 namespace IEEE1609dot2 {
 public class PreSharedKeyRecipientInfo : HashedId8 {
 
-  public override string AsnTypeName {
+  public new string AsnTypeName {
     get { return "PreSharedKeyRecipientInfo";}
   }
 

@@ -24,7 +24,7 @@ public class UnknownLatitude : NinetyDegreeInt
 	{
 	}
 
-	public override string AsnTypeName
+	public new string AsnTypeName
 	{
 		get{ return "UnknownLatitude"; }
 	}

@@ -24,7 +24,7 @@ public class UnknownLongitude : OneEightyDegreeInt
 	{
 	}
 
-	public override string AsnTypeName
+	public new string AsnTypeName
 	{
 		get{ return "UnknownLongitude"; }
 	}
