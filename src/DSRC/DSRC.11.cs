@@ -433,7 +433,7 @@ namespace DSRC
 						if (array[num2])
 						{
 							base.Context.EventDispatcher.StartElement("...", -1);
-							extElem1.DecodeOpenType(buffer, decodeValue: true, num3++);
+							extElem1.DecodeOpenType(buffer, true, num3++);
 							base.Context.EventDispatcher.EndElement("...", -1);
 						}
 						else

@@ -224,7 +224,7 @@ namespace DSRC
 						if (extensionBits[extensionIndex])
 						{
 							buffer.Context.EventDispatcher.StartElement("...", -1);
-							extElem1.DecodeOpenType(buffer, islenDecoded: true, openTypeIndex++);
+							extElem1.DecodeOpenType(buffer, true, openTypeIndex++);
 							buffer.Context.EventDispatcher.EndElement("...", -1);
 						}
 						else

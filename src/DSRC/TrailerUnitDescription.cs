@@ -12,7 +12,6 @@ using System.IO;
 
 namespace DSRC
 {
-	using _DSRCValues=_DSRCValues;
 	
 	//-----------------------------------------------------------
 	public class TrailerUnitDescription : Asn1Seq

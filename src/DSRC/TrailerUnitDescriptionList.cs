@@ -9,7 +9,6 @@ using System.IO;
 
 namespace DSRC
 {
-	using _DSRCValues=_DSRCValues;
 	
 	//-----------------------------------------------------------
 	public class TrailerUnitDescriptionList : Asn1SeqOf

@@ -7,7 +7,6 @@ using Com.Objsys.Asn1.Runtime;
 
 namespace DSRC
 {
-	using _DSRCValues=_DSRCValues;
 	
 	//-----------------------------------------------------------
 	public class TrailerWeight : Asn1Integer

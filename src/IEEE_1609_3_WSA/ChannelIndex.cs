@@ -10,7 +10,6 @@ using Com.Objsys.Asn1.Runtime;
 
 namespace IEEE_1609_3_WSA
 {
-using _IEEE_1609_3_WSAValues = IEEE_1609_3_WSA._IEEE_1609_3_WSAValues;
 
 /**********************************************************************
  * 

@@ -15,7 +15,6 @@ using Com.Objsys.Asn1.Runtime;
 
 namespace IEEE_1609_3_WSA
 {
-using _IEEE_1609_3_WSAValues = IEEE_1609_3_WSA._IEEE_1609_3_WSAValues;
 
 using ChannelNumber80211 = IEEE_1609_3_WEE.ChannelNumber80211;
 

@@ -12,7 +12,6 @@ using Com.Objsys.Asn1.Runtime;
 
 namespace IEEE_1609_3_WSM
 {
-using _IEEE_1609_3_WSMValues = IEEE_1609_3_WSM._IEEE_1609_3_WSMValues;
 
 /**********************************************************************
  * 
