@@ -1,0 +1,485 @@
+/*
+ * Represents a lane node attribute as a closed set of twelve shared instances plus an undefined
+ * one, all built in the static constructor. An encoded value starts with an extension bit. When
+ * the bit is clear, a root index from 0 to 11 follows and maps onto the constants in order. When
+ * it is set, a small number follows and is kept as is. ValueOf turns a number into its shared
+ * instance, Encode reverses the mapping, and ToString and Print give the attribute's name.
+ */
+using Com.Objsys.Asn1.Runtime;
+using System.IO;
+namespace DSRC
+{
+                                public class NodeAttributeXY : Com.Objsys.Asn1.Runtime.Asn1Enumerated
+                                {
+                                /// <summary>
+                                /// Lets generic decoding code get a shared instance in one call by
+                                /// chaining DecodeEnumValue and ValueOf.
+                                /// </summary>
+                                public class Decoder : Com.Objsys.Asn1.Runtime.Asn1PerDecoder
+                                {
+public Com.Objsys.Asn1.Runtime.Asn1Type Decode (Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer buffer)
+ {
+return NodeAttributeXY.ValueOf(NodeAttributeXY.DecodeEnumValue(buffer));
+}
+}
+    /// <summary>
+    /// Each constant equals its root position, 0 through 11, so for every root member the index and
+    /// the value are the same number.
+    /// </summary>
+    public const int _RESERVED = 0;
+    public const int _STOPLINE = 1;
+    public const int _ROUNDEDCAPSTYLEA = 2;
+    public const int _ROUNDEDCAPSTYLEB = 3;
+    public const int _MERGEPOINT = 4;
+    public const int _DIVERGEPOINT = 5;
+    public const int _DOWNSTREAMSTOPLINE = 6;
+    public const int _DOWNSTREAMSTARTNODE = 7;
+    public const int _CLOSEDTOTRAFFIC = 8;
+    public const int _SAFEISLAND = 9;
+    public const int _CURBPRESENTATSTEPOFF = 10;
+    public const int _HYDRANTPRESENT = 11;
+    /// <summary>
+    /// Value held by the shared instance that ValueOf returns for any number outside 0 to 11.
+    /// </summary>
+    public const int __UNDEFINED = -999;
+    private static NodeAttributeXY _reserved;
+    private static NodeAttributeXY _stopLine;
+    private static NodeAttributeXY _roundedCapStyleA;
+    private static NodeAttributeXY _roundedCapStyleB;
+    private static NodeAttributeXY _mergePoint;
+    private static NodeAttributeXY _divergePoint;
+    private static NodeAttributeXY _downstreamStopLine;
+    private static NodeAttributeXY _downstreamStartNode;
+    private static NodeAttributeXY _closedToTraffic;
+    private static NodeAttributeXY _safeIsland;
+    private static NodeAttributeXY _curbPresentAtStepOff;
+    private static NodeAttributeXY _hydrantPresent;
+    private static NodeAttributeXY __undefined;
+public static readonly NodeAttributeXY.Decoder DECODER;
+/// <summary>
+/// All shared instances exist before any lookup and are never reassigned, so ValueOf returns one
+/// fixed object per value.
+/// </summary>
+static NodeAttributeXY()
+{
+_reserved = new NodeAttributeXY(_RESERVED);
+_stopLine = new NodeAttributeXY(_STOPLINE);
+_roundedCapStyleA = new NodeAttributeXY(_ROUNDEDCAPSTYLEA);
+_roundedCapStyleB = new NodeAttributeXY(_ROUNDEDCAPSTYLEB);
+_mergePoint = new NodeAttributeXY(_MERGEPOINT);
+_divergePoint = new NodeAttributeXY(_DIVERGEPOINT);
+_downstreamStopLine = new NodeAttributeXY(_DOWNSTREAMSTOPLINE);
+_downstreamStartNode = new NodeAttributeXY(_DOWNSTREAMSTARTNODE);
+_closedToTraffic = new NodeAttributeXY(_CLOSEDTOTRAFFIC);
+_safeIsland = new NodeAttributeXY(_SAFEISLAND);
+_curbPresentAtStepOff = new NodeAttributeXY(_CURBPRESENTATSTEPOFF);
+_hydrantPresent = new NodeAttributeXY(_HYDRANTPRESENT);
+__undefined = new NodeAttributeXY(__UNDEFINED);
+DECODER = new NodeAttributeXY.Decoder();
+Com.Objsys.Asn1.Runtime.Asn1Type._SetKey2(_DSRCValues._rtkey);
+ Com.Objsys.Asn1.Runtime.Asn1Type._SetLicLocation(_DSRCValues._licLocation);
+}
+
+/// <summary>
+/// Protected, so callers cannot create new instances and must use ValueOf or the named accessors.
+/// </summary>
+protected NodeAttributeXY (int value_): base(value_)
+{
+}
+public string AsnTypeName
+  {
+    get
+      {
+      return "NodeAttributeXY";
+      }
+  }
+public static new NodeAttributeXY reserved()
+ {
+return _reserved;
+}
+public static new NodeAttributeXY stopLine()
+ {
+return _stopLine;
+}
+public static new NodeAttributeXY roundedCapStyleA()
+ {
+return _roundedCapStyleA;
+}
+public static new NodeAttributeXY roundedCapStyleB()
+ {
+return _roundedCapStyleB;
+}
+public static new NodeAttributeXY mergePoint()
+ {
+return _mergePoint;
+}
+public static new NodeAttributeXY divergePoint()
+ {
+return _divergePoint;
+}
+public static new NodeAttributeXY downstreamStopLine()
+ {
+return _downstreamStopLine;
+}
+public static new NodeAttributeXY downstreamStartNode()
+ {
+return _downstreamStartNode;
+}
+public static new NodeAttributeXY closedToTraffic()
+ {
+return _closedToTraffic;
+}
+public static new NodeAttributeXY safeIsland()
+ {
+return _safeIsland;
+}
+public static new NodeAttributeXY curbPresentAtStepOff()
+ {
+return _curbPresentAtStepOff;
+}
+public static new NodeAttributeXY hydrantPresent()
+ {
+return _hydrantPresent;
+}
+protected static new NodeAttributeXY __undefined_()
+ {
+return __undefined;
+}
+/// <summary>
+/// Maps 0 to 11 onto the matching shared instance; any other number, for example 12 or -1, gives
+/// the undefined instance holding -999.
+/// </summary>
+public static new NodeAttributeXY ValueOf (int _value)
+ {
+    switch(_value)
+    {
+case _RESERVED :
+{
+return reserved();
+}
+
+case _STOPLINE :
+{
+return stopLine();
+}
+
+case _ROUNDEDCAPSTYLEA :
+{
+return roundedCapStyleA();
+}
+
+case _ROUNDEDCAPSTYLEB :
+{
+return roundedCapStyleB();
+}
+
+case _MERGEPOINT :
+{
+return mergePoint();
+}
+
+case _DIVERGEPOINT :
+{
+return divergePoint();
+}
+
+case _DOWNSTREAMSTOPLINE :
+{
+return downstreamStopLine();
+}
+
+case _DOWNSTREAMSTARTNODE :
+{
+return downstreamStartNode();
+}
+
+case _CLOSEDTOTRAFFIC :
+{
+return closedToTraffic();
+}
+
+case _SAFEISLAND :
+{
+return safeIsland();
+}
+
+case _CURBPRESENTATSTEPOFF :
+{
+return curbPresentAtStepOff();
+}
+
+case _HYDRANTPRESENT :
+{
+return hydrantPresent();
+}
+
+default :
+ {
+return __undefined_();
+}
+    }
+}
+
+public new static int DecodeEnumValue (Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer buffer)
+ {
+int index;
+int enumValue;
+// The leading bit separates extension values from root values and is always read before the number
+// itself.
+if (buffer.DecodeBit("extbit")) {
+// On the extension path the number is returned unchanged, so 14 comes back as 14, and ValueOf
+// would then give the undefined instance.
+index = buffer.DecodeSmallNonNegWholeNumber();
+enumValue = index;
+}
+else {
+// On the root path the index is read with 12 as the bound passed to the runtime, and each of 0 to
+// 11 maps to the constant of the same value. For example, index 9 gives _SAFEISLAND.
+index = (int)buffer.DecodeConsWholeNumber(12);
+switch (index)
+{
+case 0 :
+{
+enumValue = _RESERVED ;
+}
+break;
+case 1 :
+{
+enumValue = _STOPLINE ;
+}
+break;
+case 2 :
+{
+enumValue = _ROUNDEDCAPSTYLEA ;
+}
+break;
+case 3 :
+{
+enumValue = _ROUNDEDCAPSTYLEB ;
+}
+break;
+case 4 :
+{
+enumValue = _MERGEPOINT ;
+}
+break;
+case 5 :
+{
+enumValue = _DIVERGEPOINT ;
+}
+break;
+case 6 :
+{
+enumValue = _DOWNSTREAMSTOPLINE ;
+}
+break;
+case 7 :
+{
+enumValue = _DOWNSTREAMSTARTNODE ;
+}
+break;
+case 8 :
+{
+enumValue = _CLOSEDTOTRAFFIC ;
+}
+break;
+case 9 :
+{
+enumValue = _SAFEISLAND ;
+}
+break;
+case 10 :
+{
+enumValue = _CURBPRESENTATSTEPOFF ;
+}
+break;
+case 11 :
+{
+enumValue = _HYDRANTPRESENT ;
+}
+break;
+default :
+{
+// A root index outside 0 to 11 throws Asn1InvalidEnumException instead of falling back to the
+// undefined instance.
+throw new Asn1InvalidEnumException(index);
+}
+}
+}
+buffer.TypeCode = Asn1Tag.ENUM;
+return enumValue;
+}
+
+public override void Encode (Com.Objsys.Asn1.Runtime.Asn1PerEncodeBuffer buffer)
+{
+int index;
+bool inRoot = false;
+// Each known value turns back into its root index, which equals the value; for example
+// _MERGEPOINT, 4, is written as index 4 with the extension bit clear.
+switch (mValue)
+{
+case _RESERVED :
+{
+index = 0 ;
+}
+break;
+case _STOPLINE :
+{
+index = 1 ;
+}
+break;
+case _ROUNDEDCAPSTYLEA :
+{
+index = 2 ;
+}
+break;
+case _ROUNDEDCAPSTYLEB :
+{
+index = 3 ;
+}
+break;
+case _MERGEPOINT :
+{
+index = 4 ;
+}
+break;
+case _DIVERGEPOINT :
+{
+index = 5 ;
+}
+break;
+case _DOWNSTREAMSTOPLINE :
+{
+index = 6 ;
+}
+break;
+case _DOWNSTREAMSTARTNODE :
+{
+index = 7 ;
+}
+break;
+case _CLOSEDTOTRAFFIC :
+{
+index = 8 ;
+}
+break;
+case _SAFEISLAND :
+{
+index = 9 ;
+}
+break;
+case _CURBPRESENTATSTEPOFF :
+{
+index = _CURBPRESENTATSTEPOFF ;
+}
+break;
+case _HYDRANTPRESENT :
+{
+index = _HYDRANTPRESENT ;
+}
+break;
+default :
+{
+// Any other value sets the extension bit and is written as a small non-negative number instead of
+// a root index.
+index = mValue;
+inRoot = true;
+}
+break;
+}
+buffer.EncodeBit(inRoot,"extbit");
+if (inRoot)
+{
+buffer.EncodeSmallNonNegWholeNumber(index);
+}
+else
+{
+// Root indices use the same bound of 12 that DecodeEnumValue reads with, so a value written here
+// decodes to the same constant.
+buffer.EncodeConsWholeNumber(index, 12);
+}
+}
+public override string ToString ()
+{
+    // Returns the attribute's name for each value from 0 to 11 and UNDEFINED for anything else,
+    // including the undefined instance.
+    switch (mValue)
+    {
+case _RESERVED :
+{
+return "reserved";
+}
+
+case _STOPLINE :
+{
+return "stopLine";
+}
+
+case _ROUNDEDCAPSTYLEA :
+{
+return "roundedCapStyleA";
+}
+
+case _ROUNDEDCAPSTYLEB :
+{
+return "roundedCapStyleB";
+}
+
+case _MERGEPOINT :
+{
+return "mergePoint";
+}
+
+case _DIVERGEPOINT :
+{
+return "divergePoint";
+}
+
+case _DOWNSTREAMSTOPLINE :
+{
+return "downstreamStopLine";
+}
+
+case _DOWNSTREAMSTARTNODE :
+{
+return "downstreamStartNode";
+}
+
+case _CLOSEDTOTRAFFIC :
+{
+return "closedToTraffic";
+}
+
+case _SAFEISLAND :
+{
+return "safeIsland";
+}
+
+case _CURBPRESENTATSTEPOFF :
+{
+return "curbPresentAtStepOff";
+}
+
+case _HYDRANTPRESENT :
+{
+return "hydrantPresent";
+}
+
+default :
+ {
+return "UNDEFINED";
+}
+    }
+}
+
+/// <summary>
+/// Writes one line at the given indent: the label, an equals sign and the name, for example "node =
+/// stopLine" for value 1.
+/// </summary>
+public override void Print (TextWriter _out, string _varName, int _level)
+ {
+Indent(_out, _level);
+_out.WriteLine(_varName + " = " +  ToString());
+}
+}
+}

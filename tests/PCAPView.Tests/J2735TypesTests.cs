@@ -1,0 +1,52 @@
+// J2735 codec types that the message tests reach only partly: the optional-field presence bitmap
+// of FullPositionVector and the ITIS code that DisabledVehicle narrows to 523..541. The expected
+// octets are worked out by hand from X.691 unaligned PER.
+using System;
+using System.IO;
+using Com.Objsys.Asn1.Runtime;
+using DSRC;
+using Xunit;
+
+namespace PCAPView.Tests
+{
+    public class J2735TypesTests
+    {
+        [Fact]
+        public void PresenceBitsAndNarrowedItisCodeFollowUperAndDecodeBack()
+        {
+            // extbit 0, presence bits utcTime..speedConfidence 00100100, long 32 bits, lat 31 bits,
+            // heading 15 bits, timeConfidence 39 in 6 bits, 3 padding bits.
+            var fpv = new FullPositionVector { long_ = new Longitude(-770656224), lat = new Latitude(389549310),
+                heading = new Heading(12000), timeConfidence = TimeConfidence.ValueOf(39) };
+            Assert.Equal("121EAD450FCCDCF5FE5DC138", Encode(fpv));
+            var back = new FullPositionVector();
+            back.Decode(new Asn1PerDecodeBuffer(Convert.FromHexString("121EAD450FCCDCF5FE5DC138"), false));
+            Assert.Equal(-770656224, back.long_.mValue);
+            Assert.Equal(12000, back.heading.mValue);
+            Assert.Null(back.elevation);
+            Assert.Contains("timeConfidence = time-000-000-000-000-01", Print(back));
+
+            // extbit 0, locationDetails present, 530-523 in 5 bits, GenericLocations root index 13.
+            var dv = new DisabledVehicle(new ITIS.ITIScodes(530), ITIS.GenericLocations.ValueOf(7950));
+            Assert.Equal("4E1A", Encode(dv));
+            var dvBack = new DisabledVehicle();
+            dvBack.Decode(new Asn1PerDecodeBuffer(Convert.FromHexString("4E1A"), false));
+            Assert.Equal(530, dvBack.statusDetails.mValue);
+            Assert.Equal(7950, dvBack.locationDetails.mValue);
+        }
+
+        private static string Encode(Asn1Type t)
+        {
+            var buffer = new Asn1PerEncodeBuffer(false);
+            t.Encode(buffer);
+            return Convert.ToHexString(buffer.MsgCopy);
+        }
+
+        private static string Print(Asn1Type t)
+        {
+            var sw = new StringWriter();
+            t.Print(sw, "v", 0);
+            return sw.ToString();
+        }
+    }
+}
