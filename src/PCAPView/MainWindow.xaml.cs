@@ -727,11 +727,12 @@ namespace PCAPView
 
                         RunI2vEventsInWindow(tNow);
 
-                        // V2V도 좌표를 알 때만 돌립니다(-90, -180은 "없음"으로 처리)
-                        if (lat > -90.0 || lon > -180.0)
+                        // V2V and PVD run only when this packet decoded as a BSM; a failed
+                        // decode leaves lat/lon at 0 and the id as "null".
+                        if (okBsm)
                             RunV2VInWindow(tNow, lat, lon);
 
-                        RunPvdInWindow(tNow, bsmId);
+                        RunPvdInWindow(tNow, okBsm ? bsmId : null);
                     }
 
                     // After the batch, the slider and grid follow the latest packet.

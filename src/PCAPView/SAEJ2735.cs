@@ -107,7 +107,7 @@ namespace PCAPView
                 {
                     foreach (DSRC.PartIIcontent partII in msgContent.partII.elements)
                     {
-                        Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(((DSRC.partII_Value)partII.partII_Value).mValue, false);
+                        Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(partII.partII_Value.mValue, false);
                         // Ids 0, 1 and 2 select the three extension types. Any other id falls to
                         // default and adds nothing to the text.
                         switch (partII.partII_Id.mValue)
@@ -162,7 +162,7 @@ namespace PCAPView
                     // ProbeVehicleData_KOR without looking at a region id. A message carrying
                     // several extensions therefore shows just the first one.
                     DSRC.RegionalExtension ext = (DSRC.RegionalExtension)msgContent.regional.elements[0];
-                    Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(((DSRC.ProbeVehicleData_regExtValue)ext.regExtValue).mValue, false);
+                    Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(ext.regExtValue.mValue, false);
                     ProbeVehicleData_KOR KOR = new ProbeVehicleData_KOR();
                     KOR.Decode(inMsg2);
 
@@ -188,7 +188,7 @@ namespace PCAPView
                     // RoadSideAlert follows the same pattern: the first regional entry is decoded
                     // as RoadSideAlert_KOR and its print is appended after the base message text.
                     DSRC.RegionalExtension ext = (DSRC.RegionalExtension)msgContent.regional.elements[0];
-                    Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(((DSRC.RoadSideAlert_regExtValue)ext.regExtValue).mValue, false);
+                    Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(ext.regExtValue.mValue, false);
                     RoadSideAlert_KOR KOR = new RoadSideAlert_KOR();
                     KOR.Decode(inMsg2);
 
@@ -225,7 +225,7 @@ namespace PCAPView
                     // decoded as TravelerInformation_KOR and its print is appended after the base
                     // message.
                     DSRC.RegionalExtension ext = (DSRC.RegionalExtension)msgContent.regional.elements[0];
-                    Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(((DSRC.TravelerInformation_regExtValue)ext.regExtValue).mValue, false);
+                    Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(ext.regExtValue.mValue, false);
                     TravelerInformation_KOR KOR = new TravelerInformation_KOR();
                     KOR.Decode(inMsg2);
 
@@ -685,7 +685,7 @@ namespace PCAPView
                                 // Each part II value is a nested encoding and gets its own buffer.
                                 // Entries are handled in order, so a later entry of the same kind
                                 // would overwrite the events or lights text from an earlier one.
-                                Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2_2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(((DSRC.partII_Value)partII.partII_Value).mValue, false);
+                                Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2_2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(partII.partII_Value.mValue, false);
                                 switch (partII.partII_Id.mValue)
                                 {
                                     case 0:
@@ -761,7 +761,7 @@ namespace PCAPView
                         {
                             // Only the entityID choice yields an id. A probe identified any other
                             // way leaves id as "null".
-                            if (PVDmsg.probeID.id.ChoiceID == DSRC.VehicleIDChoice.entityID_chosen)
+                            if (PVDmsg.probeID.id.ChoiceID == DSRC.VehicleID._ENTITYID)
                             {
                                 DSRC.TemporaryID TempVehicleID = (DSRC.TemporaryID)PVDmsg.probeID.id.GetElement();
                                 id = TempVehicleID.ToString();
@@ -774,7 +774,7 @@ namespace PCAPView
                             // Only the first regional entry is used, and it is decoded as
                             // ProbeVehicleData_KOR without checking a region id.
                             DSRC.RegionalExtension ext = (DSRC.RegionalExtension)PVDmsg.regional.elements[0];
-                            Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2_KOR = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(((DSRC.ProbeVehicleData_regExtValue)ext.regExtValue).mValue, false);
+                            Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2_KOR = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(ext.regExtValue.mValue, false);
                             ProbeVehicleData_KOR KOR = new ProbeVehicleData_KOR();
                             KOR.Decode(inMsg2_KOR);
 
@@ -854,7 +854,7 @@ namespace PCAPView
                         if (RSAmsg.regional != null)
                         {
                             DSRC.RegionalExtension ext = (DSRC.RegionalExtension)RSAmsg.regional.elements[0];
-                            Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2_KOR = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(((DSRC.RoadSideAlert_regExtValue)ext.regExtValue).mValue, false);
+                            Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2_KOR = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(ext.regExtValue.mValue, false);
                             RoadSideAlert_KOR KOR = new RoadSideAlert_KOR();
                             KOR.Decode(inMsg2_KOR);
 
@@ -909,7 +909,7 @@ namespace PCAPView
                             // The first regional entry is decoded and printed only, and none of
                             // its fields feed id, itiscode or log.
                             DSRC.RegionalExtension ext = (DSRC.RegionalExtension)TIMmsg.regional.elements[0];
-                            Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2_KOR = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(((DSRC.TravelerInformation_regExtValue)ext.regExtValue).mValue, false);
+                            Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2_KOR = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(ext.regExtValue.mValue, false);
                             TravelerInformation_KOR KOR = new TravelerInformation_KOR();
                             KOR.Decode(inMsg2_KOR);
 
@@ -934,41 +934,41 @@ namespace PCAPView
                         // Select item of word content choice
                         switch (contentChoiceID)
                         {
-                            case DSRC.ConditionType.itis_chosen:
+                            case DSRC.TravelerDataFrame_content._ADVISORY:
                                 ITIS.ITIScodesAndText msgItisA = (ITIS.ITIScodesAndText)itemsFirst.content.GetElement();
-                                if (msgItisA.elements[0] != null && msgItisA.elements[0].item.ChoiceID == ITIS.TextItemMemberTypeChoice.itisCodes_chosen)
+                                if (msgItisA.elements[0] != null && msgItisA.elements[0].item.ChoiceID == ITIS.ITIScodesAndText_element_item._ITIS)
                                 {
                                     ITIS.ITIScodes text = (ITIS.ITIScodes)msgItisA.elements[0].item.GetElement();
                                     itiscode = text.ToString();
                                 }
                                 break;
-                            case DSRC.ConditionType.workZone_chosen:
+                            case DSRC.TravelerDataFrame_content._WORKZONE:
                                 DSRC.WorkZone msgWorkZone = (DSRC.WorkZone)itemsFirst.content.GetElement();
-                                if (msgWorkZone.elements[0] != null && msgWorkZone.elements[0].item.ChoiceID == ITIS.TextItemMemberTypeChoice.itisCodes_chosen)
+                                if (msgWorkZone.elements[0] != null && msgWorkZone.elements[0].item.ChoiceID == ITIS.ITIScodesAndText_element_item._ITIS)
                                 {
                                     ITIS.ITIScodes text = (ITIS.ITIScodes)msgWorkZone.elements[0].item.GetElement();
                                     itiscode = text.ToString();
                                 }
                                 break;
-                            case DSRC.ConditionType.genericSign_chosen:
+                            case DSRC.TravelerDataFrame_content._GENERICSIGN:
                                 DSRC.GenericSignage msgGenericSignage = (DSRC.GenericSignage)itemsFirst.content.GetElement();
-                                if (msgGenericSignage.elements[0] != null && msgGenericSignage.elements[0].item.ChoiceID == ITIS.TextItemMemberTypeChoice.itisCodes_chosen)
+                                if (msgGenericSignage.elements[0] != null && msgGenericSignage.elements[0].item.ChoiceID == ITIS.ITIScodesAndText_element_item._ITIS)
                                 {
                                     ITIS.ITIScodes text = (ITIS.ITIScodes)msgGenericSignage.elements[0].item.GetElement();
                                     itiscode = text.ToString();
                                 }
                                 break;
-                            case DSRC.ConditionType.speedLimit_chosen:
+                            case DSRC.TravelerDataFrame_content._SPEEDLIMIT:
                                 DSRC.SpeedLimit msgSpeedLimit = (DSRC.SpeedLimit)itemsFirst.content.GetElement();
-                                if (msgSpeedLimit.elements[0] != null && msgSpeedLimit.elements[0].item.ChoiceID == ITIS.TextItemMemberTypeChoice.itisCodes_chosen)
+                                if (msgSpeedLimit.elements[0] != null && msgSpeedLimit.elements[0].item.ChoiceID == ITIS.ITIScodesAndText_element_item._ITIS)
                                 {
                                     ITIS.ITIScodes text = (ITIS.ITIScodes)msgSpeedLimit.elements[0].item.GetElement();
                                     itiscode = text.ToString();
                                 }
                                 break;
-                            case DSRC.ConditionType.exitService_chosen:
+                            case DSRC.TravelerDataFrame_content._EXITSERVICE:
                                 DSRC.ExitService msgExitService = (DSRC.ExitService)itemsFirst.content.GetElement();
-                                if (msgExitService.elements[0] != null && msgExitService.elements[0].item.ChoiceID == ITIS.TextItemMemberTypeChoice.itisCodes_chosen)
+                                if (msgExitService.elements[0] != null && msgExitService.elements[0].item.ChoiceID == ITIS.ITIScodesAndText_element_item._ITIS)
                                 {
                                     ITIS.ITIScodes text = (ITIS.ITIScodes)msgExitService.elements[0].item.GetElement();
                                     itiscode = text.ToString();
@@ -1189,11 +1189,11 @@ namespace PCAPView
 
                 // data from Lane type: Vehicle or Computed
                 // Vehicle Lane
-                if (lane.laneAttributes.laneType.ChoiceID == DSRC.LaneTypeAttributesChoice.vehicle_chosen)
+                if (lane.laneAttributes.laneType.ChoiceID == DSRC.LaneTypeAttributes._VEHICLE)
                 {
                     // Only lanes with an explicit node list get coordinates here. Computed lanes
                     // wait for the second pass.
-                    if (lane.nodeList.ChoiceID == DSRC.LaneListChoice.nodes_chosen)
+                    if (lane.nodeList.ChoiceID == DSRC.NodeListXY._NODES)
                     {
                         DSRC.NodeSetXY nodeList = (DSRC.NodeSetXY)lane.nodeList.GetElement();
 
@@ -1210,7 +1210,7 @@ namespace PCAPView
                                 // The XY choices differ only in field width. Each reads x and y in
                                 // centimetres and divides by 100; for example, x 250 and y -100
                                 // become 2.5 and -1.0.
-                                if (node.delta.ChoiceID == DSRC.NodeOffsetPointXYChoice.node_XY1_chosen)
+                                if (node.delta.ChoiceID == DSRC.NodeOffsetPointXY._NODE_XY1)
                                 {
                                     DSRC.Node_XY_20b pos = (DSRC.Node_XY_20b)node.delta.GetElement();
                                     dX = (int)pos.x.mValue;
@@ -1232,7 +1232,7 @@ namespace PCAPView
                                         mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / (double)100, dY / (double)100);
                                     }
                                 }
-                                else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXYChoice.node_XY2_chosen)
+                                else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXY._NODE_XY2)
                                 {
                                     DSRC.Node_XY_22b pos = (DSRC.Node_XY_22b)node.delta.GetElement();
                                     dX = (int)pos.x.mValue;
@@ -1250,7 +1250,7 @@ namespace PCAPView
                                         mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / (double)100, dY / (double)100);
                                     }
                                 }
-                                else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXYChoice.node_XY3_chosen)
+                                else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXY._NODE_XY3)
                                 {
                                     DSRC.Node_XY_24b pos = (DSRC.Node_XY_24b)node.delta.GetElement();
                                     dX = (int)pos.x.mValue;
@@ -1267,7 +1267,7 @@ namespace PCAPView
                                         mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / (double)100, dY / (double)100);
                                     }
                                 }
-                                else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXYChoice.node_XY4_chosen)
+                                else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXY._NODE_XY4)
                                 {
                                     DSRC.Node_XY_26b pos = (DSRC.Node_XY_26b)node.delta.GetElement();
                                     dX = (int)pos.x.mValue;
@@ -1284,7 +1284,7 @@ namespace PCAPView
                                         mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / (double)100, dY / (double)100);
                                     }
                                 }
-                                else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXYChoice.node_XY5_chosen)
+                                else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXY._NODE_XY5)
                                 {
                                     DSRC.Node_XY_28b pos = (DSRC.Node_XY_28b)node.delta.GetElement();
                                     dX = (int)pos.x.mValue;
@@ -1301,13 +1301,13 @@ namespace PCAPView
                                         mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / (double)100, dY / (double)100);
                                     }
                                 }
-                                else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXYChoice.node_XY6_chosen)
+                                else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXY._NODE_XY6)
                                 {
                                     DSRC.Node_XY_32b pos = (DSRC.Node_XY_32b)node.delta.GetElement();
                                     dX = (int)pos.x.mValue;
                                     dY = (int)pos.y.mValue;
-                                    if (dX == -8192) dX = 0;
-                                    if (dY == -8192) dY = 0;
+                                    if (dX == -32768) dX = 0;
+                                    if (dY == -32768) dY = 0;
                                     if (j == 0)
                                     {
                                         mapCoordline[i][j] = Coordinate.AddXYDistance(igRefPoint, dX / (double)100, dY / (double)100);
@@ -1317,7 +1317,7 @@ namespace PCAPView
                                         mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / (double)100, dY / (double)100);
                                     }
                                 }
-                                else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXYChoice.node_LatLon_chosen)
+                                else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXY._NODE_LATLON)
                                 {
                                     // A lat/lon node is an absolute position in 1e-7 degrees and
                                     // ignores the reference point. Any XY node after it chains
@@ -1341,7 +1341,7 @@ namespace PCAPView
                 // lane that appears later in laneSet, and that lane's nodes must already exist.
                 DSRC.GenericLane refLane = ig.laneSet.elements[i];
                 // single Computed Lane
-                if (refLane.nodeList.ChoiceID == DSRC.LaneListChoice.computed_chosen)
+                if (refLane.nodeList.ChoiceID == DSRC.NodeListXY._COMPUTED)
                 {
                     DSRC.ComputedLane compLane = (DSRC.ComputedLane)refLane.nodeList.GetElement();
                     int pntIndex = -1;
@@ -1362,22 +1362,22 @@ namespace PCAPView
                         // is set.
                         dX = 0;
                         dY = 0;
-                        if (compLane.offsetXaxis.ChoiceID == DSRC.ComputedLaneOffsetXaxisChoice.small_chosen)
+                        if (compLane.offsetXaxis.ChoiceID == DSRC.ComputedLane_offsetXaxis._SMALL)
                         {
                             dX = (int)((DSRC.DrivenLineOffsetSm)compLane.offsetXaxis.GetElement()).mValue;
                         }
 
-                        if (compLane.offsetXaxis.ChoiceID == DSRC.ComputedLaneOffsetXaxisChoice.large_chosen)
+                        if (compLane.offsetXaxis.ChoiceID == DSRC.ComputedLane_offsetXaxis._LARGE)
                         {
                             dX = (int)((DSRC.DrivenLineOffsetLg)compLane.offsetXaxis.GetElement()).mValue;
                         }
 
-                        if (compLane.offsetYaxis.ChoiceID == DSRC.ComputedLaneOffsetYaxisChoice.small_chosen)
+                        if (compLane.offsetYaxis.ChoiceID == DSRC.ComputedLane_offsetYaxis._SMALL)
                         {
                             dY = (int)((DSRC.DrivenLineOffsetSm)compLane.offsetYaxis.GetElement()).mValue;
                         }
 
-                        if (compLane.offsetYaxis.ChoiceID == DSRC.ComputedLaneOffsetYaxisChoice.large_chosen)
+                        if (compLane.offsetYaxis.ChoiceID == DSRC.ComputedLane_offsetYaxis._LARGE)
                         {
                             dY = (int)((DSRC.DrivenLineOffsetLg)compLane.offsetYaxis.GetElement()).mValue;
                         }
@@ -1430,9 +1430,9 @@ namespace PCAPView
                 laneId[i] = lane.laneID.mValue.ToString();
                 dirAttr[i] = Util.ReversByte(lane.laneAttributes.directionalUse.mValue[0]);
 
-                if (lane.laneAttributes.laneType.ChoiceID == DSRC.LaneTypeAttributesChoice.vehicle_chosen)
+                if (lane.laneAttributes.laneType.ChoiceID == DSRC.LaneTypeAttributes._VEHICLE)
                 {
-                    if (lane.nodeList.ChoiceID == DSRC.LaneListChoice.nodes_chosen)
+                    if (lane.nodeList.ChoiceID == DSRC.NodeListXY._NODES)
                     {
                         DSRC.NodeSetXY nodeList = (DSRC.NodeSetXY)lane.nodeList.GetElement();
 
@@ -1445,7 +1445,7 @@ namespace PCAPView
                             for (int j = 0; j < numNode; j++)
                             {
                                 DSRC.NodeXY node = nodeList.elements[j];
-                                if (node.delta.ChoiceID == DSRC.NodeOffsetPointXYChoice.node_XY1_chosen)
+                                if (node.delta.ChoiceID == DSRC.NodeOffsetPointXY._NODE_XY1)
                                 {
                                     DSRC.Node_XY_20b pos = (DSRC.Node_XY_20b)node.delta.GetElement();
                                     dX = (int)pos.x.mValue;
@@ -1461,7 +1461,7 @@ namespace PCAPView
                                         mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / (double)100, dY / (double)100);
                                     }
                                 }
-                                else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXYChoice.node_XY2_chosen)
+                                else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXY._NODE_XY2)
                                 {
                                     DSRC.Node_XY_22b pos = (DSRC.Node_XY_22b)node.delta.GetElement();
                                     dX = (int)pos.x.mValue;
@@ -1477,7 +1477,7 @@ namespace PCAPView
                                         mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / (double)100, dY / (double)100);
                                     }
                                 }
-                                else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXYChoice.node_XY3_chosen)
+                                else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXY._NODE_XY3)
                                 {
                                     DSRC.Node_XY_24b pos = (DSRC.Node_XY_24b)node.delta.GetElement();
                                     dX = (int)pos.x.mValue;
@@ -1493,7 +1493,7 @@ namespace PCAPView
                                         mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / (double)100, dY / (double)100);
                                     }
                                 }
-                                else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXYChoice.node_XY4_chosen)
+                                else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXY._NODE_XY4)
                                 {
                                     DSRC.Node_XY_26b pos = (DSRC.Node_XY_26b)node.delta.GetElement();
                                     dX = (int)pos.x.mValue;
@@ -1509,7 +1509,7 @@ namespace PCAPView
                                         mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / (double)100, dY / (double)100);
                                     }
                                 }
-                                else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXYChoice.node_XY5_chosen)
+                                else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXY._NODE_XY5)
                                 {
                                     DSRC.Node_XY_28b pos = (DSRC.Node_XY_28b)node.delta.GetElement();
                                     dX = (int)pos.x.mValue;
@@ -1525,13 +1525,13 @@ namespace PCAPView
                                         mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / (double)100, dY / (double)100);
                                     }
                                 }
-                                else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXYChoice.node_XY6_chosen)
+                                else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXY._NODE_XY6)
                                 {
                                     DSRC.Node_XY_32b pos = (DSRC.Node_XY_32b)node.delta.GetElement();
                                     dX = (int)pos.x.mValue;
                                     dY = (int)pos.y.mValue;
-                                    if (dX == -8192) dX = 0;
-                                    if (dY == -8192) dY = 0;
+                                    if (dX == -32768) dX = 0;
+                                    if (dY == -32768) dY = 0;
                                     if (j == 0)
                                     {
                                         mapCoordline[i][j] = Coordinate.AddXYDistance(igRefPoint, dX / (double)100, dY / (double)100);
@@ -1541,7 +1541,7 @@ namespace PCAPView
                                         mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / (double)100, dY / (double)100);
                                     }
                                 }
-                                else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXYChoice.node_LatLon_chosen)
+                                else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXY._NODE_LATLON)
                                 {
                                     // An absolute lat/lon node here also ignores the segment
                                     // reference point.
@@ -1562,7 +1562,7 @@ namespace PCAPView
                 // Pass two runs only after every node-listed lane is filled, so forward references
                 // between lanes resolve.
                 DSRC.GenericLane refLane = roadSegment.roadLaneSet.elements[i];
-                if (refLane.nodeList.ChoiceID == DSRC.LaneListChoice.computed_chosen)
+                if (refLane.nodeList.ChoiceID == DSRC.NodeListXY._COMPUTED)
                 {
                     DSRC.ComputedLane compLane = (DSRC.ComputedLane)refLane.nodeList.GetElement();
                     int pntIndex = -1;
@@ -1580,22 +1580,22 @@ namespace PCAPView
                     {
                         dX = 0;
                         dY = 0;
-                        if (compLane.offsetXaxis.ChoiceID == DSRC.ComputedLaneOffsetXaxisChoice.small_chosen)
+                        if (compLane.offsetXaxis.ChoiceID == DSRC.ComputedLane_offsetXaxis._SMALL)
                         {
                             dX = (int)((DSRC.DrivenLineOffsetSm)compLane.offsetXaxis.GetElement()).mValue;
                         }
 
-                        if (compLane.offsetXaxis.ChoiceID == DSRC.ComputedLaneOffsetXaxisChoice.large_chosen)
+                        if (compLane.offsetXaxis.ChoiceID == DSRC.ComputedLane_offsetXaxis._LARGE)
                         {
                             dX = (int)((DSRC.DrivenLineOffsetLg)compLane.offsetXaxis.GetElement()).mValue;
                         }
 
-                        if (compLane.offsetYaxis.ChoiceID == DSRC.ComputedLaneOffsetYaxisChoice.small_chosen)
+                        if (compLane.offsetYaxis.ChoiceID == DSRC.ComputedLane_offsetYaxis._SMALL)
                         {
                             dY = (int)((DSRC.DrivenLineOffsetSm)compLane.offsetYaxis.GetElement()).mValue;
                         }
 
-                        if (compLane.offsetYaxis.ChoiceID == DSRC.ComputedLaneOffsetYaxisChoice.large_chosen)
+                        if (compLane.offsetYaxis.ChoiceID == DSRC.ComputedLane_offsetYaxis._LARGE)
                         {
                             dY = (int)((DSRC.DrivenLineOffsetLg)compLane.offsetYaxis.GetElement()).mValue;
                         }
@@ -1721,7 +1721,7 @@ namespace PCAPView
 
                 // id is filled only for the entityID choice. Any other probe identification leaves
                 // it null.
-                if (PVDmsg.probeID != null && PVDmsg.probeID.id.ChoiceID == DSRC.VehicleIDChoice.entityID_chosen)
+                if (PVDmsg.probeID != null && PVDmsg.probeID.id.ChoiceID == DSRC.VehicleID._ENTITYID)
                 {
                     DSRC.TemporaryID temp = (DSRC.TemporaryID)PVDmsg.probeID.id.GetElement();
                     id = temp.ToString();
@@ -1736,7 +1736,7 @@ namespace PCAPView
                     // Only the first regional entry is read, and it is decoded as
                     // ProbeVehicleData_KOR without checking a region id.
                     DSRC.RegionalExtension ext = (DSRC.RegionalExtension)PVDmsg.regional.elements[0];
-                    var inMsg2_KOR = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(((DSRC.ProbeVehicleData_regExtValue)ext.regExtValue).mValue, false);
+                    var inMsg2_KOR = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(ext.regExtValue.mValue, false);
 
                     ProbeVehicleData_KOR KOR = new ProbeVehicleData_KOR();
                     KOR.Decode(inMsg2_KOR);

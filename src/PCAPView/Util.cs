@@ -28,7 +28,6 @@ using Microsoft.Web.WebView2.Wpf;
 using System.Collections.Concurrent;
 
 using DSRC;
-using GeoAPI.CoordinateSystems;
 using ProjNet.CoordinateSystems.Transformations;
 using ProjNet.CoordinateSystems;
 using System.Collections.Generic;

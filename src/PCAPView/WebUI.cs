@@ -20,7 +20,7 @@ using Com.Objsys.Asn1.Runtime;
 using Newtonsoft.Json;
 using static PCAPView.WebUI;
 using System.Windows.Controls;
-using SAEJ2735;
+using static PCAPView.SAEJ2735;
 using System.Net.Http;
 using Microsoft.Web.WebView2.Core;
 using Microsoft.Web.WebView2.Wpf;
@@ -441,11 +441,11 @@ namespace PCAPView
         public void ClearTimPoint(string pid, int rseid)
         {
             // Rebuilds the ids that the TIM drawing code uses, e.g. rseid 5 and pid "3" give
-            // "TIM5_I3", "TIM5_P3_R0" and "TIM5_P3_R1"; each is cleared with its own call, and all
+            // "TIM5_I3", "TIM5_I3_R0" and "TIM5_I3_R1"; each is cleared with its own call, and all
             // three calls go in one script.
             string frameIdx = "TIM" + rseid + "_I" + pid;
-            string TimPid = "TIM" + rseid + "_P" + pid + "_R0";
-            string TimPid1 = "TIM" + rseid + "_P" + pid + "_R1";
+            string TimPid = "TIM" + rseid + "_I" + pid + "_R0";
+            string TimPid1 = "TIM" + rseid + "_I" + pid + "_R1";
 
             string script = $@"clearTIMPoint({JsStr(frameIdx)});clearTIMPoint({JsStr(TimPid)});clearTIMPoint({JsStr(TimPid1)});";
             ExecScript(script);
@@ -649,7 +649,7 @@ namespace PCAPView
                             // for the first region; the latitude and longitude lists go as JSON
                             // text inside strings.
                             string frpid = "TIM" + rseid.ToString() + "_I" + pid + "_R" + jpos.ToString();
-                            script = $@"setTIMPoints({JsStr(sourceid)}, {JsStr(frpid)}, {JsStr("0")}, {JsStr(jpos.ToString())}, {msgid}, {signType}, {JsStr(latList)}, {JsStr(lonList)}, {laneWidth});";
+                            script = $@"setTIMPoints({JsStr(sourceid)}, {JsStr(frpid)}, {JsStr("0")}, {JsStr(jpos.ToString())}, {JsStr(msgid)}, {signType}, {JsStr(latList)}, {JsStr(lonList)}, {laneWidth});";
                             ExecScript(script);
                         }
                     }
