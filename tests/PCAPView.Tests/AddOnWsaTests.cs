@@ -1,11 +1,10 @@
 /*
  * Tests of the add-on group, WSA, CITS and WSA-SSP codec types: a service advertisement with a
- * channel info and a routing advertisement decoded as Pcap's WSA step decodes it, the wire layouts
+ * channel info and a routing advertisement loaded and decoded by Pcap, the wire layouts
  * of those types in UPER and canonical OER, and a PVD whose Korean regional extension carries
  * sent-message logs, read as SAEJ2735.GetDSRCmsgIDString_MessageFrame reads it.
  */
 using System;
-using System.Reflection;
 using Com.Objsys.Asn1.Runtime;
 using CITSapplMgmtIDs;
 using IEEE_1609_3_WSA;
@@ -13,6 +12,7 @@ using Xunit;
 
 namespace PCAPView.Tests
 {
+    [Collection("Pcap")]
     public class AddOnWsaTests
     {
         static byte[] Uper(Asn1Type t) { var b = new Asn1PerEncodeBuffer(false); t.Encode(b); return b.MsgCopy; }
@@ -36,12 +36,15 @@ namespace PCAPView.Tests
             var wsa = new SrvAdvMsg(new SrvAdvPrtVersion(0, 3), new SrvAdvBody(new SrvAdvChangeCount(2, 1), null,
                 new ServiceInfos(new[] { service }), new ChannelInfos(new[] { Channel() }), routing));
 
-            var args = new object[] { Uper(wsa), null, null, null };
-            var tryDecodeWsa = typeof(Pcap).GetMethod("TryDecodeWsa", BindingFlags.NonPublic | BindingFlags.Static);
-            Assert.True((bool)tryDecodeWsa.Invoke(null, args));
-            Assert.Equal("WSA", args[1]);
-            Assert.Equal("", args[2]);
-            string text = ((string)args[3]).Replace("\r", "");
+            // Loaded as a TZSP frame, the way Pcap reaches its WSA decode.
+            string path = System.IO.Path.GetTempFileName();
+            Frames.WritePcap(path, new[] { (DateTime.UtcNow, Frames.Tzsp(Frames.Wsm(Frames.Unsecured(Uper(wsa))))) });
+            Pcap.Load(path, 0);
+            System.IO.File.Delete(path);
+            var row = Assert.Single(Pcap.GetPackets());
+            Assert.Equal("WSA", row.MsgID);
+            Assert.Equal("", row.Log);
+            string text = row.wsa.Replace("\r", "");
             foreach (var line in new[] { "extension = 300000000", "mandApp", "operatingClass = 17", "extensions {",
                     "option1", "option7", "lifetime = 1800", "ipPrefix = 20010DB8000000000000000000000000",
                     "ipPrefixLength = 64", "extensionId = 9" })
