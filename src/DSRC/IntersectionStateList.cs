@@ -51,7 +51,7 @@ public class IntersectionStateList : Asn1SeqOf {
 
     public override void Decode (Asn1PerDecodeBuffer buffer)
     {
-        // SIZE (1 .. MovementRegionalMax)
+        // SIZE (1 .. 32)
         buffer.SetSizeConstraint (1, 32);
         // Under SIZE(1..32) the count arrives as a five-bit offset from 1.
         int length = (int)buffer.DecodeLength ();
@@ -67,7 +67,7 @@ public class IntersectionStateList : Asn1SeqOf {
 
     public override void Encode (Asn1PerEncodeBuffer buffer)
     {
-        // SIZE (1 .. MovementRegionalMax)
+        // SIZE (1 .. 32)
         buffer.SetSizeConstraint (1, 32);
         // The element count must lie in 1..32 to fit the constraint set on the line before.
         buffer.EncodeLength (elements.Length);
