@@ -15,8 +15,8 @@ namespace PCAPView.Tests
     [Collection("Pcap")]
     public class AddOnWsaTests
     {
-        static byte[] Uper(Asn1Type t) { var b = new Asn1PerEncodeBuffer(false); t.Encode(b); return b.MsgCopy; }
-        static byte[] Oer(Asn1Type t) { var b = new Asn1OerEncodeBuffer(); t.Encode(b); return b.MsgCopy; }
+        static byte[] Uper(Asn1Type t) => Frames.Uper(t);
+        static byte[] Oer(Asn1Type t) => Frames.Oer(t);
         static string Hex(byte[] b) => BitConverter.ToString(b);
 
         // operating class 17, channel 172, 20 dBm, adaptable 12 (6 Mb/s), options 1 and 7 set.

@@ -15,8 +15,8 @@ namespace PCAPView.Tests
 {
     public class CodecRuntimeTests
     {
-        static string Per(Asn1Type t) { var b = new Asn1PerEncodeBuffer(false); t.Encode(b); return Convert.ToHexString(b.MsgCopy); }
-        static string Oer(Asn1Type t) { var b = new Asn1OerEncodeBuffer(); t.Encode(b); return Convert.ToHexString(b.MsgCopy); }
+        static string Per(Asn1Type t) => Convert.ToHexString(Frames.Uper(t));
+        static string Oer(Asn1Type t) => Convert.ToHexString(Frames.Oer(t));
         static T PerDecode<T>(T t, string hex) where T : Asn1Type { t.Decode(new Asn1PerDecodeBuffer(Convert.FromHexString(hex), false)); return t; }
         static T OerDecode<T>(T t, string hex) where T : Asn1Type { t.Decode(new Asn1OerDecodeBuffer(Convert.FromHexString(hex))); return t; }
 

@@ -17,6 +17,12 @@ namespace PCAPView.Tests
 
         public static byte[] Hex(string hex) => Convert.FromHexString(hex);
 
+        /// <summary>A value's unaligned PER octets.</summary>
+        public static byte[] Uper(Asn1Type t) { var buf = new Asn1PerEncodeBuffer(false); t.Encode(buf); return buf.MsgCopy; }
+
+        /// <summary>A value's canonical OER octets.</summary>
+        public static byte[] Oer(Asn1Type t) { var buf = new Asn1OerEncodeBuffer(); t.Encode(buf); return buf.MsgCopy; }
+
         /// <summary>IEEE 1609.3 ShortMsgNpdu (UPER): null networking v3, broadcast to psid, body.</summary>
         public static byte[] Wsm(byte[] body, long psid = 32)
         {
@@ -27,9 +33,7 @@ namespace PCAPView.Tests
             var subtype = new IEEE_1609_3_WSM.ShortMsgSubtype();
             subtype.Set_nullNetworking(new IEEE_1609_3_WSM.NullNetworking(3));
 
-            var buf = new Asn1PerEncodeBuffer(false);
-            new IEEE_1609_3_WSM.ShortMsgNpdu(subtype, transport, body).Encode(buf);
-            return buf.MsgCopy;
+            return Uper(new IEEE_1609_3_WSM.ShortMsgNpdu(subtype, transport, body));
         }
 
         /// <summary>IEEE 1609.2 Ieee1609Dot2Data (canonical OER), version 3, unsecuredData.</summary>
@@ -38,10 +42,7 @@ namespace PCAPView.Tests
             var content = new IEEE1609dot2.Ieee1609Dot2Content();
             content.Set_unsecuredData(new IEEE1609dot2BaseTypes.Opaque(data));
 
-            var buf = new Asn1OerEncodeBuffer();
-            buf.SetCanonicalMode(true);
-            new IEEE1609dot2.Ieee1609Dot2Data(3, content).Encode(buf);
-            return buf.MsgCopy;
+            return Oer(new IEEE1609dot2.Ieee1609Dot2Data(3, content));
         }
 
         /// <summary>IEEE 1609.3 SrvAdvMsg (UPER): version 3, change count only.</summary>
@@ -50,9 +51,7 @@ namespace PCAPView.Tests
             var version = new IEEE_1609_3_WSA.SrvAdvPrtVersion(new IEEE_1609_3_WSA.SrvAdvMessageType(0), new IEEE_1609_3_WSA.RsvAdvPrtVersion(3));
             var body = new IEEE_1609_3_WSA.SrvAdvBody(new IEEE_1609_3_WSA.SrvAdvChangeCount(saId, contentCount), null, null, null, null);
 
-            var buf = new Asn1PerEncodeBuffer(false);
-            new IEEE_1609_3_WSA.SrvAdvMsg(version, body).Encode(buf);
-            return buf.MsgCopy;
+            return Uper(new IEEE_1609_3_WSA.SrvAdvMsg(version, body));
         }
 
         public static byte[] Ethernet(ushort etherType, byte[] payload)

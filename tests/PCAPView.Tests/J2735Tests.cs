@@ -30,12 +30,7 @@ public class J2735Tests
         return sw.ToString();
     }
 
-    static byte[] Bytes(Asn1Type t)
-    {
-        var buf = new Asn1PerEncodeBuffer(false);
-        t.Encode(buf);
-        return buf.MsgCopy;
-    }
+    static byte[] Bytes(Asn1Type t) => PCAPView.Tests.Frames.Uper(t);
 
     [Fact]
     public void BsmVectorDecodesAndPrints()

@@ -35,12 +35,7 @@ namespace PCAPView.Tests
             Assert.Equal(7950, dvBack.locationDetails.mValue);
         }
 
-        private static string Encode(Asn1Type t)
-        {
-            var buffer = new Asn1PerEncodeBuffer(false);
-            t.Encode(buffer);
-            return Convert.ToHexString(buffer.MsgCopy);
-        }
+        private static string Encode(Asn1Type t) => Convert.ToHexString(Frames.Uper(t));
 
         private static string Print(Asn1Type t)
         {
