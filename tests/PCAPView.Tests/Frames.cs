@@ -11,7 +11,7 @@ namespace PCAPView.Tests
 {
     internal static class Frames
     {
-        // UPER MessageFrame vectors of issue 4, made independently from the standard's ASN.1.
+        // UPER MessageFrame vectors made independently from the standard's ASN.1.
         public const string BsmHex = "00142503004080c12328266e7aff1ead450f8bd46cecffffa22baee07e83479e7f7fff4342640fa0";
         public const string MapHex = "001248080303094dc3a7720a7d1061dd91031e7d1041ed96000009a40d4cdcf5fe3d5a8a1f17a802dc02580228000005000002964e03c800c0240a00008400888000000002d564043e7e80";
 

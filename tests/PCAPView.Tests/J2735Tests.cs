@@ -1,6 +1,6 @@
 /*
  * J2735 decoding through the program's own path (SAEJ2735: MessageFrame, then the message type from
- * value_.mValue): the UPER vectors of issue 4, made independently from the standard's ASN.1, decode
+ * value_.mValue): UPER vectors made independently from the standard's ASN.1, decode
  * to their values and print; one message of each type PCAPView handles, encoded by the codec,
  * decodes back equal.
  */

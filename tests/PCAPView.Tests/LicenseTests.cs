@@ -1,5 +1,5 @@
 /*
- * Issue 7: the licence check refuses a missing permit file, a malformed one, and a well-formed
+ * The licence check refuses a missing permit file, a malformed one, and a well-formed
  * permit for this process and this time whose signature was not made with the maker's key.
  */
 using System;

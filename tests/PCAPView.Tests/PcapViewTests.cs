@@ -1,5 +1,5 @@
 /*
- * Issue 6: the viewer's jobs below the window, through the real classes as MainWindow joins them:
+ * The viewer's jobs below the window, through the real classes as MainWindow joins them:
  * Pcap.Load of pcap and pcapng captures into rows and detail texts, PcapAnalyzer plus
  * PlaybackController playing the BSM schedule, and a MAP's lanes placed by GetMapCoordline and
  * Coordinate.
