@@ -14,18 +14,12 @@ namespace PCAPView
         private const double EarthRadiusMeters = 6371000.0;
 
         /// <summary>
-        /// Haversine great-circle distance in metres between two points given in degrees.
+        /// Haversine great-circle distance in metres between two points given in degrees, by
+        /// Util.CalculateDistance.
         /// </summary>
         public static double HaversineMeters(double lat1, double lon1, double lat2, double lon2)
         {
-            double dLat = (lat2 - lat1) * Math.PI / 180.0;
-            double dLon = (lon2 - lon1) * Math.PI / 180.0;
-
-            double a = Math.Sin(dLat / 2) * Math.Sin(dLat / 2) +
-                       Math.Cos(lat1 * Math.PI / 180.0) * Math.Cos(lat2 * Math.PI / 180.0) *
-                       Math.Sin(dLon / 2) * Math.Sin(dLon / 2);
-
-            return EarthRadiusMeters * 2 * Math.Atan2(Math.Sqrt(a), Math.Sqrt(1 - a));
+            return Util.CalculateDistance(new GeoCoordinate { Latitude = lat1, Longitude = lon1 }, new GeoCoordinate { Latitude = lat2, Longitude = lon2 });
         }
 
         /// <summary>

@@ -1452,9 +1452,9 @@ namespace PCAPView
 
         /// <summary>
         /// Works in integer units of 1e-7 degree (COORDINATE_MULTIPLIER); 180 degrees is
-        /// 1,800,000,000, which still fits an int. Null inputs return null, and a ChoiceID of 1 or
-        /// anything other than 2 returns an empty list. Each node produces exactly one point, in
-        /// node order.
+        /// 1,800,000,000, which still fits an int; x/y nodes (ChoiceID 1) go through
+        /// Coordinate.ProcessNodeCoordinates. Null inputs return null, and a ChoiceID other than 1
+        /// or 2 returns an empty list. Each node produces exactly one point, in node order.
         /// </summary>
         public static List<WGS84Coord> OffsetSystemToCoordinates(OffsetSystem offsetSystem,WGS84Coord reference)
         {
@@ -1474,6 +1474,15 @@ namespace PCAPView
             // Offse_B12 타입 확인
             if (offsetSystem.offset.ChoiceID == 1) // 1이 OffsetB12        
             {
+                // Each x/y node moves the point before it (the reference for the first) by
+                // Coordinate.ProcessNodeCoordinates.
+                DSRC.NodeSetXY NodeXY = (DSRC.NodeSetXY)((DSRC.NodeListXY)offsetSystem.offset.GetElement()).GetElement();
+                WGS84Coord previous = reference;
+                foreach (DSRC.NodeXY item in NodeXY.elements)
+                {
+                    previous = Coordinate.ProcessNodeCoordinates(item, previous);
+                    coordinates.Add(previous);
+                }
             }
             // Offse_LL 타입 확인  
             else if (offsetSystem.offset.ChoiceID == 2) // 2이 offsetLL 
@@ -1499,21 +1508,21 @@ namespace PCAPView
                         DSRC.Node_LL_24B Node_LL_24B = (DSRC.Node_LL_24B)item.delta.GetElement();
 
                         // The first node is taken against the reference and each later node
-                        // against the point just computed, by subtracting the node value:
-                        // 375000000 minus lat.mValue 100 gives 374999900, that is 37.49999, and
-                        // the next node starts from there. The same pattern repeats for every
-                        // width from 24B to 48B.
+                        // against the point just computed, by adding the node value (north and
+                        // east positive): 375000000 plus lat.mValue 100 gives 375000100, that is
+                        // 37.50001, and the next node starts from there. The same pattern repeats
+                        // for every width from 24B to 48B.
                         if (i == 0) // 기준 노드
                         {
-                            deltaLat = currentLat - Node_LL_24B.lat.mValue;
-                            deltaLon = currentLon - Node_LL_24B.lon.mValue;
+                            deltaLat = currentLat + Node_LL_24B.lat.mValue;
+                            deltaLon = currentLon + Node_LL_24B.lon.mValue;
                         }
                         else
                         {
                             // The previous point is rebuilt from its stored double with a
-                            // truncating cast before the subtraction.
-                            deltaLat = (long)(coordinates[i - 1].Latitude * PCAPView.Util.COORDINATE_MULTIPLIER) - Node_LL_24B.lat.mValue;
-                            deltaLon = (long)(coordinates[i - 1].Longitude * PCAPView.Util.COORDINATE_MULTIPLIER) - Node_LL_24B.lon.mValue;
+                            // truncating cast before the addition.
+                            deltaLat = (long)(coordinates[i - 1].Latitude * PCAPView.Util.COORDINATE_MULTIPLIER) + Node_LL_24B.lat.mValue;
+                            deltaLon = (long)(coordinates[i - 1].Longitude * PCAPView.Util.COORDINATE_MULTIPLIER) + Node_LL_24B.lon.mValue;
                         }
 
                     }
@@ -1524,13 +1533,13 @@ namespace PCAPView
 
                         if (i == 0) // 기준 노드
                         {
-                            deltaLat = currentLat - Node_LL_28B.lat.mValue;
-                            deltaLon = currentLon - Node_LL_28B.lon.mValue;
+                            deltaLat = currentLat + Node_LL_28B.lat.mValue;
+                            deltaLon = currentLon + Node_LL_28B.lon.mValue;
                         }
                         else
                         {
-                            deltaLat = (long)(coordinates[i - 1].Latitude * PCAPView.Util.COORDINATE_MULTIPLIER) - Node_LL_28B.lat.mValue;
-                            deltaLon = (long)(coordinates[i - 1].Longitude * PCAPView.Util.COORDINATE_MULTIPLIER) - Node_LL_28B.lon.mValue;
+                            deltaLat = (long)(coordinates[i - 1].Latitude * PCAPView.Util.COORDINATE_MULTIPLIER) + Node_LL_28B.lat.mValue;
+                            deltaLon = (long)(coordinates[i - 1].Longitude * PCAPView.Util.COORDINATE_MULTIPLIER) + Node_LL_28B.lon.mValue;
                         }
                     }
                     else if (item.delta.ChoiceID == 3)  // OffsetLL - Node_LL_32B
@@ -1540,13 +1549,13 @@ namespace PCAPView
 
                         if (i == 0) // 기준 노드
                         {
-                            deltaLat = currentLat - Node_LL_32B.lat.mValue;
-                            deltaLon = currentLon - Node_LL_32B.lon.mValue;
+                            deltaLat = currentLat + Node_LL_32B.lat.mValue;
+                            deltaLon = currentLon + Node_LL_32B.lon.mValue;
                         }
                         else
                         {
-                            deltaLat = (long)(coordinates[i - 1].Latitude * PCAPView.Util.COORDINATE_MULTIPLIER) - Node_LL_32B.lat.mValue;
-                            deltaLon = (long)(coordinates[i - 1].Longitude * PCAPView.Util.COORDINATE_MULTIPLIER) - Node_LL_32B.lon.mValue;
+                            deltaLat = (long)(coordinates[i - 1].Latitude * PCAPView.Util.COORDINATE_MULTIPLIER) + Node_LL_32B.lat.mValue;
+                            deltaLon = (long)(coordinates[i - 1].Longitude * PCAPView.Util.COORDINATE_MULTIPLIER) + Node_LL_32B.lon.mValue;
                         }
                     }
                     else if (item.delta.ChoiceID == 4) // OffsetLL - Node_LL_36B
@@ -1556,13 +1565,13 @@ namespace PCAPView
 
                         if (i == 0) // 기준 노드
                         {
-                            deltaLat = currentLat - Node_LL_36B.lat.mValue;
-                            deltaLon = currentLon - Node_LL_36B.lon.mValue;
+                            deltaLat = currentLat + Node_LL_36B.lat.mValue;
+                            deltaLon = currentLon + Node_LL_36B.lon.mValue;
                         }
                         else
                         {
-                            deltaLat = (long)(coordinates[i - 1].Latitude * PCAPView.Util.COORDINATE_MULTIPLIER) - Node_LL_36B.lat.mValue;
-                            deltaLon = (long)(coordinates[i - 1].Longitude * PCAPView.Util.COORDINATE_MULTIPLIER) - Node_LL_36B.lon.mValue;
+                            deltaLat = (long)(coordinates[i - 1].Latitude * PCAPView.Util.COORDINATE_MULTIPLIER) + Node_LL_36B.lat.mValue;
+                            deltaLon = (long)(coordinates[i - 1].Longitude * PCAPView.Util.COORDINATE_MULTIPLIER) + Node_LL_36B.lon.mValue;
                         }
                     }
                     else if (item.delta.ChoiceID == 5) // OffsetLL - Node_LL_44B
@@ -1572,13 +1581,13 @@ namespace PCAPView
 
                         if (i == 0) // 기준 노드
                         {
-                            deltaLat = currentLat - Node_LL_44B.lat.mValue;
-                            deltaLon = currentLon - Node_LL_44B.lon.mValue;
+                            deltaLat = currentLat + Node_LL_44B.lat.mValue;
+                            deltaLon = currentLon + Node_LL_44B.lon.mValue;
                         }
                         else
                         {
-                            deltaLat = (long)(coordinates[i - 1].Latitude * PCAPView.Util.COORDINATE_MULTIPLIER) - Node_LL_44B.lat.mValue;
-                            deltaLon = (long)(coordinates[i - 1].Longitude * PCAPView.Util.COORDINATE_MULTIPLIER) - Node_LL_44B.lon.mValue;
+                            deltaLat = (long)(coordinates[i - 1].Latitude * PCAPView.Util.COORDINATE_MULTIPLIER) + Node_LL_44B.lat.mValue;
+                            deltaLon = (long)(coordinates[i - 1].Longitude * PCAPView.Util.COORDINATE_MULTIPLIER) + Node_LL_44B.lon.mValue;
                         }
                     }
                     else if (item.delta.ChoiceID == 6) // OffsetLL - Node_LL_48B
@@ -1588,13 +1597,13 @@ namespace PCAPView
 
                         if (i == 0) // 기준 노드
                         {
-                            deltaLat = currentLat - Node_LL_48B.lat.mValue;
-                            deltaLon = currentLon - Node_LL_48B.lon.mValue;
+                            deltaLat = currentLat + Node_LL_48B.lat.mValue;
+                            deltaLon = currentLon + Node_LL_48B.lon.mValue;
                         }
                         else
                         {
-                            deltaLat = (long)(coordinates[i - 1].Latitude * PCAPView.Util.COORDINATE_MULTIPLIER) - Node_LL_48B.lat.mValue;
-                            deltaLon = (long)(coordinates[i - 1].Longitude * PCAPView.Util.COORDINATE_MULTIPLIER) - Node_LL_48B.lon.mValue;
+                            deltaLat = (long)(coordinates[i - 1].Latitude * PCAPView.Util.COORDINATE_MULTIPLIER) + Node_LL_48B.lat.mValue;
+                            deltaLon = (long)(coordinates[i - 1].Longitude * PCAPView.Util.COORDINATE_MULTIPLIER) + Node_LL_48B.lon.mValue;
                         }
                     }
                     else if (item.delta.ChoiceID == 7)//OffsetLL - Node_LL_64b

@@ -2,9 +2,10 @@
  * J2735 decoding through the program's own path (SAEJ2735: MessageFrame, then the message type from
  * value_.mValue): the UPER vectors of issue 4, made independently from the standard's ASN.1, decode
  * to their values and print; one message of each type PCAPView handles, encoded by the codec,
- * decodes back equal.
+ * decodes back equal; a TIM region's lat/lon and x/y node offsets turn into points from the anchor.
  */
 using System;
+using System.Collections.Generic;
 using System.IO;
 using Com.Objsys.Asn1.Runtime;
 using PCAPView;
@@ -110,6 +111,33 @@ public class J2735Tests
         foreach (var line in new[] { "frameType = advisory", "mutcdCode = warning", "viewAngle = 'FFFF'H", "directionality = forward",
                                      "itis = 268", "text = Speed limit 45", "x = 100", "y = 200", "x = -300", "y = 900", "elevation = 1960" })
             Assert.Contains(line, text);
+    }
+
+    [Fact]
+    public void TimRegionOffsetsAddFromTheAnchor()
+    {
+        // dataFrames[0].regions[0] placed from its anchor as WebUI.TimPointSet does.
+        static List<WGS84Coord> Points(string hex)
+        {
+            var r = Decode<DSRC.TravelerInformation>(hex, 31).dataFrames.elements[0].regions.elements[0];
+            return Util.OffsetSystemToCoordinates((DSRC.OffsetSystem)r.description.GetElement(), new WGS84Coord(r.anchor.lat.mValue / 1e7, r.anchor.long_.mValue / 1e7));
+        }
+        // node-LL1 +400/+300, node-LL2 +2000/+1000 (1e-7 degree).
+        var ll = Points("001f617013d0900102030405060708ab3bbf7eebb2f8c3b786ccabb7f2ce18080009f80f424003c5082fc3495ae5aa09d084cdcf5fe3d5a8a1f02dc8000c4200125932018fa27d010c01008641b4f865cb9106cd3b74f440d1ad74d3b5765f1876f0d994");
+        Assert.Equal(2, ll.Count);
+        Assert.Equal((38.9549710, -77.0655924), (Math.Round(ll[0].Latitude, 7), Math.Round(ll[0].Longitude, 7)));
+        Assert.Equal((38.9551710, -77.0654924), (Math.Round(ll[1].Latitude, 7), Math.Round(ll[1].Longitude, 7)));
+        // node-XY1 x +100 y +200, node-XY2 x -300 y +900 (cm); metres to degrees on the 6371 km sphere, to about 1 cm.
+        var xy = Points("001f607013d0900102030405060708ab3bbf7eebb2f8c3b786ccabb7f2ce18080009f80f424003c5082fc3495ae5aa09d084cdcf5fe3d5a8a1f02dc8000c40000992c80ad4f0821802010c8369f0cb97220d9a76e9e881a35ae9a76aecbe30ede1b328");
+        Assert.Equal(2, xy.Count);
+        double deg = 180 / Math.PI / 6371000;
+        double lat1 = 38.9549310 + 2 * deg, lon1 = -77.0656224 + 1 * deg / Math.Cos(38.9549310 * Math.PI / 180);
+        double lat2 = lat1 + 9 * deg, lon2 = lon1 - 3 * deg / Math.Cos(lat1 * Math.PI / 180);
+        foreach (var (p, lat, lon) in new[] { (xy[0], lat1, lon1), (xy[1], lat2, lon2) })
+        {
+            Assert.Equal(lat, p.Latitude, 1e-7);
+            Assert.Equal(lon, p.Longitude, 1e-7);
+        }
     }
 
     [Fact]
