@@ -435,8 +435,12 @@ namespace Com.Objsys.Asn1.Runtime
         public Asn1UTF8String(string value) : base(value) { }
 
         /// <summary>A size constraint on UTF8String is not PER-visible (X.691): always length + octets.</summary>
-        public virtual void Decode(Asn1PerDecodeBuffer buffer, long lower, long upper) => Decode(buffer);
-        public virtual void Encode(Asn1PerEncodeBuffer buffer, long lower, long upper) => Encode(buffer);
+        public virtual void Decode(Asn1PerDecodeBuffer buffer, long lower, long upper) => mValue = Encoding.UTF8.GetString(buffer.DecodeUnconsOctets());
+        public virtual void Encode(Asn1PerEncodeBuffer buffer, long lower, long upper)
+        {
+            byte[] b = Encoding.UTF8.GetBytes(mValue ?? "");
+            buffer.EncodeUnconsOctets(b, b.Length);
+        }
 
         public override void Decode(Asn1PerDecodeBuffer buffer) => mValue = Encoding.UTF8.GetString(buffer.DecodeUnconsOctets());
         public override void Encode(Asn1PerEncodeBuffer buffer)

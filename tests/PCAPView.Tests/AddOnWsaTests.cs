@@ -1,6 +1,7 @@
 /*
  * Tests of the add-on group, WSA, CITS and WSA-SSP codec types: a service advertisement with a
- * channel info and a routing advertisement loaded and decoded by Pcap, the wire layouts
+ * channel info and a routing advertisement loaded and decoded by Pcap, one with an advertiser
+ * identifier and a BSM in a digest-signed 1609.2 envelope loaded the same way, the wire layouts
  * of those types in UPER and canonical OER, and a PVD whose Korean regional extension carries
  * sent-message logs, read as SAEJ2735.GetDSRCmsgIDString_MessageFrame reads it.
  */
@@ -50,6 +51,40 @@ namespace PCAPView.Tests
                     "ipPrefixLength = 64", "extensionId = 9" })
                 Assert.Contains(line, text);
             Assert.DoesNotContain("option2", text);
+        }
+
+        static PcapPacket LoadOne(byte[] wsm)
+        {
+            string path = System.IO.Path.GetTempFileName();
+            Frames.WritePcap(path, new[] { (DateTime.UtcNow, Frames.Tzsp(wsm)) });
+            Pcap.Load(path, 0);
+            System.IO.File.Delete(path);
+            return Assert.Single(Pcap.GetPackets());
+        }
+
+        [Fact]
+        public void Wsa_with_advertiser_identifier_gives_its_text_in_the_log()
+        {
+            // UPER: messageID 0 (1 bit), version 3 (3 bits), presence 1000 (extensions only) = 38;
+            // saID 1, contentCount 0 = 10; one extension: id 7, open type of 6 octets holding the
+            // UTF8String "RSU-1" (unconstrained length 5, then its octets).
+            var row = LoadOne(Frames.Wsm(Frames.Unsecured(Frames.Hex("3810010706055253552D31"))));
+            Assert.Equal("WSA", row.MsgID);
+            Assert.Equal("RSU-1", row.Log);
+        }
+
+        [Fact]
+        public void Signed_dot2_with_digest_signer_gives_the_bsm_row()
+        {
+            // COER: version 3, signedData [1], sha256; payload preamble 40 (data present), data
+            // version 3, unsecuredData [0] of 0x28 octets; headerInfo preamble 40 (generationTime),
+            // psid 32, time; signer digest [0]; ecdsaNistP256Signature [0], rSig x-only [0], sSig.
+            string signed = "0381004003" + "8028" + Frames.BsmHex + "400120" + "0000000102030405"
+                + "80" + "1122334455667788" + "8080" + new string('A', 64) + new string('B', 64);
+            var row = LoadOne(Frames.Wsm(Frames.Hex(signed)));
+            Assert.Equal("BSM", row.MsgID);
+            Assert.Equal("digest", row.Sec);
+            Assert.Equal("01020304", row.ID);
         }
 
         [Fact]
