@@ -10,6 +10,7 @@
 using Microsoft.Web.WebView2.Wpf;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Text;
 
 namespace PCAPView
@@ -322,6 +323,9 @@ namespace PCAPView
         // ---------------------------------------
         private readonly Dictionary<string, Tracked> _live = new Dictionary<string, Tracked>(StringComparer.Ordinal);
 
+        // Last intersection geometry drawn per map id; SPaT icons are placed on its lanes
+        private readonly Dictionary<string, DSRC.IntersectionGeometry> _mapGeometry = new Dictionary<string, DSRC.IntersectionGeometry>(StringComparer.Ordinal);
+
         /// <summary>
         /// Refreshes the last-seen time on every packet, even when the draw is later skipped, so a
         /// repeating but unchanged item never expires. A null clear keeps the previously stored
@@ -397,6 +401,7 @@ namespace PCAPView
             _webui?.ClearPathHistoryAll();
 
             _webui?.ClearMAPAll();
+            _webui?.SpatAllClear();
             _webui?.ClearTimAll();
             _webui?.ClearRsaAll();
 
@@ -410,6 +415,8 @@ namespace PCAPView
                 _live.Clear();
                 _drawCache.Clear();
             }
+
+            _mapGeometry.Clear();
         }
 
         /// <summary>
@@ -601,6 +608,85 @@ namespace PCAPView
 
         private void HandleSpat(DecodedCtx ctx)
         {
+            // A SPaT has no position of its own: each intersection state is drawn on the lanes of
+            // the last MAP drawn for the same map id, one icon per ingress lane keyed by lane id.
+            if (!(ctx.Dec is DSRC.SPAT spat)) return;
+            if (spat.intersections?.elements == null) return;
+
+            uint payloadHash = Fnv1a32(ctx.Payload);
+
+            // Packet time in tenths of a second since the top of the UTC hour, as a TimeMark counts.
+            double nowMark = (ctx.NowUtc.Minute * 60 + ctx.NowUtc.Second) * 10 + ctx.NowUtc.Millisecond / 100.0;
+
+            foreach (var st in spat.intersections.elements)
+            {
+                if (st?.id == null) continue;
+
+                string mapId = $"{st.id.region.mValue}_{st.id.id.mValue}";
+                // Without a drawn MAP of this intersection there is nowhere to place the icons.
+                if (!_mapGeometry.TryGetValue(mapId, out var ig)) continue;
+
+                string tkey = $"SPAT:{ctx.Rseid}:{mapId}";
+
+                Action clear = () =>
+                {
+                    try { _webui?.ClearSPAT(mapId); } catch { }
+                };
+
+                UpsertLive(tkey, ctx.NowUtc, clear);
+
+                if (!ShouldDraw(tkey, payloadHash, ctx.NowUtc, 0))
+                    continue;
+
+                var laneSet = ig.laneSet.elements;
+                var coordLine = SAEJ2735.GetMapCoordline(ig);
+
+                for (int i = 0; i < laneSet.Length; i++)
+                {
+                    // Ingress lanes as the MAP draws them ("I": bit 128 set, bit 64 not), with
+                    // connections and geometry.
+                    var dirUse = laneSet[i].laneAttributes.directionalUse.mValue;
+                    if ((dirUse[0] & 128) != 128 || (dirUse[0] & 64) == 64) continue;
+                    if (laneSet[i].connectsTo?.elements == null || coordLine[i] == null) continue;
+
+                    // AllowedManeuvers: bit 0 (128 of the first byte) is straight ahead, bit 1 (64)
+                    // left turn; the first connection allowing each gives its signal group.
+                    int leftGroup = 0, straightGroup = 0;
+                    foreach (var conn in laneSet[i].connectsTo.elements)
+                    {
+                        var mv = conn.connectingLane.maneuver?.mValue;
+                        if (mv == null || conn.signalGroup == null) continue;
+                        if (leftGroup == 0 && (mv[0] & 64) == 64) leftGroup = (int)conn.signalGroup.mValue;
+                        if (straightGroup == 0 && (mv[0] & 128) == 128) straightGroup = (int)conn.signalGroup.mValue;
+                    }
+
+                    // Colour is the first event's phase state; time is the seconds left to
+                    // minEndTime within the hour (one decimal), empty when absent or unknown (36000+).
+                    int leftColour = 0, straightColour = 0;
+                    string leftTime = "", straightTime = "";
+                    foreach (var ms in st.states.elements)
+                    {
+                        long g = ms.signalGroup.mValue;
+                        if (g == 0 || (g != leftGroup && g != straightGroup)) continue;
+
+                        var ev = ms.state_time_speed.elements[0];
+                        int colour = ev.eventState.mValue;
+                        string time = "";
+                        if (ev.timing != null && ev.timing.minEndTime.mValue < 36000)
+                        {
+                            double left = ev.timing.minEndTime.mValue - nowMark;
+                            if (left < 0) left += 36000;
+                            time = (left / 10.0).ToString("F1", CultureInfo.InvariantCulture);
+                        }
+
+                        if (g == leftGroup) { leftColour = colour; leftTime = time; }
+                        if (g == straightGroup) { straightColour = colour; straightTime = time; }
+                    }
+
+                    _webui?.SetSPAT(mapId, coordLine[i][0].Latitude, coordLine[i][0].Longitude, (int)laneSet[i].laneID.mValue,
+                        leftGroup, leftColour, leftTime, straightGroup, straightColour, straightTime);
+                }
+            }
         }
 
         private void HandleRsa(DecodedCtx ctx, string fidFilter)
@@ -737,13 +823,13 @@ namespace PCAPView
                                     for (int i = 0; i < (points?.Length ?? 0); i++)
                                     {
                                         var p = points[i];
-                                        // Each crumb position is the current position minus its
+                                        // Each crumb position is the current position plus its
                                         // offset, kept in the same 1e-7 degree units until the
                                         // final division.
                                         GeoCoordinate coordinate = new GeoCoordinate
                                         {
-                                            Latitude = (BSM.coreData.lat.mValue - p.latOffset.mValue) / 10000000.0,
-                                            Longitude = (BSM.coreData.long_.mValue - p.lonOffset.mValue) / 10000000.0
+                                            Latitude = (BSM.coreData.lat.mValue + p.latOffset.mValue) / 10000000.0,
+                                            Longitude = (BSM.coreData.long_.mValue + p.lonOffset.mValue) / 10000000.0
                                         };
                                         lstBSMPath.Add(coordinate);
                                     }
@@ -1103,6 +1189,7 @@ namespace PCAPView
             // lines between lane entry points in a second pass that needs every lane's entry point
             // first.
             string mapId = $"{ig.id.region.mValue}_{ig.id.id.mValue}";
+            _mapGeometry[mapId] = ig;
 
             double refLat = ig.refPoint.lat.mValue / 10000000.0;
             double refLon = ig.refPoint.long_.mValue / 10000000.0;
