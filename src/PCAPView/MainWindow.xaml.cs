@@ -443,8 +443,9 @@ namespace PCAPView
                 // _packetRows.
                 dgPcap.ItemsSource = packets.ToList();
 
-                // Any follow target belongs to the previous file, so it is cleared here and on the
-                // map.
+                // Any follow target and analyzer filter belong to the previous file, so they are
+                // cleared here and on the map.
+                _analyzer.Clear();
                 _followBsmSize = null;
 
                 _followBsmIdAtSelect = null;
@@ -1057,7 +1058,7 @@ namespace PCAPView
         }
 
         /// <summary>
-        /// Maps a grid row back to its zero-based index through the packet's one-based Index. Under
+        /// Maps a grid row back to its zero-based index by its position in the packet list. Under
         /// _suspendSync it moves the slider and seeks the controller. Then, for parsed packets, it
         /// shows details and draws on the map, and BSM rows may also set the follow target.
         /// </summary>
@@ -1066,7 +1067,7 @@ namespace PCAPView
             var list = Pcap.GetPackets();
             if (list == null || list.Count == 0) return;
 
-            int idx = pkt.Index - 1;
+            int idx = list.ToList().IndexOf(pkt);
             if (idx < 0 || idx >= list.Count) return;
 
             try

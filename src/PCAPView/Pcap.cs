@@ -231,7 +231,7 @@ namespace PCAPView
                             // ignoring any interface resolution option; for example 1,500,000
                             // becomes 1.5 seconds after the epoch, then converted to local time.
                             ulong ts = ((ulong)tsHigh << 32) | tsLow;
-                            DateTime dt = UnixEpoch().AddSeconds(ts * 1e-6).ToLocalTime();
+                            DateTime dt = UnixEpoch().AddTicks((long)ts * 10).ToLocalTime();
 
                             // Frames reach the shared handler with local time; the handler stores
                             // UTC.

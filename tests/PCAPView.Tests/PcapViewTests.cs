@@ -101,7 +101,7 @@ namespace PCAPView.Tests
             var rows = Load("mixed.pcapng", MixedCapture(), pcapng: true);
 
             Assert.Equal(new[] { "BSM", "MAP", "WSA", "UNPARSED" }, rows.Select(r => r.MsgID));
-            Assert.Equal(T0.AddMilliseconds(200), rows[2].TimestampUtc, TimeSpan.FromMilliseconds(1));
+            Assert.Equal(T0.AddMilliseconds(200), rows[2].TimestampUtc);
             Assert.Equal("0_1234", rows[1].ID);
         }
 
