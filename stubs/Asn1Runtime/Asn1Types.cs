@@ -434,16 +434,17 @@ namespace Com.Objsys.Asn1.Runtime
         public Asn1UTF8String() { }
         public Asn1UTF8String(string value) : base(value) { }
 
-        /// <summary>A size constraint on UTF8String is not PER-visible (X.691): always length + octets.</summary>
-        public virtual void Decode(Asn1PerDecodeBuffer buffer, long lower, long upper) => mValue = Encoding.UTF8.GetString(buffer.DecodeUnconsOctets());
-        public virtual void Encode(Asn1PerEncodeBuffer buffer, long lower, long upper)
-        {
-            byte[] b = Encoding.UTF8.GetBytes(mValue ?? "");
-            buffer.EncodeUnconsOctets(b, b.Length);
-        }
+        /// <summary>A size constraint on UTF8String is not PER-visible (X.691): always length + octets.
+        /// Both PER overloads share these non-virtual bodies, as a generated subclass overrides the
+        /// unbounded one to call the bounded one.</summary>
+        public virtual void Decode(Asn1PerDecodeBuffer buffer, long lower, long upper) => DecodePer(buffer);
+        public virtual void Encode(Asn1PerEncodeBuffer buffer, long lower, long upper) => EncodePer(buffer);
 
-        public override void Decode(Asn1PerDecodeBuffer buffer) => mValue = Encoding.UTF8.GetString(buffer.DecodeUnconsOctets());
-        public override void Encode(Asn1PerEncodeBuffer buffer)
+        public override void Decode(Asn1PerDecodeBuffer buffer) => DecodePer(buffer);
+        public override void Encode(Asn1PerEncodeBuffer buffer) => EncodePer(buffer);
+
+        private void DecodePer(Asn1PerDecodeBuffer buffer) => mValue = Encoding.UTF8.GetString(buffer.DecodeUnconsOctets());
+        private void EncodePer(Asn1PerEncodeBuffer buffer)
         {
             byte[] b = Encoding.UTF8.GetBytes(mValue ?? "");
             buffer.EncodeUnconsOctets(b, b.Length);
