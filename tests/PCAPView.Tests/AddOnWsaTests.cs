@@ -38,11 +38,7 @@ namespace PCAPView.Tests
                 new ServiceInfos(new[] { service }), new ChannelInfos(new[] { Channel() }), routing));
 
             // Loaded as a TZSP frame, the way Pcap reaches its WSA decode.
-            string path = System.IO.Path.GetTempFileName();
-            Frames.WritePcap(path, new[] { (DateTime.UtcNow, Frames.Tzsp(Frames.Wsm(Frames.Unsecured(Uper(wsa))))) });
-            Pcap.Load(path, 0);
-            System.IO.File.Delete(path);
-            var row = Assert.Single(Pcap.GetPackets());
+            var row = LoadOne(Frames.Wsm(Frames.Unsecured(Uper(wsa))));
             Assert.Equal("WSA", row.MsgID);
             Assert.Equal("", row.Log);
             string text = row.wsa.Replace("\r", "");
