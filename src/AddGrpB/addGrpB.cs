@@ -499,7 +499,7 @@ namespace AddGrpB
          // Writes the zero-based root index, so posA becomes 0 and posB becomes 1. This is the
          // reverse of index+1 in Decode.
          buffer.EncodeConsWholeNumber(choiceID - 1, 2L, "index");
-         buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+         buffer.Context.EventDispatcher.StartElement(ElemName, -1);
          switch(choiceID)
          {
          case _POSA:
@@ -516,12 +516,12 @@ namespace AddGrpB
          // Writes the extension index relative to _EXTELEM1, so choiceID 3 becomes 0. element must
          // then be an Asn1OpenType, or the cast throws.
          buffer.EncodeSmallNonNegWholeNumber(choiceID-_EXTELEM1);
-         buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+         buffer.Context.EventDispatcher.StartElement(ElemName, -1);
          Asn1OpenType tmpOt = (Asn1OpenType)element;
          buffer.ByteAlign();
          tmpOt.Encode(buffer);
       }
-      buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+      buffer.Context.EventDispatcher.EndElement(ElemName, -1);
       
    }
 
