@@ -734,7 +734,7 @@ namespace AddGrpD
         /// <summary>
         /// Reads an extension bit and then the value: a root code comes as a constrained whole
         /// number over 13 values, and an extension code as a normally small non-negative whole
-        /// number taken as it is.
+        /// number that maps to __UNDEFINED.
         /// </summary>
         public static int DecodeEnumValue(Asn1PerDecodeBuffer buffer)
         {
@@ -742,10 +742,10 @@ namespace AddGrpD
 
             bool extbit = buffer.DecodeBit ("extbit");
             if (extbit) {
-                // Extension values skip the switch and are returned unchanged, so ValueOf later
+                // Extension values skip the switch and are returned as __UNDEFINED, so ValueOf later
                 // turns them into the undefined instance.
                 val_ = buffer.DecodeSmallNonNegWholeNumber ();
-                temp = val_;
+                temp = MsgType_KOR.__UNDEFINED;
             }
             else {
                 // A range of 13 needs 4 bits. For example, tim arrives as extension bit 0 followed
