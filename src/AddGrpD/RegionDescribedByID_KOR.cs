@@ -201,7 +201,7 @@ namespace AddGrpD
             {
                 // Example: linkID has choiceID 3 and is written as index 2.
                 buffer.EncodeConsWholeNumber(choiceID-1, 6, "index");
-                buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+                buffer.Context.EventDispatcher.StartElement(ElemName, -1);
                 switch (choiceID)
                 {
                     case 1:
@@ -230,14 +230,14 @@ namespace AddGrpD
             {
                 // choiceID 7 is written as extension index 0, mirroring the +7 in Decode.
                 buffer.EncodeSmallNonNegWholeNumber(choiceID-7);
-                buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+                buffer.Context.EventDispatcher.StartElement(ElemName, -1);
                 // The element must be an Asn1OpenType here. The cast fails for any other type
                 // stored under an ID above 6.
                 Asn1OpenType openType8 = (Asn1OpenType)element;
                 buffer.ByteAlign();
                 openType8.Encode(buffer);
             }
-            buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+            buffer.Context.EventDispatcher.EndElement(ElemName, -1);
         }
 
         /// <summary>
