@@ -151,7 +151,7 @@ namespace AddGrpD
         /// <summary>
         /// Reads the extension bit, then either a root index constrained to eight values or a small
         /// non-negative whole number. A root index outside 0..7 throws Asn1InvalidEnumException. An
-        /// extension index is returned unchanged, without mapping it to a named value.
+        /// extension index gives __UNDEFINED, without mapping it to a named value.
         /// </summary>
         public static new int DecodeEnumValue(Asn1PerDecodeBuffer buffer)
         {
@@ -161,7 +161,7 @@ namespace AddGrpD
             if (extbit) 
             {
                 isempty = buffer.DecodeSmallNonNegWholeNumber();
-                result = isempty;
+                result = __UNDEFINED;
             }
             else
             {
