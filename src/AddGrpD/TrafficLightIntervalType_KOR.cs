@@ -85,7 +85,7 @@ public class TrafficLightIntervalType_KOR : Asn1Enumerated
         // value to the undefined instance.
         if (buffer.DecodeBit("extbit")) {
             val_ = buffer.DecodeSmallNonNegWholeNumber();
-            value_ = val_;
+            value_ = __UNDEFINED;
         }
         else {
             // Root values travel as an index in a range of two, one bit on the wire; any index
