@@ -163,7 +163,7 @@ public class VarLengthNumber : Asn1Choice {
 
       // Maps choiceID 1 or 2 to index 0 or 1, the inverse of the decoder's index+1.
       buffer.EncodeConsWholeNumber(choiceID - 1, (long)2, "index");
-      buffer.Context.EventDispatcher.StartElement("ElemName",-1);
+      buffer.Context.EventDispatcher.StartElement(ElemName,-1);
       switch (choiceID) {
     case 1:
       {
@@ -178,7 +178,7 @@ public class VarLengthNumber : Asn1Choice {
       default:
         throw new Asn1InvalidChoiceOptionException();
       }
-      buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+      buffer.Context.EventDispatcher.EndElement(ElemName, -1);
     }
 
 
@@ -346,7 +346,7 @@ public class VarLengthNumber2 : Asn1Choice {
 
 
       buffer.EncodeConsWholeNumber(choiceID - 1, (long)2, "index");
-      buffer.Context.EventDispatcher.StartElement("ElemName",-1);
+      buffer.Context.EventDispatcher.StartElement(ElemName,-1);
       switch (choiceID) {
     case 1:
       {
@@ -361,7 +361,7 @@ public class VarLengthNumber2 : Asn1Choice {
       default:
         throw new Asn1InvalidChoiceOptionException();
       }
-      buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+      buffer.Context.EventDispatcher.EndElement(ElemName, -1);
     }
 
 
