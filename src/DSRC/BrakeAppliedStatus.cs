@@ -199,6 +199,7 @@ namespace DSRC {
         {
             // Applies the name table and display setup after the base has taken the bits from
             // bitArray.
+            trimZeroBits = true;
             Com.Objsys.Asn1.Runtime.Asn1Type._SetKey2(_DSRCValues._rtkey);
             Com.Objsys.Asn1.Runtime.Asn1Type._SetLicLocation(_DSRCValues._licLocation);
             mPositionsToNames = new System.Collections.Generic.Dictionary<int, System.String>();
