@@ -555,7 +555,7 @@ public class WorkZone_element_item : Asn1Choice {
     public override void Encode(Asn1PerEncodeBuffer buffer) 
     {
         buffer.EncodeConsWholeNumber(choiceID - 1, 2, "index");
-        Context.EventDispatcher.StartElement("ElemName", -1);
+        Context.EventDispatcher.StartElement(ElemName, -1);
 
         switch (choiceID) {
 
@@ -570,7 +570,7 @@ public class WorkZone_element_item : Asn1Choice {
         default:
             throw new Asn1InvalidChoiceOptionException();
         }
-        Context.EventDispatcher.StartElement("ElemName", -1);
+        Context.EventDispatcher.EndElement(ElemName, -1);
     }
 
     /// <summary>
