@@ -580,7 +580,7 @@ public class LaneDataAttribute : Asn1Choice {
       // follows.
       Asn1OpenType tempBuf_ = new Asn1OpenType ();
       tempBuf_.Decode (buffer);
-      SetElement (8, tempBuf_);
+      this.element = tempBuf_;
 
     }
 
