@@ -103,7 +103,7 @@ namespace DSRC
             // Converts the 1-based choiceID back to the 0-based index that Decode expects;
             // _DETOBST (3) is written as 2.
             buffer.EncodeConsWholeNumber(choiceID-1, 3, "index");
-            buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+            buffer.Context.EventDispatcher.StartElement(ElemName, -1);
             switch (choiceID) {
             case _DETVEH:
                 ((DetectedVehicleData)element).Encode(buffer);
@@ -117,7 +117,7 @@ namespace DSRC
             default:
                 throw new Asn1InvalidChoiceOptionException();
             }
-            buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+            buffer.Context.EventDispatcher.EndElement(ElemName, -1);
         }
 
         public override void Print(TextWriter _out, string _varName, int _level)
