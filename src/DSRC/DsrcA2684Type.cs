@@ -719,7 +719,7 @@ extElem1.mValue.Count;
 				// For example motor (choiceID 3) is written as a clear extension bit followed by
 				// index 2 over three alternatives, then the enumerated value.
 				buffer.EncodeConsWholeNumber (choiceID - 1, 3L, "index");
-				buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+				buffer.Context.EventDispatcher.StartElement(ElemName, -1);
 				switch (choiceID) {
 					case _HUMAN: {
 						((HumanPropelledType)element).Encode(buffer);
@@ -741,12 +741,12 @@ extElem1.mValue.Count;
 				// Writes choiceID minus 4 as the extension index, then aligns to an octet boundary
 				// and writes the open type's contents.
 				buffer.EncodeSmallNonNegWholeNumber (choiceID - 4);
-				buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+				buffer.Context.EventDispatcher.StartElement(ElemName, -1);
 				Asn1OpenType asn1OpenType = (Asn1OpenType)element;
 				buffer.ByteAlign();
 				asn1OpenType.Encode(buffer);
 			}
-			buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+			buffer.Context.EventDispatcher.EndElement(ElemName, -1);
 		}
 
 		/// <summary>
