@@ -820,7 +820,7 @@ public class GenericSignage_element_item : Asn1Choice {
   {
     /* encode union index; index values are offset by one */
     _b.EncodeConsWholeNumber ((long) choiceID - 1, 2, "index");
-    _b.Context.EventDispatcher.StartElement ("ElemName", -1);
+    _b.Context.EventDispatcher.StartElement (ElemName, -1);
     // Casts element according to choiceID, so an element of the wrong type throws
     // InvalidCastException. Any other choiceID throws Asn1InvalidChoiceOptionException.
     switch (choiceID) {
@@ -833,7 +833,7 @@ public class GenericSignage_element_item : Asn1Choice {
      default:
        throw new Asn1InvalidChoiceOptionException ();
     }
-    _b.Context.EventDispatcher.EndElement ("ElemName", -1);
+    _b.Context.EventDispatcher.EndElement (ElemName, -1);
   }
 
   /// <summary>
