@@ -122,7 +122,7 @@ buffer.ByteAlign();
 Asn1OpenType element2;
 element2 = new Asn1OpenType();
 element2.Decode(buffer);
-SetElement(4, element2);
+element = element2;
 }
 buffer.Context.EventDispatcher.EndElement(ElemName, (-1));
 if (cbuf != null)
@@ -143,7 +143,7 @@ if (extbit == false)
 // choiceID 2 is written as index 1, the reverse of Decode's mapping; the cast in each case throws
 // if element is not of that alternative's type.
 buffer.EncodeConsWholeNumber(choiceID - 1, 3, "index");
-buffer.Context.EventDispatcher.StartElement("ElemName", (-1));
+buffer.Context.EventDispatcher.StartElement(ElemName, (-1));
 
 switch (choiceID) {
 
@@ -165,7 +165,7 @@ throw new Asn1InvalidChoiceOptionException();
 } else {
 // For an extension, element must be an Asn1OpenType; its index is written as choiceID minus 4.
 buffer.EncodeSmallNonNegWholeNumber(choiceID - 4);
-buffer.Context.EventDispatcher.StartElement("ElemName", (-1));
+buffer.Context.EventDispatcher.StartElement(ElemName, (-1));
 
 Asn1OpenType element2;
 element2 = (Asn1OpenType) element;
@@ -173,7 +173,7 @@ buffer.ByteAlign();
 
 element2.Encode(buffer);
 }
-buffer.Context.EventDispatcher.EndElement("ElemName", (-1));
+buffer.Context.EventDispatcher.EndElement(ElemName, (-1));
 }
 
 /// <summary>
