@@ -130,7 +130,7 @@ namespace DSRC {
 				buffer.ByteAlign();
 				Asn1OpenType openType = new Asn1OpenType();
 				openType.Decode(buffer);
-				SetElement(4, openType);
+				SetElement(choiceID, openType);
 			} else {
 				// The root index is a constrained number over 3 values; for example, index 1 gives
 				// choiceID 2, and an ApproachID is decoded.
@@ -174,7 +174,7 @@ namespace DSRC {
 
 			if (!extbit) {
 				buffer.EncodeConsWholeNumber((long)(choiceID - 1), 3, "index");
-				buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+				buffer.Context.EventDispatcher.StartElement(ElemName, -1);
 				switch (choiceID) {
 					case 1:
 						((LaneID)element).Encode(buffer);
@@ -192,14 +192,14 @@ namespace DSRC {
 				// The extension number is choiceID minus 4, the reverse of the selection + 4 step
 				// in Decode.
 				buffer.EncodeSmallNonNegWholeNumber(choiceID - 4);
-				buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+				buffer.Context.EventDispatcher.StartElement(ElemName, -1);
 				// The held element is cast to Asn1OpenType, so any other element type on this path
 				// throws InvalidCastException.
 				Asn1OpenType openType = (Asn1OpenType)element;
 				buffer.ByteAlign();
 				openType.Encode(buffer);
 			} // end if
-			buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+			buffer.Context.EventDispatcher.EndElement(ElemName, -1);
 		}
 
 		/// <summary>
