@@ -152,7 +152,7 @@ namespace DSRC {
       if (!isExtension) {
         // Writes the 0-based index. choiceID 3 (bikeLane) goes out as 2.
         buffer.EncodeConsWholeNumber(choiceID - 1, 8, "index");
-        buffer.Context.EventDispatcher.StartElement("ElemName");
+        buffer.Context.EventDispatcher.StartElement(ElemName);
         switch(choiceID) {
           // Each cast must match the stored element, or it throws InvalidCastException before
           // anything is written for that element.
@@ -172,12 +172,12 @@ namespace DSRC {
         // The extension content must already be an Asn1OpenType; it is written byte-aligned, as
         // Decode expects.
         buffer.EncodeSmallNonNegWholeNumber(choiceID-9);
-        buffer.Context.EventDispatcher.StartElement("ElemName");
+        buffer.Context.EventDispatcher.StartElement(ElemName);
         Asn1OpenType extElement = (Asn1OpenType)element;
         buffer.ByteAlign();
         extElement.Encode(buffer);
       }//else
-      buffer.Context.EventDispatcher.StartElement("ElemName");
+      buffer.Context.EventDispatcher.EndElement(ElemName);
 
     } // end Encode
 
