@@ -80,12 +80,12 @@ namespace DSRC {
 			int tmpValue;
 			int result;
 			// A set extension bit means the value lies outside the root list; it is read as a
-			// small non-negative number and passed on unchanged. Otherwise the root index takes
+			// small non-negative number and passed on as __UNDEFINED. Otherwise the root index takes
 			// two bits, because four values are allowed.
 			bool extbit = buffer.DecodeBit("extbit");
 			if (extbit) {
 				tmpValue = buffer.DecodeSmallNonNegWholeNumber ();
-				result = tmpValue;
+				result = __UNDEFINED;
 			} else {
 				tmpValue = (int)buffer.DecodeConsWholeNumber (4);
 				switch (tmpValue) {
