@@ -122,7 +122,7 @@ public class SpeedLimit_element_item : Asn1Choice {
 	{
 		// Writes choiceID minus 1; text (2) goes out as bit 1.
 		buffer.EncodeConsWholeNumber (choiceID-1, 2, "index");
-		((Asn1MessageBufferBase)buffer).Context.EventDispatcher.StartElement("ElemName", -1);
+		((Asn1MessageBufferBase)buffer).Context.EventDispatcher.StartElement(ElemName, -1);
 		// element must hold the type that matches choiceID, or the cast fails.
 		switch (choiceID)
 		{
@@ -137,7 +137,7 @@ public class SpeedLimit_element_item : Asn1Choice {
 		default:
 			throw new Asn1InvalidChoiceOptionException();
 		}
-		((Asn1MessageBufferBase)buffer).Context.EventDispatcher.StartElement("ElemName", -1);
+		((Asn1MessageBufferBase)buffer).Context.EventDispatcher.EndElement(ElemName, -1);
 	} // Encode
 
 	// Print
