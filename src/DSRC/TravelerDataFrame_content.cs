@@ -156,7 +156,7 @@ namespace DSRC {
     /// </exception>
     public override void Encode(Asn1PerEncodeBuffer buffer) {
       buffer.EncodeConsWholeNumber (choiceID-1, 5, "index");
-      buffer.Context.EventDispatcher.StartElement ("ElemName", -1);
+      buffer.Context.EventDispatcher.StartElement (ElemName, -1);
       switch (choiceID) {
       case _ADVISORY:
           ((ITIS.ITIScodesAndText) element).Encode(buffer);
@@ -176,7 +176,7 @@ namespace DSRC {
       default:
         throw (new Asn1InvalidChoiceOptionException ());
       }
-      buffer.Context.EventDispatcher.StartElement ("ElemName", -1);
+      buffer.Context.EventDispatcher.EndElement (ElemName, -1);
     }
 
     /// <summary>
