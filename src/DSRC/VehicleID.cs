@@ -86,7 +86,7 @@ public override void Encode (Asn1PerEncodeBuffer buffer)
 	// Maps choiceID 1 to 0 and 2 to 1. An element whose type does not match choiceID fails its
 	// cast with InvalidCastException.
 	buffer.EncodeConsWholeNumber ((long) (choiceID - 1), 2L, "index");
-	buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+	buffer.Context.EventDispatcher.StartElement(this.ElemName, -1);
 	switch (choiceID) 
 	{
 		case _ENTITYID:
@@ -98,7 +98,7 @@ public override void Encode (Asn1PerEncodeBuffer buffer)
 		default:
 			throw new Asn1InvalidChoiceOptionException ();
 	}
-	buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+	buffer.Context.EventDispatcher.EndElement(this.ElemName, -1);
 }
 public override void Print (TextWriter _out, string _varName, int _level)
 {
