@@ -100,7 +100,7 @@ public override void Encode (Asn1PerEncodeBuffer buffer)
 	// Maps choiceID 1 to 3 onto 0 to 2. An element whose type does not match choiceID fails its
 	// cast with InvalidCastException.
 	buffer.EncodeConsWholeNumber ((long) (choiceID - 1), 3L, "index");
-	buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+	buffer.Context.EventDispatcher.StartElement(this.ElemName, -1);
 	switch (choiceID) 
 	{
 		case _VGROUP:
@@ -115,7 +115,7 @@ public override void Encode (Asn1PerEncodeBuffer buffer)
 		default:
 			throw new Asn1InvalidChoiceOptionException ();
 	}
-	buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+	buffer.Context.EventDispatcher.EndElement(this.ElemName, -1);
 }
 public override void Print (TextWriter _out, string _varName, int _level)
 {
