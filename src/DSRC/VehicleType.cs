@@ -237,10 +237,10 @@ public class VehicleType : Asn1Enumerated {
         int decValue;
         int value_;
         if (extbit) {
-            // An extension value arrives as a small non-negative whole number and is returned as
-            // read, with no mapping.
+            // An extension value arrives as a small non-negative whole number; no extension
+            // values are known here, so it is returned as the undefined code.
             decValue = buffer.DecodeSmallNonNegWholeNumber();
-            value_ = decValue;
+            value_ = __UNDEFINED;
         }
         else {
             // A root value is a constrained whole number over 16 possibilities, 0 to 15. Each
