@@ -211,7 +211,7 @@ namespace DSRC
 			// Writes the 0-based index, so choiceID 1 goes out as 0.
 			buffer.EncodeConsWholeNumber(choiceID - 1, 8, "index");
 
-			buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+			buffer.Context.EventDispatcher.StartElement(ElemName, -1);
 			// If element holds a type other than the one this ID implies, the cast throws
 			// InvalidCastException.
 			switch (choiceID)
@@ -261,7 +261,7 @@ namespace DSRC
 					throw new Asn1InvalidChoiceOptionException();
 				}
 			}
-			buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+			buffer.Context.EventDispatcher.EndElement(ElemName, -1);
 		}
 
 		public override void Print(TextWriter out_, String varName_, int level_)
