@@ -229,7 +229,7 @@ public class NoTpidProcessing : Asn1BitString {
 
     public NoTpidProcessing()
       : base() {
-      mValue = new byte[1]; this[1] = false;
+      mValue = new byte[1]; this[0] = false;
       _SetKey2 (_IEEE_1609_3_WSMValues._rtkey);
     }
 
