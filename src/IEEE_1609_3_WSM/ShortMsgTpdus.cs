@@ -2831,7 +2831,7 @@ namespace IEEE_1609_3_WSM {
 			// content. Example: choiceID 1 is written as 0 and choiceID 128 as 127, the top of the
 			// 128-value range.
 			buffer.EncodeConsWholeNumber ((System.Int64)(choiceID - 1), 128, "index");
-			buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+			buffer.Context.EventDispatcher.StartElement(ElemName, -1);
 			// Unlike the OER encoder, no header is written per case. The index above already names
 			// the alternative, and each case only emits the element.
 			switch (choiceID) {
@@ -3231,7 +3231,7 @@ namespace IEEE_1609_3_WSM {
 				// the method has already been made with choiceID - 1.
 				default: throw new Com.Objsys.Asn1.Runtime.Asn1InvalidChoiceOptionException ();
 			}
-			buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+			buffer.Context.EventDispatcher.EndElement(ElemName, -1);
 		}
 
 		/// <summary>
