@@ -987,7 +987,8 @@ namespace PCAPView
 
             if (rbModeFile.IsChecked == true)
             {
-                StartPlay();
+                if (!StartPlay())
+                    BtnStop_Click(sender, e);
             }
             else
             {
