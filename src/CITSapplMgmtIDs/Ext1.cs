@@ -146,7 +146,7 @@ public class Ext1 : Asn1Choice {
 
 
       buffer.EncodeConsWholeNumber(choiceID - 1, (long)2, "index");
-      buffer.Context.EventDispatcher.StartElement("ElemName",-1);
+      buffer.Context.EventDispatcher.StartElement(ElemName,-1);
       switch (choiceID) {
     case 1:
       {
@@ -161,7 +161,7 @@ public class Ext1 : Asn1Choice {
       default:
         throw new Asn1InvalidChoiceOptionException();
       }
-      buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+      buffer.Context.EventDispatcher.EndElement(ElemName, -1);
     }
 
 

@@ -1343,7 +1343,7 @@ public class
         if (!ext) {
             // The 1-based choiceID becomes the 0-based 1-bit index that Decode adds one back to.
             buffer.EncodeConsWholeNumber ((long)(choiceID - 1), 2, "index");
-            buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+            buffer.Context.EventDispatcher.StartElement(ElemName, -1);
             switch (choiceID) {
             case _BASICTYPE:
                 ((RestrictionAppliesTo)element).Encode(buffer);
@@ -1358,7 +1358,7 @@ public class
         else { //extension
             // Inverse of the decode mapping, so choiceID 3 goes out as extension index 0.
             buffer.EncodeSmallNonNegWholeNumber (choiceID - 2 - 1);
-            buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+            buffer.Context.EventDispatcher.StartElement(ElemName, -1);
             // In the extension case the stored element has to be an Asn1OpenType, as Decode and
             // SetElement(_EXTELEM1, ...) leave it.
             Asn1OpenType element1 = (Asn1OpenType)element;
@@ -1367,7 +1367,7 @@ public class
             buffer.ByteAlign();
             element1.Encode(buffer);
         }
-        buffer.Context.EventDispatcher.EndElement("ElemName", -1);
+        buffer.Context.EventDispatcher.EndElement(ElemName, -1);
     }
 
     // Prints value in ASN.1 value notation

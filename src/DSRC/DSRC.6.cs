@@ -163,7 +163,7 @@ namespace DSRC {
 			if (!extBit) {
 				// Example: choiceID 1 writes index 0.
 				buffer.EncodeConsWholeNumber(choiceID - 1, 1, "index");
-				buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+				buffer.Context.EventDispatcher.StartElement(ElemName, -1);
 
 				switch (choiceID) {
 					case 1: {
@@ -180,13 +180,13 @@ namespace DSRC {
 			} else {
 				// Example: choiceID 2 writes extension index 0.
 				buffer.EncodeSmallNonNegWholeNumber(choiceID - 2);
-				buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+				buffer.Context.EventDispatcher.StartElement(ElemName, -1);
 				Asn1OpenType impl = (Asn1OpenType)this.element;
 				buffer.ByteAlign();
 				impl.Encode(buffer);
 			}
 
-			buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+			buffer.Context.EventDispatcher.EndElement(ElemName, -1);
 		}
 
 
@@ -349,7 +349,7 @@ namespace DSRC {
 			buffer.EncodeBit(extBit, "extbit");
 			if (!extBit) {
 				buffer.EncodeConsWholeNumber(choiceID - 1, 2, "index");
-				buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+				buffer.Context.EventDispatcher.StartElement(ElemName, -1);
 
 				switch (choiceID) {
 					case 1: {
@@ -369,13 +369,13 @@ namespace DSRC {
 			} else {
 				// Example: choiceID 3 writes extension index 0.
 				buffer.EncodeSmallNonNegWholeNumber(choiceID - 3);
-				buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+				buffer.Context.EventDispatcher.StartElement(ElemName, -1);
 				Asn1OpenType impl = (Asn1OpenType)this.element;
 				buffer.ByteAlign();
 				impl.Encode(buffer);
 			}
 
-			buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+			buffer.Context.EventDispatcher.EndElement(ElemName, -1);
 		}
 
 
@@ -912,7 +912,7 @@ namespace DSRC {
 		public override void Encode(Asn1PerEncodeBuffer buffer) 
 		{
 			buffer.EncodeConsWholeNumber(choiceID - 1, 8, "index");
-			buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+			buffer.Context.EventDispatcher.StartElement(ElemName, -1);
 
 			switch (choiceID) {
 				// choiceID 1 to 6 select offsets of increasing width, 24B through 48B.
@@ -959,7 +959,7 @@ namespace DSRC {
 				default: 
 					throw new Asn1InvalidChoiceOptionException();
 			}
-			buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+			buffer.Context.EventDispatcher.EndElement(ElemName, -1);
 		}
 
 
@@ -1234,7 +1234,7 @@ namespace DSRC {
 		{
 			// choiceID 1 to 8 is written as index 0 to 7 in three bits.
 			buffer.EncodeConsWholeNumber(choiceID - 1, 8, "index");
-			buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+			buffer.Context.EventDispatcher.StartElement(ElemName, -1);
 
 			// element must hold the type for choiceID; a mismatch makes the cast throw.
 			switch (choiceID) {
@@ -1281,7 +1281,7 @@ namespace DSRC {
 				default: 
 					throw new Asn1InvalidChoiceOptionException();
 			}
-			buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+			buffer.Context.EventDispatcher.EndElement(ElemName, -1);
 		}
 
 

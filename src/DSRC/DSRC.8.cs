@@ -703,7 +703,7 @@ namespace DSRC
 			// For example, choiceID 1 (snapshotTime) writes index 0. The element must be of the
 			// type that matches choiceID, or the cast throws.
 			buffer.EncodeConsWholeNumber((choiceID - 1), 2, "index");
-			buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+			buffer.Context.EventDispatcher.StartElement(ElemName, -1);
 			switch (choiceID) {
 				case 1:
 					((SnapshotTime)element).Encode(buffer);
@@ -716,7 +716,7 @@ namespace DSRC
 					// was never given an element.
 					throw new Asn1InvalidChoiceOptionException();
 			}
-			buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+			buffer.Context.EventDispatcher.EndElement(ElemName, -1);
 		}
 
 
@@ -866,7 +866,7 @@ namespace DSRC
 			// Writes choiceID minus 1 as the index. For example, termDistance (2) goes out as 1,
 			// followed by the TermDistance bits.
 			buffer.EncodeConsWholeNumber((choiceID - 1), 2, "index");
-			buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+			buffer.Context.EventDispatcher.StartElement(ElemName, -1);
 			switch (choiceID) {
 				case 1:
 					((TermTime)element).Encode(buffer);
@@ -877,7 +877,7 @@ namespace DSRC
 				default:
 					throw new Asn1InvalidChoiceOptionException();
 			}
-			buffer.Context.EventDispatcher.StartElement("ElemName", -1);
+			buffer.Context.EventDispatcher.EndElement(ElemName, -1);
 		}
 
 
