@@ -119,7 +119,7 @@ private static int _DecodeEnumValue(Asn1PerDecodeBuffer buffer, Asn1Identifier _
 	// whole number and passed through unchanged, so 6 stays 6.
 	if (buffer.DecodeBit("extbit")) {	// Extended value?
     	_intValue = buffer.DecodeSmallNonNegWholeNumber();
-		_eValue = _intValue; 
+		_eValue = __UNDEFINED; 
     }
     else {
 		// A root value is an index constrained to 0..4, which takes three bits. Results of 5 to 7

@@ -101,7 +101,7 @@ public class HighwayDirection_KOR : Asn1Enumerated {
     // non-negative whole number and returned as that raw number without mapping.
     if (buffer.DecodeBit("extbit")) {
       xval = buffer.DecodeSmallNonNegWholeNumber();
-      xstat = xval;
+      xstat = __UNDEFINED;
     } else {
       // Three root values take two bits; for example, down arrives as extension bit 0 followed by
       // 01, three bits in all, and yields 1.
@@ -284,7 +284,7 @@ public class HumanDriverStatus_KOR : Asn1Enumerated {
     int xval, xstat;
     if (buffer.DecodeBit("extbit")) {
       xval = buffer.DecodeSmallNonNegWholeNumber();
-      xstat = xval;
+      xstat = __UNDEFINED;
     } else {
       // Seven root values take three bits; for example, yawn is extension bit 0 followed by 110,
       // decoded to 6.
@@ -774,7 +774,7 @@ public class MsgCommType_KOR : Asn1Enumerated {
     int xval, xstat;
     if (buffer.DecodeBit("extbit")) {
       xval = buffer.DecodeSmallNonNegWholeNumber();
-      xstat = xval;
+      xstat = __UNDEFINED;
     } else {
       // Eleven root values take four bits; for example, lte-v2x-rel20 is extension bit 0 followed
       // by 1010, decoded to 10.
@@ -989,7 +989,7 @@ public class MsgDeviceType_KOR : Asn1Enumerated {
     int xval, xstat;
     if (buffer.DecodeBit("extbit")) {
       xval = buffer.DecodeSmallNonNegWholeNumber();
-      xstat = xval;
+      xstat = __UNDEFINED;
     } else {
       // Five root values take three bits; for example, drowsinessDetector is extension bit 0
       // followed by 100, decoded to 4.

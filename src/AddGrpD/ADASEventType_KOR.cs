@@ -184,7 +184,7 @@ namespace AddGrpD
                 // followed by a 6-bit field, so 0 010100 reads as 20. The result is returned as it
                 // is read.
                 int decodeSmallNonNegWholeNumber = asn1PerDecodeBuffer.DecodeSmallNonNegWholeNumber();
-                n = decodeSmallNonNegWholeNumber;
+                n = __UNDEFINED;
             }
             else {
                 int n2;

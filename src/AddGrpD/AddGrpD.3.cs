@@ -442,7 +442,7 @@ public class ParkingType_KOR : Asn1Enumerated {
 		if (_bExt)
 		{
 			decValue = (int)buffer.DecodeSmallNonNegWholeNumber ();
-			retValue = decValue;
+			retValue = __UNDEFINED;
 		}
 		else {
 			decValue = (int)buffer.DecodeConsWholeNumber (7);

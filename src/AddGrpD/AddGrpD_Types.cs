@@ -952,7 +952,7 @@ namespace AddGrpD {
             if (extbit) {
                 index = buffer.DecodeSmallNonNegWholeNumber();
                 // An extension index is returned as it is, without mapping to a named value.
-                _ret = index;
+                _ret = __UNDEFINED;
             } else {
                 // Reads the index with 7 as the range passed to the runtime, matching the seven
                 // root values. For example, index 4 maps to _LEFT_TURNING, while an index of 7

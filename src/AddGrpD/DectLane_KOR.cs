@@ -352,7 +352,7 @@ namespace AddGrpD {
             index = buffer.DecodeSmallNonNegWholeNumber();
             // An extension value is taken as the raw number with no mapping, so ValueOf then turns
             // any value not listed above into the undefined instance.
-            _value = index;
+            _value = __UNDEFINED;
          }
          else {
             // The root index is read as a constrained whole number bounded by 31, then mapped by

@@ -133,7 +133,7 @@ namespace AddGrpD
 			if (buffer.DecodeBit("extbit"))
 			{
 				index = buffer.DecodeSmallNonNegWholeNumber();
-				temp = index;
+				temp = __UNDEFINED;
 			}
 			else
 			{

@@ -156,7 +156,7 @@ namespace AddGrpD
             if (buffer.DecodeBit("extbit"))
             {
                 wholeNum = buffer.DecodeSmallNonNegWholeNumber();
-                result = wholeNum;
+                result = __UNDEFINED;
             }
             else
             {

@@ -264,7 +264,7 @@ public class TollgateType_KOR : Asn1Enumerated {
       // For an extension value the decoded number is returned as it is, without mapping to a root
       // constant.
       index = ((int) buffer.DecodeSmallNonNegWholeNumber()); // decode extension index
-      intValue = index;
+      intValue = __UNDEFINED;
     } else {
       // A root value is a constrained whole number over twelve indices and fits in 4 bits;
       // extension bit 0 followed by 0001 gives index 1 and the value 2, _HIPASS.

@@ -132,7 +132,7 @@ namespace DSRC
                 // and returned unchanged. A value such as 5 passes through here, and ValueOf later
                 // maps it to the undefined instance.
                 tmpvalue = buffer.DecodeSmallNonNegWholeNumber();
-                value_ = tmpvalue;
+                value_ = __UNDEFINED;
               } 
               else {
                 // Without the extension bit, the value is a constrained number with 4 choices, 0

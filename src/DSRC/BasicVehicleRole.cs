@@ -336,7 +336,7 @@ namespace DSRC {
                 // In the extension branch, the number read is returned unchanged, with no table
                 // lookup.
                 val = buffer.DecodeSmallNonNegWholeNumber();
-                enumValueIndex = val;
+                enumValueIndex = __UNDEFINED;
             }
             else
             {

@@ -192,7 +192,7 @@ public class ResponseType : Asn1Enumerated {
         // against the known names.
         if (buffer.DecodeBit("extbit")) {
             lvalue = (int)buffer.DecodeSmallNonNegWholeNumber();
-            retval = lvalue;
+            retval = __UNDEFINED;
         }
         else {
             // Root values are a constrained whole number with a range of 7 (0..6), which takes 3
@@ -611,7 +611,7 @@ public class RestrictionAppliesTo : Asn1Enumerated {
         // whole number and returned unchecked.
         if (buffer.DecodeBit("extbit")) {
             lvalue = (int)buffer.DecodeSmallNonNegWholeNumber();
-            retval = lvalue;
+            retval = __UNDEFINED;
         }
         else {
             // Root values 0..13 are a constrained whole number with a range of 14, which takes 4

@@ -130,7 +130,7 @@ public class WiperStatus : Asn1Enumerated {
         extbit = buffer.DecodeBit("extbit");
         if (extbit) {
             idx = buffer.DecodeSmallNonNegWholeNumber();
-            retval = idx;
+            retval = __UNDEFINED;
         }
         else {
             idx = (int)buffer.DecodeConsWholeNumber(7);

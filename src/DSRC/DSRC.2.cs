@@ -619,7 +619,7 @@ namespace DSRC
             if (_extBit == true)
             {
                 _val = (int)buffer.DecodeSmallNonNegWholeNumber();
-                returnValue = _val;
+                returnValue = __UNDEFINED;
             }
             else
             {

@@ -259,7 +259,7 @@ public class PublicSafetyEventResponderWorkerType : Com.Objsys.Asn1.Runtime.Asn1
 			// For an extension, the small non-negative number is returned unchanged, and ValueOf
 			// later maps any code outside 0..7 to the undefined instance.
 			value = (int)buffer.DecodeSmallNonNegWholeNumber();
-			retvalue = value;
+			retvalue = __UNDEFINED;
 		} // else
 		else {
 			// Root values are a constrained number over eight codes, which takes three bits in

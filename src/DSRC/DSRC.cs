@@ -950,7 +950,7 @@ namespace DSRC
             if (buffer.DecodeBit("extbit"))
             {
                 nativeValue = (int)buffer.DecodeSmallNonNegWholeNumber();
-                returnValue = nativeValue;
+                returnValue = __UNDEFINED;
             }
             else
             {
@@ -1193,7 +1193,7 @@ namespace DSRC
             if (buffer.DecodeBit("extbit"))
             {
                 nativeValue = (int)buffer.DecodeSmallNonNegWholeNumber();
-                returnValue = nativeValue;
+                returnValue = __UNDEFINED;
             }
             else
             {

@@ -103,7 +103,7 @@ namespace DSRC
             bool _extbit = buffer.DecodeBit("extbit");
             if (_extbit) {
                 val = (int)buffer.DecodeSmallNonNegWholeNumber();
-                ret = (val);
+                ret = __UNDEFINED;
             }
             else {
                 // A root index outside 0 to 3 throws Asn1InvalidEnumException rather than falling

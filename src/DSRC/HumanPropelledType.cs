@@ -197,7 +197,7 @@ namespace DSRC {
 				// With the bit set, the number is returned as read, without a check against any
 				// list.
 				_value = buffer.DecodeSmallNonNegWholeNumber();
-				__case = _value;
+				__case = __UNDEFINED;
 			} else {
 				// Root codes are read as a constrained number over 6 values, 0 to 5, which PER
 				// holds in 3 bits; a 6 or 7 in those bits reaches the default case and throws.

@@ -104,7 +104,7 @@ public class MUTCDCode : Asn1Enumerated {
     // against 0..6.
     if (buffer.DecodeBit ("extbit")) {
       int value_ = (int)buffer.DecodeSmallNonNegWholeNumber ();
-      mv = value_;
+      mv = __UNDEFINED;
 
       // nothing to do in this case, since by definition
       // an extended and unrecognized value is out of range

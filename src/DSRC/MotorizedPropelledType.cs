@@ -287,7 +287,7 @@ public class MotorizedPropelledType : Asn1Enumerated {
             _index = buffer.DecodeSmallNonNegWholeNumber();
             // In the extension case the decoded index is returned unchanged as the value, with no
             // range check.
-            _value = _index;
+            _value = __UNDEFINED;
         } else {
 
             // When the extension bit is clear, the index is read as a constrained whole number

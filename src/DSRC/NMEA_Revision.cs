@@ -163,7 +163,7 @@ int enumValue;
 if (buffer.DecodeBit("extbit")) {
 // With the extension bit set, the number read is returned unchanged.
 index = buffer.DecodeSmallNonNegWholeNumber();
-enumValue = index;
+enumValue = __UNDEFINED;
 }
 else {
 // Otherwise the root index is read with 7 as the bound passed to the runtime, and each of 0 to 6

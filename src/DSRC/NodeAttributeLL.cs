@@ -230,7 +230,7 @@ if (buffer.DecodeBit("extbit")) {
 // On the extension path the number is returned unchanged, so 14 comes back as 14, and ValueOf
 // would then give the undefined instance.
 index = buffer.DecodeSmallNonNegWholeNumber();
-enumValue = index;
+enumValue = __UNDEFINED;
 }
 else {
 // On the root path the index is read with 12 as the bound passed to the runtime, and each of 0 to

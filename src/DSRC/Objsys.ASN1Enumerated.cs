@@ -138,7 +138,7 @@ public class LayerType : Asn1Enumerated
 		if (buffer.DecodeBit("extbit"))
 		{
 			v = buffer.DecodeSmallNonNegWholeNumber();
-			rval = v;
+			rval = __UNDEFINED;
 		}
 		else
 		{

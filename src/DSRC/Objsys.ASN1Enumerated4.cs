@@ -156,7 +156,7 @@ public class Location_tech : Asn1Enumerated
 		if (buffer.DecodeBit("extbit"))
 		{
 			v = buffer.DecodeSmallNonNegWholeNumber();
-			rval = v;
+			rval = __UNDEFINED;
 		}
 		else
 		{

@@ -275,7 +275,7 @@ namespace DSRC
             if (buffer.DecodeBit("extbit"))
             {
                 num = buffer.DecodeSmallNonNegWholeNumber();
-                num2 = num;
+                num2 = __UNDEFINED;
             }
             else
             {

@@ -170,7 +170,7 @@ namespace DSRC{
 
 			if (buffer.DecodeBit("extbit")) {
 				abs_value = buffer.DecodeSmallNonNegWholeNumber();
-				_return_value = (int)abs_value;
+				_return_value = __UNDEFINED;
 			}
 			else {
 				abs_value = (int)(buffer.DecodeConsWholeNumber(8));

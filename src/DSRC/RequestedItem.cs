@@ -268,7 +268,7 @@ namespace DSRC {
             // non-negative number is returned unchanged, and ValueOf decides what it maps to.
             if (buffer.DecodeBit("extbit")) {
                 value_ = buffer.DecodeSmallNonNegWholeNumber();
-                retVal = value_;
+                retVal = __UNDEFINED;
             }
             else {
                 // Root values are read as a constrained whole number over 18 possible values, 0 to

@@ -322,7 +322,7 @@ public class NumberOfParticipantsInCluster : Asn1Enumerated
 		// the undefined instance.
 		if (buffer.DecodeBit ("extbit")) {
 			_value = buffer.DecodeSmallNonNegWholeNumber();
-			_ret = _value;
+			_ret = __UNDEFINED;
 		}
 		else {
 			// Otherwise the index is read as a constrained whole number with four possible values,
@@ -530,7 +530,7 @@ public class ObjectType : Asn1Enumerated
 		
 		if (buffer.DecodeBit ("extbit")) {
 			_value = buffer.DecodeSmallNonNegWholeNumber();
-			_ret = _value;
+			_ret = __UNDEFINED;
 		}
 		else {
 			// Root indices equal the constants here; e.g. bit 0 followed by 11 gives index 3 and

@@ -649,7 +649,7 @@ namespace DSRC
                 // form Encode writes with EncodeSmallNonNegWholeNumber.
                 newValue = buffer.DecodeSmallNonNegWholeNumber();
                 // The extension number is returned as read, with no remapping and no range check.
-                aliasValue = newValue;
+                aliasValue = __UNDEFINED;
             }
             buffer.TypeCode = _TURNOUTPOINTONRIGHT;
             return aliasValue;

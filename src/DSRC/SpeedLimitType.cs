@@ -211,7 +211,7 @@ public class SpeedLimitType : Asn1Enumerated {
 		if (buffer.DecodeBit("extbit"))
 		{
 			index = buffer.DecodeSmallNonNegWholeNumber();
-			_value = index;
+			_value = __UNDEFINED;
 		}
 		else
 		{

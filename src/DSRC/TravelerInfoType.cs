@@ -67,7 +67,7 @@ namespace DSRC {
         // With the extension bit set, the number is returned as read. For example, 5 comes back as
         // 5, and ValueOf then maps it to the undefined instance.
         value_ = buffer.DecodeSmallNonNegWholeNumber();
-        decodedValue = value_;
+        decodedValue = __UNDEFINED;
       }
       else {
         // Known values are read as a constrained index over four options. Anything outside 0..3

@@ -680,7 +680,7 @@ namespace DSRC
                             // ValueOf, such a number gives the undefined instance unless it
                             // happens to fall in 0 to 28, in which case it maps to that root
                             // instance.
-                            retval = val;
+                            retval = __UNDEFINED;
                         }
                         else
                         {

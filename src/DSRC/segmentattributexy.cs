@@ -521,7 +521,7 @@ public class SegmentAttributeXY : Asn1Enumerated
 			// Extension values are returned exactly as read, without the root mapping applied in
 			// the other branch.
 			_enumVal = buffer.DecodeSmallNonNegWholeNumber();
-			retVal = _enumVal;
+			retVal = __UNDEFINED;
 		}
 		else
 		{
