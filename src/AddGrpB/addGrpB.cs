@@ -475,7 +475,7 @@ namespace AddGrpB
       else
       {
          // Example: extension index 0 gives choiceID 3. The value is kept undecoded as an open
-         // type under _EXTELEM1.
+         // type under that choiceID.
          int elementIndex = buffer.DecodeSmallNonNegWholeNumber();
          choiceID = elementIndex+3; 
          buffer.Context.EventDispatcher.StartElement(ElemName, -1);
@@ -483,7 +483,7 @@ namespace AddGrpB
          buffer.ByteAlign();
          Asn1OpenType tmpOt = new Asn1OpenType();
          tmpOt.Decode(buffer);
-         SetElement(_EXTELEM1, tmpOt);
+         SetElement(choiceID, tmpOt);
       }
       buffer.Context.EventDispatcher.EndElement(ElemName, -1);
       if (_origBuffer != null) buffer = _origBuffer;

@@ -181,7 +181,7 @@ namespace AddGrpD
                 Asn1OpenType openType7 = new Asn1OpenType();
                 openType7.Decode(buffer);
                 // Stores the open type as it was read; its contents stay undecoded.
-                SetElement(7, openType7);
+                SetElement(choiceID, openType7);
             }
             buffer.Context.EventDispatcher.EndElement(ElemName, -1);
             

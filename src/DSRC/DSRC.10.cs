@@ -1324,7 +1324,7 @@ public class
             // The extension content is kept as an undecoded open type rather than interpreted.
             Asn1OpenType element1 = new Asn1OpenType();
             element1.Decode (buffer);
-            SetElement(_EXTELEM1, element1);
+            SetElement(choiceID, element1);
         }
     
         // Closes the element event opened in whichever branch ran.

@@ -142,7 +142,7 @@ namespace DSRC {
 				// or re-encoding.
 				Asn1OpenType impl = new Asn1OpenType();
 				impl.Decode(buffer);
-				this.SetElement(2, impl);
+				this.SetElement(choiceID, impl);
 			}
 
 			buffer.Context.EventDispatcher.EndElement(ElemName, -1);
@@ -331,7 +331,7 @@ namespace DSRC {
 				buffer.ByteAlign();
 				Asn1OpenType impl = new Asn1OpenType();
 				impl.Decode(buffer);
-				this.SetElement(3, impl);
+				this.SetElement(choiceID, impl);
 			}
 
 			buffer.Context.EventDispatcher.EndElement(ElemName, -1);

@@ -700,7 +700,7 @@ extElem1.mValue.Count;
 						buffer.ByteAlign();
 						Asn1OpenType asn1OpenType = new Asn1OpenType ();
 						asn1OpenType.Decode(buffer);
-						SetElement(4, asn1OpenType);
+						SetElement(choiceID, asn1OpenType);
 						break;
 					}
 				}

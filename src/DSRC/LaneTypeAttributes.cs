@@ -134,8 +134,8 @@ namespace DSRC {
         buffer.ByteAlign();
         Asn1OpenType extElement = new Asn1OpenType();
         extElement.Decode(buffer);
-        // The raw open-type value is stored under ID 9 and is not decoded further.
-        SetElement(9, extElement);
+        // The raw open-type value is stored under its own choice ID and is not decoded further.
+        SetElement(choiceID, extElement);
       } // else
       buffer.Context.EventDispatcher.EndElement(ElemName);
 
