@@ -606,10 +606,11 @@ namespace AddGrpD
         }
 
         /// <summary>
-        /// Unlike the other constructors, this one leaves trimZeroBits at its base-class setting.
+        /// Like the other constructors, this one sets trimZeroBits.
         /// </summary>
         public VehicleEventFlags_KOR(System.Collections.BitArray bitArray) : base(bitArray)
         {
+            this.trimZeroBits = true;
             Asn1Type._SetKey2(_AddGrpDValues._rtkey);
             Asn1Type._SetLicLocation(_AddGrpDValues._licLocation);
             this.mPositionsToNames = new System.Collections.Generic.Dictionary<int, string>();

@@ -787,6 +787,7 @@ namespace AddGrpD {
         }
 
         public DeviceStatus_KOR(System.Collections.BitArray bitArray) : base(bitArray) {
+        trimZeroBits = true;
         Com.Objsys.Asn1.Runtime.Asn1Type._SetKey2(_AddGrpDValues._rtkey);
         Com.Objsys.Asn1.Runtime.Asn1Type._SetLicLocation(_AddGrpDValues._licLocation);
             mPositionsToNames = new System.Collections.Generic.Dictionary<int,System.String>() ;

@@ -143,6 +143,7 @@ mPositionsToNames[7] = "reserved";
         base(bitArray)
     {
         // Initialize key and license in case instance is used directly by caller
+        trimZeroBits = true;
         _SetKey2(_AddGrpDValues._rtkey);
         _SetLicLocation(_AddGrpDValues._licLocation);
 

@@ -141,6 +141,7 @@ public class TransitStatus : Asn1BitString
   /// @param bitArray The BitArray from which to extract the bit values.
   public TransitStatus(System.Collections.BitArray bitArray) : base (bitArray)
   {
+    trimZeroBits = true;
     Asn1Type._SetKey2( _DSRCValues._rtkey);
     Asn1Type._SetLicLocation( _DSRCValues._licLocation);
     mPositionsToNames = new System.Collections.Generic.Dictionary<int,string>();
@@ -613,6 +614,7 @@ public class TransitVehicleStatus : Asn1BitString
   /// @param bitArray The BitArray from which to extract the bit values.
   public TransitVehicleStatus(System.Collections.BitArray bitArray) : base (bitArray)
   {
+    trimZeroBits = true;
     Asn1Type._SetKey2( _DSRCValues._rtkey);
     Asn1Type._SetLicLocation( _DSRCValues._licLocation);
     mPositionsToNames = new System.Collections.Generic.Dictionary<int,string>();

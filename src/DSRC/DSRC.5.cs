@@ -130,6 +130,7 @@ public class LaneAttributes_Striping : Asn1BitString {
   }
 
   public LaneAttributes_Striping (BitArray bitArray) : base (bitArray) {
+    trimZeroBits = true;
     _SetKey2 (_DSRCValues._rtkey);
     _SetLicLocation (_DSRCValues._licLocation);
 
@@ -247,6 +248,7 @@ public class LaneAttributes_TrackedVehicle : Asn1BitString {
   }
 
   public LaneAttributes_TrackedVehicle (BitArray bitArray) : base (bitArray) {
+    trimZeroBits = true;
     _SetKey2 (_DSRCValues._rtkey);
     _SetLicLocation (_DSRCValues._licLocation);
 
@@ -373,6 +375,7 @@ public class LaneAttributes_Vehicle : Asn1BitString {
   }
 
   public LaneAttributes_Vehicle (BitArray bitArray) : base (bitArray) {
+    trimZeroBits = true;
     _SetKey2 (_DSRCValues._rtkey);
     _SetLicLocation (_DSRCValues._licLocation);
 

@@ -125,6 +125,7 @@ public class PublicSafetyDirectingTrafficSubType : Com.Objsys.Asn1.Runtime.Asn1B
 		mStringFormat = Asn1BitString.StringFormat.BINARY;
 	}
 	public PublicSafetyDirectingTrafficSubType(System.Collections.BitArray bitArray) : base (bitArray) {
+		trimZeroBits = true;
 		_SetKey2(_DSRCValues._rtkey); 
 		_SetLicLocation(_DSRCValues._licLocation);
 		

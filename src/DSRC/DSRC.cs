@@ -314,6 +314,7 @@ namespace DSRC
 
         public AllowedManeuvers(System.Collections.BitArray bitArray) : base(bitArray)
         {
+            trimZeroBits = true;
             _SetKey2(_DSRCValues._rtkey); _SetLicLocation(_DSRCValues._licLocation);
             mPositionsToNames = new System.Collections.Generic.Dictionary<int, string>();
             mPositionsToNames.Add(0, "maneuverStraightAllowed");

@@ -877,6 +877,7 @@ extElem1.mValue.Count;
 		public PublicSafetyAndRoadWorkerActivity(System.Collections.BitArray bitArray)
 			: base(bitArray)
 		{
+			trimZeroBits = true;
 			Asn1Type._SetKey2(_DSRCValues._rtkey);
 			Asn1Type._SetLicLocation(_DSRCValues._licLocation);
 			mPositionsToNames = new System.Collections.Generic.Dictionary<int, string>();

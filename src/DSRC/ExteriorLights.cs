@@ -115,6 +115,7 @@ namespace DSRC {
 
 		public ExteriorLights(BitArray bitArray) : base (bitArray) 
 		{
+			trimZeroBits = true;
 			_SetKey2(_DSRCValues._rtkey);
 			_SetLicLocation(_DSRCValues._licLocation);
 			mPositionsToNames = new Dictionary<int, string>();

@@ -128,10 +128,11 @@ namespace DSRC
 		}
 
 		/// <summary>
-		/// Unlike the other constructors, this one leaves trimZeroBits at the base default.
+		/// Like the other constructors, this one sets trimZeroBits.
 		/// </summary>
 		public GNSSstatus(BitArray bitArray) : base(bitArray)
 		{
+			trimZeroBits = true;
 			Com.Objsys.Asn1.Runtime.Asn1Type._SetKey2(_DSRCValues._rtkey);
 			Com.Objsys.Asn1.Runtime.Asn1Type._SetLicLocation(_DSRCValues._licLocation);
 			mPositionsToNames = new System.Collections.Generic.Dictionary<int, string>();

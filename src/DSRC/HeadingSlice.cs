@@ -305,9 +305,7 @@ namespace DSRC {
 		/// BitArray
 		/// </param>
 		public HeadingSlice(BitArray bitArray) : base(bitArray) {
-			// Copies the bits from a BitArray through the base constructor; unlike the other
-			// constructors, this body does not set trimZeroBits, so it keeps whatever the base
-			// gives it.
+			trimZeroBits = true;
 			Asn1Type._SetKey2(_DSRCValues._rtkey);
 			Asn1Type._SetLicLocation(_DSRCValues._licLocation);
 			mPositionsToNames = new Dictionary <int, string> ();

@@ -275,6 +275,7 @@ namespace DSRC
         public IntersectionStatusObject( BitArray bitArray )
             : base(bitArray)
         {
+            trimZeroBits = true;
             Asn1Type._SetKey2( _DSRCValues._rtkey );
             Asn1Type._SetLicLocation( _DSRCValues._licLocation );
 

@@ -145,6 +145,7 @@ namespace DSRC
 
 		public   LaneAttributes_Crosswalk(System.Collections.BitArray bitArray)  : base(bitArray) 
 		{
+      		trimZeroBits = true;
       		Asn1Type._SetKey2(_DSRCValues._rtkey);
       		Asn1Type._SetLicLocation(_DSRCValues._licLocation);
 

@@ -110,6 +110,7 @@ namespace DSRC
 
 		public   LaneAttributes_Sidewalk(System.Collections.BitArray bitArray)  : base(bitArray) 
 		{
+      		trimZeroBits = true;
       		Asn1Type._SetKey2(_DSRCValues._rtkey);
       		Asn1Type._SetLicLocation(_DSRCValues._licLocation);
 

@@ -80,6 +80,7 @@ namespace DSRC {
 
 
     public LaneDirection(System.Collections.BitArray bitArray) : base(bitArray) {
+      this.trimZeroBits = true;
       Asn1Type._SetKey2(_DSRCValues._rtkey);
       Asn1Type._SetLicLocation(_DSRCValues._licLocation);
       this.mPositionsToNames = new Dictionary<int, string>();

@@ -144,9 +144,10 @@ namespace DSRC {
 
 
     /// <summary>
-    /// Unlike the other constructors, this one leaves trimZeroBits as the base class sets it.
+    /// Like the other constructors, this one sets trimZeroBits.
     /// </summary>
     public LaneSharing(System.Collections.BitArray bitArray) : base(bitArray) {
+      this.trimZeroBits = true;
       Asn1Type._SetKey2(_DSRCValues._rtkey);
       Asn1Type._SetLicLocation(_DSRCValues._licLocation);
       this.mPositionsToNames = new Dictionary<int, string>();

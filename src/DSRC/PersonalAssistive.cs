@@ -92,9 +92,10 @@ namespace DSRC {
             mStringFormat = StringFormat.BINARY;
         }
         /// <summary>
-        /// Unlike the other constructors, this one leaves trimZeroBits at its base value.
+        /// Like the other constructors, this one sets trimZeroBits.
         /// </summary>
         public PersonalAssistive( System.Collections.BitArray bitArray) : base( bitArray) {
+            trimZeroBits = true;
             Asn1Type._SetKey2 ( _DSRCValues._rtkey );
             Asn1Type._SetLicLocation ( _DSRCValues._licLocation );
             mPositionsToNames = new System.Collections.Generic.Dictionary<int,string>();

@@ -100,6 +100,7 @@ public class UserSizeAndBehaviour :  Asn1BitString
 
 	public UserSizeAndBehaviour (System.Collections.BitArray bitArray) : base (bitArray)
 	{
+		trimZeroBits = true;
 		_SetKey2 (_DSRCValues._rtkey);
 		_SetLicLocation (_DSRCValues._licLocation);
 		mPositionsToNames = new Dictionary<int, string>();

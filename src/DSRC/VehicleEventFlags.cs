@@ -153,6 +153,7 @@ public VehicleEventFlags (string value_) : base(value_)
 
 public VehicleEventFlags (System.Collections.BitArray bitArray) : base (bitArray) 
 {
+	trimZeroBits = true;
 	Asn1Type._SetKey2 (_DSRCValues._rtkey);
 	Asn1Type._SetLicLocation (_DSRCValues._licLocation);
 	mPositionsToNames = new Dictionary<int, string> ();

@@ -110,6 +110,7 @@ public class VerticalAccelerationThreshold : Asn1BitString {
     }
 
     public VerticalAccelerationThreshold(BitArray bitArray) : base(bitArray) {
+        this.trimZeroBits = true;
         Asn1Type._SetKey2(_DSRCValues._rtkey);
         Asn1Type._SetLicLocation(_DSRCValues._licLocation);
         mPositionsToNames = new Dictionary<int, string>();

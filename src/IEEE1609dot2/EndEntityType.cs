@@ -69,6 +69,7 @@ namespace IEEE1609dot2 {
         }
         
         public EndEntityType(System.Collections.BitArray bitArray) : base(bitArray) { 
+                trimZeroBits = true;
                 Asn1Type._SetKey2 (_IEEE1609dot2Values._rtkey);
                     Asn1Type._SetLicLocation(_IEEE1609dot2Values._licLocation);
             mPositionsToNames = new Dictionary<int, String>();
