@@ -1,6 +1,7 @@
 // J2735 codec types that the message tests reach only partly: the optional-field presence bitmap
-// of FullPositionVector and the ITIS code that DisabledVehicle narrows to 523..541. The expected
-// octets are worked out by hand from X.691 unaligned PER.
+// of FullPositionVector, the ITIS code that DisabledVehicle narrows to 523..541, and an extensible
+// enumeration whose value comes from the extension additions. The expected octets are worked out
+// by hand from X.691 unaligned PER.
 using System;
 using System.IO;
 using Com.Objsys.Asn1.Runtime;
@@ -35,7 +36,23 @@ namespace PCAPView.Tests
             Assert.Equal(7950, dvBack.locationDetails.mValue);
         }
 
+        [Fact]
+        public void ExtensionAdditionIndexOfAnEnumerationIsNotTakenAsARootValue()
+        {
+            // extbit 1, then the index among the additions as a normally small number: bit 0 and
+            // six bits. 1 0 000100 is the fifth addition of VehicleType, not car (root 4).
+            var vt = VehicleType.ValueOf(VehicleType.DecodeEnumValue(Uper("84")));
+            Assert.Equal("UNDEFINED", vt.ToString());
+
+            // 1 0 000000 is the first addition of MsgType-KOR, not bsm (root 0).
+            var mt = AddGrpD.MsgType_KOR.ValueOf(AddGrpD.MsgType_KOR.DecodeEnumValue(Uper("80")));
+            Assert.Equal("UNDEFINED", mt.ToString());
+        }
+
         private static string Encode(Asn1Type t) => Convert.ToHexString(Frames.Uper(t));
+
+        private static Asn1PerDecodeBuffer Uper(string hex) =>
+            new Asn1PerDecodeBuffer(Convert.FromHexString(hex), false);
 
         private static string Print(Asn1Type t)
         {
