@@ -91,6 +91,14 @@ namespace PCAPView.Tests
         }
 
         [Fact]
+        public void DefaultNoTpidProcessingIsOneClearBit()
+        {
+            // SIZE(1): PER one 0 bit, OER one octet of which 7 bits are unused.
+            Assert.Equal("00", Per(new IEEE_1609_3_WSM.NoTpidProcessing()));
+            Assert.Equal("00", Oer(new IEEE_1609_3_WSM.NoTpidProcessing()));
+        }
+
+        [Fact]
         public void UnknownExtensionsAndAlternativesRoundTripAsOpenTypes()
         {
             // PER: extbit 1, no locationDetails, statusDetails 531 (8 of 523..541 in 5 bits),

@@ -1,7 +1,8 @@
 // J2735 codec types that the message tests reach only partly: the optional-field presence bitmap
-// of FullPositionVector, the ITIS code that DisabledVehicle narrows to 523..541, and an extensible
-// enumeration whose value comes from the extension additions. The expected octets are worked out
-// by hand from X.691 unaligned PER.
+// of FullPositionVector, the ITIS code that DisabledVehicle narrows to 523..541, an extensible
+// enumeration whose value comes from the extension additions, the index of an unknown CHOICE
+// extension and named bits built from a BitArray. The expected octets are worked out by hand from
+// X.691 unaligned PER.
 using System;
 using System.IO;
 using Com.Objsys.Asn1.Runtime;
@@ -47,6 +48,27 @@ namespace PCAPView.Tests
             // 1 0 000000 is the first addition of MsgType-KOR, not bsm (root 0).
             var mt = AddGrpD.MsgType_KOR.ValueOf(AddGrpD.MsgType_KOR.DecodeEnumValue(Uper("80")));
             Assert.Equal("UNDEFINED", mt.ToString());
+        }
+
+        [Fact]
+        public void UnknownChoiceExtensionKeepsItsIndex()
+        {
+            // extbit 1, extension index 1 ('0' + 000001), open type of length 1 holding AB.
+            foreach (Asn1Choice c in new Asn1Choice[] { new IntersectionAccessPoint(), new GeographicalPath_description(), new LaneDataAttribute() })
+            {
+                c.Decode(Uper("8101AB"));
+                Assert.Equal("8101AB", Encode(c));
+            }
+        }
+
+        [Fact]
+        public void NamedBitsFromABitArrayDropTrailingZeros()
+        {
+            // SIZE(5): leftFront gives 01000; SIZE(16): median and lowCurbs give 0100000010000000.
+            var brakes = new System.Collections.BitArray(8) { [1] = true };
+            Assert.Equal("40", Encode(new BrakeAppliedStatus(brakes)));
+            var barrier = new System.Collections.BitArray(24) { [1] = true, [8] = true };
+            Assert.Equal("4080", Encode(new LaneAttributes_Barrier(barrier)));
         }
 
         private static string Encode(Asn1Type t) => Convert.ToHexString(Frames.Uper(t));
