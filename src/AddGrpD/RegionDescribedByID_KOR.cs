@@ -10,7 +10,6 @@ namespace AddGrpD
 {
     using System.IO;
     using Com.Objsys.Asn1.Runtime;
-    using Com.Objsys.Asn1.Per.Runtime;
     
     public class RegionDescribedByID_KOR : Asn1Choice
     {

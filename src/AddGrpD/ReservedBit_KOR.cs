@@ -6,7 +6,6 @@
 namespace AddGrpD
 {
     using Com.Objsys.Asn1.Runtime;
-    using Com.Objsys.Asn1.Per.Runtime;
 
     
     public class ReservedBit_KOR : Asn1Boolean

@@ -11,7 +11,6 @@ namespace AddGrpD
     using System;
     using System.IO;
     using Com.Objsys.Asn1.Runtime;
-    using Com.Objsys.Asn1.Per.Runtime;
 
     
     public class ResponseType_KOR : Asn1Enumerated

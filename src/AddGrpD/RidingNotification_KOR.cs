@@ -12,7 +12,6 @@ namespace AddGrpD
     using System;
     using System.IO;
     using Com.Objsys.Asn1.Runtime;
-    using Com.Objsys.Asn1.Per.Runtime;
     
     public class RidingNotification_KOR : Asn1Seq
     {

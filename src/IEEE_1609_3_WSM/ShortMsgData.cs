@@ -4,7 +4,6 @@
  */
 using System;
 using Com.Objsys.Asn1.Runtime;
-using Com.Objsys.Asn1.AsnObject;
 
 namespace IEEE_1609_3_WSM
 {

@@ -48,6 +48,4 @@ namespace Com.Objsys.Asn1.Runtime.Common { internal static class NamespaceMarker
 namespace Com.Objsys.Asn1.Runtime.Xml { internal static class NamespaceMarker { } }
 namespace Com.Objsys.Asn1.Runtime.Xer { internal static class NamespaceMarker { } }
 namespace Com.Objsys.Asn1.Runtime.Utils { internal static class NamespaceMarker { } }
-namespace Com.Objsys.Asn1.AsnObject { internal static class NamespaceMarker { } }
-namespace Com.Objsys.Asn1.Per.Runtime { internal static class NamespaceMarker { } }
 namespace Com.Objsys.Util { internal static class NamespaceMarker { } }
