@@ -10,8 +10,6 @@
 namespace DSRC;
 
 using System;
-using PerDecodeBuffer = Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer;
-using PerEncodeBuffer = Com.Objsys.Asn1.Runtime.Asn1PerEncodeBuffer;
 
 public class PositionConfidence : Com.Objsys.Asn1.Runtime.Asn1Enumerated
 {
@@ -210,7 +208,7 @@ public class PositionConfidence : Com.Objsys.Asn1.Runtime.Asn1Enumerated
     /// Asn1InvalidEnumException. The result is a plain Int32, so callers such as
     /// PositionConfidenceSet.Decode pass it to ValueOf to get the shared instance.
     /// </summary>
-    public static Int32 DecodeEnumValue(PerDecodeBuffer buffer)
+    public static Int32 DecodeEnumValue(Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer buffer)
     {
         Int32 enumIndex = (Int32)buffer.DecodeConsWholeNumber((Int64)16);
         Int32 result;
@@ -292,7 +290,7 @@ public class PositionConfidence : Com.Objsys.Asn1.Runtime.Asn1Enumerated
     /// by 16, so a value written here reads back unchanged. A value with no case throws
     /// Asn1InvalidEnumException before anything is written.
     /// </summary>
-    public override void Encode(PerEncodeBuffer buffer)
+    public override void Encode(Com.Objsys.Asn1.Runtime.Asn1PerEncodeBuffer buffer)
     {
         Int32 enumIndex;
         switch (mValue) {
@@ -415,7 +413,7 @@ public class PositionConfidence : Com.Objsys.Asn1.Runtime.Asn1Enumerated
         /// Combines DecodeEnumValue and ValueOf, so a bad index throws from the former before any
         /// lookup is made.
         /// </summary>
-        public new Com.Objsys.Asn1.Runtime.Asn1Type Decode(PerDecodeBuffer buffer)
+        public new Com.Objsys.Asn1.Runtime.Asn1Type Decode(Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer buffer)
         {
             return PositionConfidence.ValueOf(PositionConfidence.DecodeEnumValue(buffer));
         }
