@@ -115,8 +115,8 @@ public static int DecodeEnumValue(Asn1PerDecodeBuffer buffer){
 private static int _DecodeEnumValue(Asn1PerDecodeBuffer buffer, Asn1Identifier _identifier){
 	int _intValue;
 	int _eValue;
-	// A set extension bit marks a value added after the root. It is read as a small non-negative
-	// whole number and passed through unchanged, so 6 stays 6.
+	// A set extension bit marks a value added after the root. Its index is read as a small
+	// non-negative whole number and __UNDEFINED is returned, so index 6 gives -999.
 	if (buffer.DecodeBit("extbit")) {	// Extended value?
     	_intValue = buffer.DecodeSmallNonNegWholeNumber();
 		_eValue = __UNDEFINED; 

@@ -181,8 +181,8 @@ namespace AddGrpD
             // layout instead of the 13-value root layout.
             if (asn1PerDecodeBuffer.DecodeBit("extbit")) {
                 // A normally small non-negative whole number: a number up to 63 is a 0 bit
-                // followed by a 6-bit field, so 0 010100 reads as 20. The result is returned as it
-                // is read.
+                // followed by a 6-bit field, so 0 010100 reads as 20. That index names no value, so
+                // __UNDEFINED is returned.
                 int decodeSmallNonNegWholeNumber = asn1PerDecodeBuffer.DecodeSmallNonNegWholeNumber();
                 n = __UNDEFINED;
             }

@@ -399,9 +399,9 @@ public class ParkingType_KOR : Asn1Enumerated {
 	}
 
 	/// <summary>
-	/// Maps an integer to its shared instance. Any value outside 0..6, including a decoded
-	/// extension value, returns the undefined instance holding -999, so the original number is not
-	/// kept.
+	/// Maps an integer to its shared instance. Any value outside 0..6, including the __UNDEFINED
+	/// that DecodeEnumValue gives for an extension value, returns the undefined instance holding
+	/// -999, so the original number is not kept.
 	/// </summary>
 	public static ParkingType_KOR ValueOf (int _value) {
 		
@@ -429,9 +429,9 @@ public class ParkingType_KOR : Asn1Enumerated {
 	#region Encode/Decode
 
 	/// <summary>
-	/// Reads the extension bit first. When the bit is set, the value is a small non-negative number
-	/// returned as is. When it is clear, the value is a whole number in a range of seven values:
-	/// for example, compact is read as 3, and a root value of 7 or more throws
+	/// Reads the extension bit first. When the bit is set, a small non-negative extension index is
+	/// read and __UNDEFINED returned. When it is clear, the value is a whole number in a range of
+	/// seven values: for example, compact is read as 3, and a root value of 7 or more throws
 	/// Asn1InvalidEnumException.
 	/// </summary>
 	public static int DecodeEnumValue (Asn1PerDecodeBuffer buffer) {

@@ -97,8 +97,8 @@ public class HighwayDirection_KOR : Asn1Enumerated {
   /// </summary>
   public static int DecodeEnumValue(Asn1PerDecodeBuffer buffer) {
     int xval, xstat;
-    // A set first bit means the value lies beyond the root; it is read as a normally small
-    // non-negative whole number and returned as that raw number without mapping.
+    // A set first bit means the value lies beyond the root; its index is read as a normally small
+    // non-negative whole number and __UNDEFINED is returned in place of it.
     if (buffer.DecodeBit("extbit")) {
       xval = buffer.DecodeSmallNonNegWholeNumber();
       xstat = __UNDEFINED;

@@ -863,7 +863,7 @@ namespace AddGrpD {
         /// </summary>
         public class Decoder : Asn1PerDecoder {
             public Asn1Type Decode(Asn1PerDecodeBuffer buffer) {
-                // Decodes the raw number first, then maps it to its shared instance through
+                // Decodes the number first, then maps it to its shared instance through
                 // ValueOf.
                 return AddGrpD.DrivingStatus_KOR.ValueOf(AddGrpD.DrivingStatus_KOR.DecodeEnumValue(buffer));
             }
@@ -952,7 +952,7 @@ namespace AddGrpD {
             int _ret;
             if (extbit) {
                 index = buffer.DecodeSmallNonNegWholeNumber();
-                // An extension index is returned as it is, without mapping to a named value.
+                // An extension index maps to no named value, so __UNDEFINED is returned instead.
                 _ret = __UNDEFINED;
             } else {
                 // Reads the index with 7 as the range passed to the runtime, matching the seven

@@ -1,11 +1,11 @@
 /*
  * Represents a detected lane as an extensible enumerated value with 31 root entries. Their data
  * values are sparse (0, 10 to 17, 20 to 40, 99), but their wire indexes run densely from 0 to 30.
- * DecodeEnumValue reads an extension bit, then either a root index mapped to its value or a raw
- * extension value. ValueOf turns that value into one of the shared instances built in the static
- * constructor, and any unlisted value gives the shared undefined instance. Encode maps value back
- * to index, ToString and Print give the hyphenated ASN.1 identifiers, and the switches must agree
- * entry by entry.
+ * DecodeEnumValue reads an extension bit, then either a root index mapped to its value or an
+ * extension index, for which it gives __UNDEFINED. ValueOf turns that value into one of the shared
+ * instances built in the static constructor, and any unlisted value gives the shared undefined
+ * instance. Encode maps value back to index, ToString and Print give the hyphenated ASN.1
+ * identifiers, and the switches must agree entry by entry.
  */
 namespace AddGrpD {
 
@@ -350,8 +350,8 @@ namespace AddGrpD {
          if (buffer.DecodeBit("extbit")) {
             /* extended enumeration value */
             index = buffer.DecodeSmallNonNegWholeNumber();
-            // An extension value is taken as the raw number with no mapping, so ValueOf then turns
-            // any value not listed above into the undefined instance.
+            // An extension index names no value listed above, so __UNDEFINED is returned, which
+            // ValueOf then turns into the undefined instance.
             _value = __UNDEFINED;
          }
          else {

@@ -129,7 +129,7 @@ namespace AddGrpD
 			int index, temp;
 
 			// A set extension bit means the value lies outside the eight root kinds, and the
-			// number that follows is returned as is, with no mapping.
+			// index that follows is read and __UNDEFINED is returned.
 			if (buffer.DecodeBit("extbit"))
 			{
 				index = buffer.DecodeSmallNonNegWholeNumber();
@@ -291,7 +291,7 @@ namespace AddGrpD
 		}
 
 	    /// <summary>
-	    /// Lets the runtime decode this type as an Asn1PerDecoder: DecodeEnumValue reads the raw
+	    /// Lets the runtime decode this type as an Asn1PerDecoder: DecodeEnumValue reads the
 	    /// value and ValueOf turns it into a shared instance.
 	    /// </summary>
 	    public class Decoder : Asn1PerDecoder

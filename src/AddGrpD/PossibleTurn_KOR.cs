@@ -117,8 +117,8 @@ namespace AddGrpD
         }
 
         /// <summary>
-        /// Maps 0 to 7 to their shared instances; every other value, including extension values
-        /// passed in from DecodeEnumValue, maps to the undefined instance holding -999.
+        /// Maps 0 to 7 to their shared instances; every other value, including the __UNDEFINED
+        /// DecodeEnumValue passes in for an extension, maps to the undefined instance holding -999.
         /// </summary>
         public static PossibleTurn_KOR ValueOf(int _value)
         {
@@ -146,8 +146,8 @@ namespace AddGrpD
         }
 
         /// <summary>
-        /// Reads the extension bit, then either the root index or an extension value. It returns
-        /// the number only, and callers turn it into an instance with ValueOf.
+        /// Reads the extension bit, then either the root index or an extension index, which gives
+        /// __UNDEFINED. It returns a number only; callers turn it into an instance with ValueOf.
         /// </summary>
         public static int DecodeEnumValue(Asn1PerDecodeBuffer buffer)
         {

@@ -261,8 +261,8 @@ public class TollgateType_KOR : Asn1Enumerated {
     // The extension bit comes first; when it is set the value lies outside the twelve root values.
     bool extendableBit = buffer.DecodeBit ("extbit");	// decode the extension bit
     if (extendableBit) {
-      // For an extension value the decoded number is returned as it is, without mapping to a root
-      // constant.
+      // For an extension value the decoded index maps to no root constant, so __UNDEFINED is
+      // returned.
       index = ((int) buffer.DecodeSmallNonNegWholeNumber()); // decode extension index
       intValue = __UNDEFINED;
     } else {

@@ -112,7 +112,7 @@ namespace DSRC
         // Enumeration Decode function
         public Asn1Type Decode(Asn1PerDecodeBuffer buffer)
         {
-          // Reads the raw number with DecodeEnumValue and then turns it into a shared instance
+          // Reads the number with DecodeEnumValue and then turns it into a shared instance
           // with ValueOf.
           int res = DecodeEnumValue(buffer);
           return (ValueOf(res));
@@ -128,8 +128,8 @@ namespace DSRC
             int tmpvalue;
               // Read extension bit
               if (buffer.DecodeBit("extbit")) {
-                // When the extension bit is set, the number is read as a small non-negative value
-                // and returned unchanged. A value such as 5 passes through here, and ValueOf later
+                // When the extension bit is set, the index is read as a small non-negative value
+                // and __UNDEFINED is returned. An index such as 5 gives -999 here, and ValueOf then
                 // maps it to the undefined instance.
                 tmpvalue = buffer.DecodeSmallNonNegWholeNumber();
                 value_ = __UNDEFINED;

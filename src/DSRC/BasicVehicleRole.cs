@@ -333,8 +333,8 @@ namespace DSRC {
             // extension bit.
             if (buffer.DecodeBit("extbit"))
             {
-                // In the extension branch, the number read is returned unchanged, with no table
-                // lookup.
+                // In the extension branch, the number read names no root value, so __UNDEFINED is
+                // returned instead.
                 val = buffer.DecodeSmallNonNegWholeNumber();
                 enumValueIndex = __UNDEFINED;
             }

@@ -187,9 +187,9 @@ public class ResponseType : Asn1Enumerated {
     public static int DecodeEnumValue(Asn1PerDecodeBuffer buffer)
     {
         int lvalue, retval;
-        // The leading bit tells whether the value lies past the "..." marker; when set, the number
-        // is read in the small non-negative whole number form and returned without any check
-        // against the known names.
+        // The leading bit tells whether the value lies past the "..." marker; when set, the index
+        // is read in the small non-negative whole number form and __UNDEFINED is returned, as it
+        // names none of the known values.
         if (buffer.DecodeBit("extbit")) {
             lvalue = (int)buffer.DecodeSmallNonNegWholeNumber();
             retval = __UNDEFINED;
@@ -607,8 +607,8 @@ public class RestrictionAppliesTo : Asn1Enumerated {
     public static int DecodeEnumValue(Asn1PerDecodeBuffer buffer)
     {
         int lvalue, retval;
-        // A set first bit means a value added after the "..." marker, read as a small non-negative
-        // whole number and returned unchecked.
+        // A set first bit means a value added after the "..." marker; its index is read as a small
+        // non-negative whole number and __UNDEFINED is returned.
         if (buffer.DecodeBit("extbit")) {
             lvalue = (int)buffer.DecodeSmallNonNegWholeNumber();
             retval = __UNDEFINED;

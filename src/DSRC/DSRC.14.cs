@@ -119,7 +119,7 @@ public class WiperStatus : Asn1Enumerated {
     /// Reads the extensible PER form. The first bit says whether the value is in the root. If the
     /// bit is clear, a whole number constrained to seven values (0..6) follows and picks the root
     /// constant; an index beyond 6 throws Asn1InvalidEnumException. If the bit is set, a small
-    /// non-negative whole number follows and is returned unchanged. For example, bit 0 followed by
+    /// non-negative whole number follows and __UNDEFINED is returned. For example, bit 0 followed by
     /// index 3 gives _LOW.
     /// </summary>
     public static int DecodeEnumValue(Asn1PerDecodeBuffer buffer) {

@@ -585,9 +585,9 @@ namespace DSRC
         }
 
         /// <summary>
-        /// Never throws: anything outside 0 to 6, including extension values from DecodeEnumValue,
-        /// yields the shared placeholder, so the decoded number is lost once it passes through
-        /// here.
+        /// Never throws: anything outside 0 to 6, including the __UNDEFINED that DecodeEnumValue
+        /// gives for an extension value, yields the shared placeholder; the decoded number is
+        /// already dropped by DecodeEnumValue.
         /// </summary>
         public static Attachment ValueOf(int _value)
         {
@@ -607,7 +607,7 @@ namespace DSRC
         /// <summary>
         /// Reads the extension bit first. When it is 0, a root value follows over a range of 7,
         /// which takes 3 bits; for example, bits 0 100 give 4, which is wheelchair. When it is 1, a
-        /// small non-negative whole number follows and is returned as read, without a range check.
+        /// small non-negative extension index follows and __UNDEFINED is returned in its place.
         /// </summary>
         public static int DecodeEnumValue(Asn1PerDecodeBuffer buffer)
         {

@@ -257,8 +257,8 @@ public class PublicSafetyEventResponderWorkerType : Com.Objsys.Asn1.Runtime.Asn1
 		int value;
 		int retvalue;
 		if (buffer.DecodeBit("extbit")) {
-			// For an extension, the small non-negative number is returned unchanged, and ValueOf
-			// later maps any code outside 0..7 to the undefined instance.
+			// For an extension, the small non-negative index is read and __UNDEFINED returned,
+			// which ValueOf later maps to the undefined instance.
 			value = (int)buffer.DecodeSmallNonNegWholeNumber();
 			retvalue = __UNDEFINED;
 		} // else

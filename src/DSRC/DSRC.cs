@@ -942,8 +942,8 @@ namespace DSRC
         /// <summary>
         /// Reads the extension bit first. When it is 0, the value is a root index read as a
         /// constrained whole number over four values, which is two bits; for example, bits 0 then
-        /// 11 give 3, animalDrawnCarriage. When it is 1, the value is read as a small non-negative
-        /// whole number and returned as read.
+        /// 11 give 3, animalDrawnCarriage. When it is 1, an extension index is read as a small
+        /// non-negative whole number and __UNDEFINED is returned.
         /// </summary>
         public static int DecodeEnumValue(Asn1PerDecodeBuffer buffer)
         {
@@ -1164,8 +1164,8 @@ namespace DSRC
         } //end __undefined
 
         /// <summary>
-        /// Unknown numbers, such as extension values from DecodeEnumValue, all map to the one
-        /// undefined instance.
+        /// Unknown numbers, such as the __UNDEFINED DecodeEnumValue gives for an extension, all map
+        /// to the one undefined instance.
         /// </summary>
         public static AnimalType ValueOf(int _value)
         {
@@ -1185,8 +1185,8 @@ namespace DSRC
         } //end ValueOf
 
         /// <summary>
-        /// A 1 extension bit means the number follows as a small non-negative whole number and is
-        /// returned unchanged. Otherwise two bits select a root value; for example, 10 gives pet.
+        /// A 1 extension bit means an index follows as a small non-negative whole number and
+        /// __UNDEFINED is returned. Otherwise two bits select a root value; for example, 10 is pet.
         /// </summary>
         public static int DecodeEnumValue(Asn1PerDecodeBuffer buffer)
         {

@@ -1,8 +1,8 @@
 /*
  * Holds the kind of sending equipment as an extensible enumeration with four known values.
  * DecodeEnumValue reads an extension bit, then either a constrained index over the four known
- * values or a small extension number. ValueOf then maps that number to one shared instance per
- * known value. Encode reverses this mapping, and ToString and Print show the value's name.
+ * values or a small extension index, which yields __UNDEFINED. ValueOf maps the result to one
+ * shared instance per value. Encode reverses this mapping, and ToString and Print show its name.
  */
 using System;
 using System.IO;
@@ -82,8 +82,8 @@ namespace DSRC
                 case _OBU: return obu();
                 case _VRU: return vru();
                 // Any other number maps to the undefined instance, so the original number is lost.
-                // For example, a decoded extension value of 7 becomes an instance whose value is
-                // -999.
+                // For example, 7 gives an instance whose value is -999, as does the __UNDEFINED
+                // that DecodeEnumValue returns for an extension.
                 default: return __undefined;
             }
         }
@@ -98,8 +98,8 @@ namespace DSRC
         ) {
             int val, ret;
 
-            // When the extension bit is set, the number is returned as read, with no check against
-            // the known values.
+            // When the extension bit is set, the number read names no known value, so __UNDEFINED
+            // is returned in its place.
             bool _extbit = buffer.DecodeBit("extbit");
             if (_extbit) {
                 val = (int)buffer.DecodeSmallNonNegWholeNumber();

@@ -1,9 +1,9 @@
 /*
  * Models a kind of road user moving under their own power as an extensible enumeration. The six
  * root codes, 0 to 5, are written after a clear extension bit as a PER constrained number; any
- * other code is written after a set bit as a small non-negative number. Decoding returns the raw
- * code, and ValueOf maps it to one of the shared instances, sending every unknown code to a single
- * shared undefined instance. ToString and Print give the text name.
+ * other code is written after a set bit as a small non-negative number. Decoding returns the root
+ * code, or __UNDEFINED for an extension, and ValueOf maps it to a shared instance, sending every
+ * unknown code to a single shared undefined instance. ToString and Print give the text name.
  */
 using System;
 using System.IO;
@@ -140,9 +140,9 @@ namespace DSRC {
 		/// HumanPropelledType
 		/// </return>
 		public static HumanPropelledType ValueOf (int _value) {
-			// Never throws. Any code outside 0 to 5, including an extension code such as 7 read by
-			// DecodeEnumValue, returns the shared undefined instance, so the exact extension
-			// number is not kept on this path.
+			// Never throws. Any code outside 0 to 5, such as 7 or the __UNDEFINED that
+			// DecodeEnumValue returns for an extension, gives the shared undefined instance; the
+			// extension number itself is already dropped by DecodeEnumValue.
 			switch (_value) {
 				case _UNAVAILABLE:
 					return unavailable();
@@ -194,8 +194,8 @@ namespace DSRC {
 			int _value;
 			int __case;
 			if (extbit) {
-				// With the bit set, the number is returned as read, without a check against any
-				// list.
+				// With the bit set, the number read names no root code, so __UNDEFINED is returned
+				// instead.
 				_value = buffer.DecodeSmallNonNegWholeNumber();
 				__case = __UNDEFINED;
 			} else {

@@ -133,8 +133,8 @@ public class LayerType : Asn1Enumerated
 	{
 		int rval;
 		int v;
-		// A set leading bit marks a value outside the root list. That value is read as a small
-		// non-negative number and returned as is, with no check against the named values.
+		// A set leading bit marks a value outside the root list. Its index is read as a small
+		// non-negative number and __UNDEFINED is returned, as it names none of the values.
 		if (buffer.DecodeBit("extbit"))
 		{
 			v = buffer.DecodeSmallNonNegWholeNumber();

@@ -151,8 +151,8 @@ public class Location_tech : Asn1Enumerated
 	{
 		int rval;
 		int v;
-		// When the extension bit is set, the number follows as a small non-negative whole number
-		// and is passed back unchecked, so ValueOf decides whether it has a name.
+		// When the extension bit is set, the index follows as a small non-negative whole number
+		// and __UNDEFINED is passed back, so ValueOf gives the undefined instance.
 		if (buffer.DecodeBit("extbit"))
 		{
 			v = buffer.DecodeSmallNonNegWholeNumber();
@@ -284,8 +284,8 @@ public class Location_tech : Asn1Enumerated
 	public class Decoder : Asn1PerDecoder
 	{
 		/// <summary>
-		/// Extension numbers from 0 to 9 come back as the matching named instance, since ValueOf
-		/// does not know which path produced them.
+		/// Extension numbers, even 0 to 9, come back as the undefined instance, since
+		/// DecodeEnumValue returns __UNDEFINED for them before ValueOf is called.
 		/// </summary>
 		public Asn1Type Decode(Asn1PerDecodeBuffer buffer)
 		{

@@ -1,8 +1,8 @@
 /*
  * Defines seven sign categories, 0 to 6, in an enumeration open to later values, so every encoding
  * starts with an extension bit. When the bit is clear, a three-bit index selects one of the seven
- * known categories. When the bit is set, the value follows as a small non-negative whole number
- * and is kept as read. Known values map to shared instances created in the static constructor.
+ * known categories. When the bit is set, an index follows as a small non-negative whole number
+ * and gives __UNDEFINED. Known values map to shared instances created in the static constructor.
  * ValueOf maps any other number to the shared __undefined instance instead of throwing.
  */
 using System;
@@ -100,8 +100,8 @@ public class MUTCDCode : Asn1Enumerated {
   public static int DecodeEnumValue (Asn1PerDecodeBuffer buffer)
   {
     int mv;
-    // When the extension bit is set, the number read is returned as it is, without being checked
-    // against 0..6.
+    // When the extension bit is set, the number read names no value in 0..6, so __UNDEFINED is
+    // returned.
     if (buffer.DecodeBit ("extbit")) {
       int value_ = (int)buffer.DecodeSmallNonNegWholeNumber ();
       mv = __UNDEFINED;

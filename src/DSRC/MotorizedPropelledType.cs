@@ -253,8 +253,8 @@ public class MotorizedPropelledType : Asn1Enumerated {
                 return MotorizedPropelledType.selfBalancingDevice();
             default:
                 // Any integer outside 0 to 5 returns the shared undefined instance, whose value is
-                // -999, instead of throwing. This includes an extension value such as 7 coming
-                // from DecodeEnumValue.
+                // -999, instead of throwing. This includes the __UNDEFINED that DecodeEnumValue
+                // returns for an extension.
                 return MotorizedPropelledType.__undefined_();
         }
     }
@@ -285,8 +285,8 @@ public class MotorizedPropelledType : Asn1Enumerated {
              * Value is extended.  Decode index into the extendible enumeration list.
              */
             _index = buffer.DecodeSmallNonNegWholeNumber();
-            // In the extension case the decoded index is returned unchanged as the value, with no
-            // range check.
+            // In the extension case the decoded index names no root value, so __UNDEFINED is
+            // returned in its place.
             _value = __UNDEFINED;
         } else {
 

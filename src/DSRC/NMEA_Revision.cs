@@ -2,8 +2,8 @@
  * Represents the revision field as a closed set of shared instances, one per known value plus an
  * undefined one, all built in the static constructor. Decoding first reads a bit saying whether
  * the value lies past the root list. It then reads either a root index from 0 to 6 or a plain
- * small number. ValueOf turns the number into its shared instance, Encode maps the value back to
- * an index, and ToString and Print give its name.
+ * small number, which gives __UNDEFINED. ValueOf turns the result into its shared instance,
+ * Encode maps the value back to an index, and ToString and Print give its name.
  */
 using Com.Objsys.Asn1.Runtime;
 using System.IO;
@@ -161,7 +161,7 @@ public new static int DecodeEnumValue (Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuff
 int index;
 int enumValue;
 if (buffer.DecodeBit("extbit")) {
-// With the extension bit set, the number read is returned unchanged.
+// With the extension bit set, the number read names no root value, so __UNDEFINED is returned.
 index = buffer.DecodeSmallNonNegWholeNumber();
 enumValue = __UNDEFINED;
 }

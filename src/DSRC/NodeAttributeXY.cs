@@ -2,8 +2,8 @@
  * Represents a lane node attribute as a closed set of twelve shared instances plus an undefined
  * one, all built in the static constructor. An encoded value starts with an extension bit. When
  * the bit is clear, a root index from 0 to 11 follows and maps onto the constants in order. When
- * it is set, a small number follows and is kept as is. ValueOf turns a number into its shared
- * instance, Encode reverses the mapping, and ToString and Print give the attribute's name.
+ * it is set, a small number follows and gives __UNDEFINED. ValueOf turns a number into its
+ * shared instance, Encode reverses the mapping, and ToString and Print give the attribute's name.
  */
 using Com.Objsys.Asn1.Runtime;
 using System.IO;
@@ -227,8 +227,8 @@ int enumValue;
 // The leading bit separates extension values from root values and is always read before the number
 // itself.
 if (buffer.DecodeBit("extbit")) {
-// On the extension path the number is returned unchanged, so 14 comes back as 14, and ValueOf
-// would then give the undefined instance.
+// On the extension path the number is read and __UNDEFINED returned, so 14 gives -999, and
+// ValueOf then gives the undefined instance.
 index = buffer.DecodeSmallNonNegWholeNumber();
 enumValue = __UNDEFINED;
 }

@@ -2,8 +2,8 @@
  * Represents the kind of road user carrying a personal device as an extensible enumeration with
  * fourteen named values, 0 through 13, plus an undefined marker of -999. One shared instance per
  * value is created in the static constructor and handed out by the factory methods and ValueOf.
- * Decoding goes through the nested Decoder: DecodeEnumValue reads the raw number from the packed
- * encoding, and ValueOf maps it to its shared instance. Encode writes the reverse form, and
+ * Decoding goes through the nested Decoder: DecodeEnumValue gives the root number, or -999 for an
+ * extension, and ValueOf maps it to its shared instance. Encode writes the reverse form, and
  * ToString and Print supply the readable labels shown in the viewer.
  */
 using System.IO;
@@ -210,8 +210,8 @@ namespace DSRC
 
         /// <summary>
         /// Maps a number to its shared instance; for example, 4 gives anANIMAL. Any number outside
-        /// 0 through 13, such as 14 or an extension value of 20, gives the undefined instance. That
-        /// instance holds -999, so the original number is not kept.
+        /// 0 through 13, such as 14 or the __UNDEFINED given for an extension, gives the undefined
+        /// instance. That instance holds -999, so the original number is not kept.
         /// </summary>
         public static PersonalDeviceUserType ValueOf(int _value)
         {
@@ -264,9 +264,9 @@ namespace DSRC
         }
 
         /// <summary>
-        /// Reads the leading extension bit first. When the bit is set, the value is a small
-        /// non-negative whole number from the extension range, returned as read without checking it
-        /// against the names here.
+        /// Reads the leading extension bit first. When the bit is set, a small non-negative whole
+        /// number from the extension range is read, and __UNDEFINED is returned in its place, as
+        /// it matches none of the names here.
         /// </summary>
         public static int DecodeEnumValue(Asn1PerDecodeBuffer buffer)
         {
@@ -499,7 +499,7 @@ namespace DSRC
             _out.WriteLine(_varName + " = " + ToString());
         }
         /// <summary>
-        /// Decode entry point reached through DECODER. It reads the raw number with DecodeEnumValue
+        /// Decode entry point reached through DECODER. It reads the number with DecodeEnumValue
         /// and passes it through ValueOf, so every result is one of the cached instances; an
         /// unnamed extension value comes back as the undefined one.
         /// </summary>

@@ -159,7 +159,7 @@ namespace DSRC{
 
 		/// <summary>
 		/// Reads the extension bit first. When the bit is set, a small non-negative whole number
-		/// follows and is returned as is, with no check against the listed codes. When the bit is
+		/// follows, matches none of the listed codes, and __UNDEFINED is returned. When the bit is
 		/// clear, a constrained whole number over a range of 8 values is read and matched against 0
 		/// to 7. Example: a clear bit followed by root index 4 returns 4 (granted).
 		/// </summary>
@@ -222,8 +222,8 @@ namespace DSRC{
 		public class Decoder : Asn1PerDecoder{
 		  public Asn1Type Decode(Asn1PerDecodeBuffer buffer)
 		  {
-			 // An extension number such as 9 gets through DecodeEnumValue but falls to the default
-			 // in ValueOf. The result is the undefined instance, which prints as UNDEFINED.
+			 // An extension number such as 9 becomes __UNDEFINED in DecodeEnumValue and takes the
+			 // default in ValueOf. The result is the undefined instance, which prints as UNDEFINED.
 			 return (ValueOf(DecodeEnumValue(buffer)));
 		  }
 		}

@@ -105,8 +105,8 @@ namespace DSRC{
 		}
 
 		/// <summary>
-		/// A set extension bit means a small non-negative whole number follows, and it is returned
-		/// without checking. A clear bit means a constrained number over a range of 4 values
+		/// A set extension bit means a small non-negative whole number follows, and __UNDEFINED is
+		/// returned for it. A clear bit means a constrained number over a range of 4 values
 		/// follows. Example: a clear bit, then root index 2, returns 2 (priorityRequestUpdate).
 		/// </summary>
 		public static int DecodeEnumValue(Asn1PerDecodeBuffer buffer)
@@ -158,7 +158,7 @@ namespace DSRC{
 		/// <summary>
 		/// Codes 0 to 3 encode as a clear extension bit and a constrained number over 4 values.
 		/// Every other stored value sets the bit and is written as a small non-negative whole
-		/// number, which DecodeEnumValue returns unchanged.
+		/// number, for which DecodeEnumValue returns __UNDEFINED.
 		/// </summary>
 		public override void Encode(Asn1PerEncodeBuffer buffer)
 		{

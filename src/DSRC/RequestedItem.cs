@@ -265,7 +265,7 @@ namespace DSRC {
             int value_ = 0;
             int retVal = 0;
             // A set extension bit means the value lies outside the root list. Its small
-            // non-negative number is returned unchanged, and ValueOf decides what it maps to.
+            // non-negative number is read and __UNDEFINED returned, which ValueOf maps to undefined.
             if (buffer.DecodeBit("extbit")) {
                 value_ = buffer.DecodeSmallNonNegWholeNumber();
                 retVal = __UNDEFINED;

@@ -311,15 +311,15 @@ public class NumberOfParticipantsInCluster : Asn1Enumerated
 	}
 
 	/// <summary>
-	/// Returns the raw number, not an instance; the Decoder class passes it on to ValueOf.
+	/// Returns a number, not an instance; the Decoder class passes it on to ValueOf.
 	/// </summary>
 	public static int DecodeEnumValue (Asn1PerDecodeBuffer buffer)
 	{
 		int _value, _ret;
 		
 		// A leading 1 bit marks a value beyond the four root values. That number is read as a
-		// small non-negative whole number and returned unchanged, so ValueOf later turns it into
-		// the undefined instance.
+		// small non-negative whole number and __UNDEFINED is returned, so ValueOf later turns it
+		// into the undefined instance.
 		if (buffer.DecodeBit ("extbit")) {
 			_value = buffer.DecodeSmallNonNegWholeNumber();
 			_ret = __UNDEFINED;

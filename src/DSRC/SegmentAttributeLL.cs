@@ -648,7 +648,7 @@ namespace DSRC
                 // Extension numbers are read as a normally small non-negative whole number, in the
                 // form Encode writes with EncodeSmallNonNegWholeNumber.
                 newValue = buffer.DecodeSmallNonNegWholeNumber();
-                // The extension number is returned as read, with no remapping and no range check.
+                // The extension number names no root code, so __UNDEFINED is returned in its place.
                 aliasValue = __UNDEFINED;
             }
             buffer.TypeCode = _TURNOUTPOINTONRIGHT;

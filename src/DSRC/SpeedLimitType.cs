@@ -3,8 +3,8 @@
  * plus a shared undefined instance for anything else, and converts it to and from packed binary
  * form. Every encoded value starts with an extension bit. A clear bit means a known value follows
  * in a 4-bit field, and a set bit means a value beyond the known list follows as a small
- * non-negative number. DECODER reads the number through DecodeEnumValue, and ValueOf turns it into
- * a shared instance, falling back to the undefined one.
+ * non-negative number, which DecodeEnumValue turns into __UNDEFINED. DECODER passes its result to
+ * ValueOf, which gives a shared instance, falling back to the undefined one.
  */
 using System;
 using Com.Objsys.Asn1.Runtime;
@@ -59,8 +59,8 @@ public class SpeedLimitType : Asn1Enumerated {
 	    public const int _VEHICLESWITHTRAILERSNIGHTMAXSPEED = 12;
 		
 	    /// <summary>
-	    /// Negative, so it never equals a decoded value, since both decode paths yield only
-	    /// non-negative numbers.
+	    /// Negative, so it never equals a root value; the extension decode path returns it for
+	    /// every extension index.
 	    /// </summary>
 	    public const int __UNDEFINED = -999;
 
@@ -206,8 +206,8 @@ public class SpeedLimitType : Asn1Enumerated {
 		int index;
 		int _value;
 		// A set extension bit means the value lies past the known list; it is read as a small
-		// non-negative whole number and kept unchanged, so ValueOf later maps it to the undefined
-		// instance.
+		// non-negative whole number and __UNDEFINED is returned, which ValueOf later maps to the
+		// undefined instance.
 		if (buffer.DecodeBit("extbit"))
 		{
 			index = buffer.DecodeSmallNonNegWholeNumber();
@@ -375,7 +375,7 @@ public class SpeedLimitType : Asn1Enumerated {
 
 /// <summary>
 /// Extension values decode without error but come back as the undefined instance, so their number
-/// is not kept after ValueOf.
+/// is not kept past DecodeEnumValue.
 /// </summary>
 public class Decoder : Asn1PerDecoder {
 public  Asn1Type  Decode (Asn1PerDecodeBuffer buffer)

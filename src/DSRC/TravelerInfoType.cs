@@ -64,8 +64,8 @@ namespace DSRC {
       int value_, decodedValue;
       bool extbit = buffer.DecodeBit("extbit");
       if (extbit) {
-        // With the extension bit set, the number is returned as read. For example, 5 comes back as
-        // 5, and ValueOf then maps it to the undefined instance.
+        // With the extension bit set, the number is read and __UNDEFINED returned. For example, 5
+        // comes back as -999, and ValueOf then maps it to the undefined instance.
         value_ = buffer.DecodeSmallNonNegWholeNumber();
         decodedValue = __UNDEFINED;
       }

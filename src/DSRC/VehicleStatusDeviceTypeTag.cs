@@ -676,10 +676,10 @@ namespace DSRC
                             // Under PER, a normally small number up to 63 takes one flag bit plus
                             // six value bits; larger numbers are still allowed in a longer form.
                             val = (int)buffer.DecodeSmallNonNegWholeNumber();
-                            // Extension numbers are returned as read, with no check. Passed to
-                            // ValueOf, such a number gives the undefined instance unless it
-                            // happens to fall in 0 to 28, in which case it maps to that root
-                            // instance.
+                            // An extension number names no root value, so __UNDEFINED is returned
+                            // in its place. Passed to ValueOf, that gives the undefined instance,
+                            // even when the number read happens to fall in 0 to 28, so no
+                            // extension maps to a root instance.
                             retval = __UNDEFINED;
                         }
                         else
@@ -877,8 +877,8 @@ namespace DSRC
 			public Com.Objsys.Asn1.Runtime.Asn1Type Decode (Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer buffer)
 			{
 				// Reads the int with DecodeEnumValue and turns it into the shared instance. An
-				// extension value outside 0 to 28 comes back as the undefined instance with its
-				// number dropped, and a bad root index throws.
+				// extension value, even one in 0 to 28, comes back as the undefined instance
+				// with its number dropped, and a bad root index throws.
 				return VehicleStatusDeviceTypeTag.ValueOf( (int) VehicleStatusDeviceTypeTag.DecodeEnumValue (buffer));
 			}
 		}

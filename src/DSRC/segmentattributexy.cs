@@ -518,8 +518,8 @@ public class SegmentAttributeXY : Asn1Enumerated
 		// different field formats.
 		if (buffer.DecodeBit("extbit"))
 		{
-			// Extension values are returned exactly as read, without the root mapping applied in
-			// the other branch.
+			// Extension values name no root code, so __UNDEFINED is returned instead of the index
+			// read.
 			_enumVal = buffer.DecodeSmallNonNegWholeNumber();
 			retVal = __UNDEFINED;
 		}
