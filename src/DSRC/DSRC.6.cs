@@ -563,8 +563,6 @@ namespace DSRC {
 					}
 				}
 
-				// Leaves the buffer on an octet boundary after the extension part.
-				buffer.ByteAlign();
 			}
 		}
 
