@@ -611,9 +611,6 @@ public class DetectedObjectCommonData : Asn1Seq {
 				}
 			} // end if (extElem1)
 
-			// Moves the read position to the next byte boundary after the extensions, so the bit
-			// offset is whole-byte aligned when Decode returns.
-			buffer.ByteAlign();
 		} // end if (extbit)
 	} // end method Decode()
 
