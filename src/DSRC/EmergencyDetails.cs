@@ -234,8 +234,6 @@ namespace DSRC
 						extensionIndex++;
 					}
 				}
-				// Moves to the next byte boundary after the extension additions.
-				buffer.ByteAlign();
 			}
 		}
 
