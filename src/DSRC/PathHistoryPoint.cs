@@ -251,9 +251,6 @@ namespace DSRC {
                         /* End of first Extension Addition Group */
                     }
                 }
-                // Runs only when the extension bit was set, and moves to the next byte boundary so
-                // that whatever is read next starts on a whole byte.
-                buffer.ByteAlign();
             }
         }
         public override void Encode( Asn1PerEncodeBuffer buffer) {
