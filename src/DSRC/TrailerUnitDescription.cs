@@ -390,9 +390,6 @@ namespace DSRC
 						}
 					}
 				}
-				// Aligns the buffer to the next byte boundary once the extension content has been
-				// read.
-				buffer.ByteAlign();
 			}
  
 		 
