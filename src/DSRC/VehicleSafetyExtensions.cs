@@ -175,9 +175,6 @@ namespace DSRC
                   extElem1.SetOpenType(null, extElem1Idx++);
               }
             }
-            // Moves the read position to the next octet boundary once the additions have been
-            // consumed.
-            buffer.ByteAlign();
           }
         }
 
