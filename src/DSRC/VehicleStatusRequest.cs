@@ -305,8 +305,6 @@ namespace DSRC
     					}
 				}
 
-				// Realigns the buffer to a byte boundary after the extension data.
-				buffer.ByteAlign();
 			}
 		}
 
