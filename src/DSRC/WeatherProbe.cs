@@ -209,8 +209,6 @@ namespace DSRC
 						}
 					}
 				}
-				// Realigns to an octet boundary once all extension values have been read.
-				buffer.ByteAlign();
 			}
 		}
 
