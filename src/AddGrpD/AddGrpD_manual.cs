@@ -811,9 +811,9 @@ namespace AddGrpD
             int i_elements;
             for (i_elements = 0; i_elements < (elements.Length); i_elements++)
             {
-                buffer.Context.EventDispatcher.StartElement ("element", i_elements);
+                buffer.Context.EventDispatcher.StartElement ("elements", i_elements);
                 elements [i_elements].Encode (buffer);
-                buffer.Context.EventDispatcher.EndElement ("element", i_elements);
+                buffer.Context.EventDispatcher.EndElement ("elements", i_elements);
             }
         }
 
