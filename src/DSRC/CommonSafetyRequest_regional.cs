@@ -70,9 +70,9 @@ namespace DSRC
 	    buffer.SetSizeConstraint(1L, 4L);
 	    buffer.EncodeLength(elements.Length);
 	    for (int _i1 = 0; _i1 < elements.Length; _i1++) {
-	      buffer.Context.EventDispatcher.StartElement("element", _i1);
+	      buffer.Context.EventDispatcher.StartElement("elements", _i1);
 	      elements[_i1].Encode(buffer);
-	      buffer.Context.EventDispatcher.EndElement("element", _i1);
+	      buffer.Context.EventDispatcher.EndElement("elements", _i1);
 	    }
 	  }
 
