@@ -123,11 +123,11 @@ namespace DSRC
             buffer.EncodeLength(elements.Length);
             for (int i = 0; i < elements.Length; i++)
             {
-                buffer.Context.EventDispatcher.StartElement("element", i);
+                buffer.Context.EventDispatcher.StartElement("elements", i);
                 // Elements are written in array order, which is the order in which Decode rebuilds
                 // them; a null slot fails here with a NullReferenceException.
                 elements[i].Encode(buffer);
-                buffer.Context.EventDispatcher.EndElement("element", i);
+                buffer.Context.EventDispatcher.EndElement("elements", i);
             }
         } //end Encode
 
