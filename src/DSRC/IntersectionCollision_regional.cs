@@ -89,11 +89,11 @@ public class IntersectionCollision_regional : Com.Objsys.Asn1.Runtime.Asn1SeqOf
         buffer.EncodeLength(elements.Length);
         for (int i = 0; i < elements.Length; i++) 
         {
-            buffer.Context.EventDispatcher.StartElement("element", i);
+            buffer.Context.EventDispatcher.StartElement("elements", i);
             {
                 elements[i].Encode(buffer);
             }
-            buffer.Context.EventDispatcher.EndElement("element", i);
+            buffer.Context.EventDispatcher.EndElement("elements", i);
         }
     }
 
