@@ -61,9 +61,9 @@ namespace DSRC {
 			buffer.SetSizeConstraint(1, 5);
 			buffer.EncodeLength (this.elements.Length);
 			for (int i = 0; i < this.elements.Length; ++i) {
-				buffer.Context.EventDispatcher.StartElement("element", i);
+				buffer.Context.EventDispatcher.StartElement("elements", i);
 				this.elements[i].Encode(buffer);
-				buffer.Context.EventDispatcher.EndElement("element", i);
+				buffer.Context.EventDispatcher.EndElement("elements", i);
 			}
 		}
 
