@@ -80,9 +80,9 @@ namespace DSRC {
             buffer.SetSizeConstraint(1L, 32L);
             buffer.EncodeLength(elements.Length);
             for (int i0 = 0; i0 < elements.Length; i0++) {
-                ((global::Com.Objsys.Asn1.Runtime.Asn1MessageBufferBase)buffer).Context.EventDispatcher.StartElement("element", i0);
+                ((global::Com.Objsys.Asn1.Runtime.Asn1MessageBufferBase)buffer).Context.EventDispatcher.StartElement("elements", i0);
                 ((global::Com.Objsys.Asn1.Runtime.Asn1Type)elements[i0]).Encode(buffer);
-                ((global::Com.Objsys.Asn1.Runtime.Asn1MessageBufferBase)buffer).Context.EventDispatcher.EndElement("element", i0);
+                ((global::Com.Objsys.Asn1.Runtime.Asn1MessageBufferBase)buffer).Context.EventDispatcher.EndElement("elements", i0);
             }
         }
         
