@@ -87,9 +87,9 @@ public class SpeedLimitList : Asn1SeqOf {
 		buffer.EncodeLength(elements.Length);
 		for (uint __i=0;__i<elements.Length;__i++)
 		{
-			((Asn1MessageBufferBase)buffer).Context.EventDispatcher.StartElement ("element", (int)__i);
+			((Asn1MessageBufferBase)buffer).Context.EventDispatcher.StartElement ("elements", (int)__i);
 			elements[(int)__i].Encode(buffer);
-			((Asn1MessageBufferBase)buffer).Context.EventDispatcher.EndElement ("element", (int)__i);
+			((Asn1MessageBufferBase)buffer).Context.EventDispatcher.EndElement ("elements", (int)__i);
 		}
 	} // Encode
 
