@@ -67,9 +67,9 @@ public class TireDataList : Asn1SeqOf {
         // Every element must be non-null here, because each one is encoded in turn.
         buffer.EncodeLength ((long)elements.Length);
         for (int loop0 = 0; loop0 < elements.Length; loop0++) {
-            buffer.Context.EventDispatcher.StartElement ("element", loop0);
+            buffer.Context.EventDispatcher.StartElement ("elements", loop0);
             elements[loop0].Encode(buffer);
-            buffer.Context.EventDispatcher.EndElement ("element", loop0);
+            buffer.Context.EventDispatcher.EndElement ("elements", loop0);
         }
     }
 
