@@ -870,9 +870,9 @@ public class ParkingZoneInformation_KOR_capacity : Asn1SeqOf {
 		buffer.EncodeLength (this.elements.Length);
 		
 		for (int i = 0; i < this.elements.Length; i++) { 
-			buffer.Context.EventDispatcher.StartElement ("element", i);
+			buffer.Context.EventDispatcher.StartElement ("elements", i);
 			this.elements [i].Encode (buffer);
-			buffer.Context.EventDispatcher.EndElement ("element", i);
+			buffer.Context.EventDispatcher.EndElement ("elements", i);
 		}
 	}
 	#endregion
@@ -960,9 +960,9 @@ public class PathPlannedPointList_KOR : Asn1SeqOf {
 		buffer.EncodeLength (this.elements.Length);
 		
 		for (int i = 0; i < this.elements.Length; i++) { 
-			buffer.Context.EventDispatcher.StartElement ("element", i);
+			buffer.Context.EventDispatcher.StartElement ("elements", i);
 			this.elements [i].Encode (buffer);
-			buffer.Context.EventDispatcher.EndElement ("element", i);
+			buffer.Context.EventDispatcher.EndElement ("elements", i);
 		}
 	}
 	#endregion

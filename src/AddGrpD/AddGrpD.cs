@@ -819,9 +819,9 @@ namespace AddGrpD
 			buffer.EncodeLength(elements.Length);
 			for (int i = 0; i < elements.Length; i++)
 			{
-				base.Context.EventDispatcher.StartElement("element", i);
+				base.Context.EventDispatcher.StartElement("elements", i);
 				elements[i].Encode(buffer);
-				base.Context.EventDispatcher.EndElement("element", i);
+				base.Context.EventDispatcher.EndElement("elements", i);
 			}
 		}
 
@@ -908,9 +908,9 @@ namespace AddGrpD
 			buffer.EncodeLength(elements.Length);
 			for (int i = 0; i < elements.Length; i++)
 			{
-				base.Context.EventDispatcher.StartElement("element", i);
+				base.Context.EventDispatcher.StartElement("elements", i);
 				elements[i].Encode(buffer);
-				base.Context.EventDispatcher.EndElement("element", i);
+				base.Context.EventDispatcher.EndElement("elements", i);
 			}
 		}
 

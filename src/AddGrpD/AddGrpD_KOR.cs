@@ -507,9 +507,9 @@ namespace AddGrpD {
                 j += numBlocks;
                 while (i < j) 
                 {
-                    buffer.Context.EventDispatcher.StartElement ("element", i);
+                    buffer.Context.EventDispatcher.StartElement ("elements", i);
                     elements[i].Encode (buffer);
-                    buffer.Context.EventDispatcher.EndElement ("element", i++);
+                    buffer.Context.EventDispatcher.EndElement ("elements", i++);
                 }
             } while ((elements.Length != j) || (numBlocks >= (1 << 14)));
         }  // Encode
@@ -618,9 +618,9 @@ namespace AddGrpD {
                 j += numBlocks;
                 while (i < j) 
                 {
-                    buffer.Context.EventDispatcher.StartElement ("element", i);
+                    buffer.Context.EventDispatcher.StartElement ("elements", i);
                     elements[i].Encode (buffer);
-                    buffer.Context.EventDispatcher.EndElement ("element", i++);
+                    buffer.Context.EventDispatcher.EndElement ("elements", i++);
                 }
             } while ((elements.Length != j) || (numBlocks >= (1 << 14)));
         }  // Encode
@@ -727,9 +727,9 @@ namespace AddGrpD {
                 j += numBlocks;
                 while (i < j) 
                 {
-                    buffer.Context.EventDispatcher.StartElement ("element", i);
+                    buffer.Context.EventDispatcher.StartElement ("elements", i);
                     elements[i].Encode (buffer);
-                    buffer.Context.EventDispatcher.EndElement ("element", i++);
+                    buffer.Context.EventDispatcher.EndElement ("elements", i++);
                 }
             } while ((elements.Length != j) || (numBlocks >= (1 << 14)));
         }  // Encode

@@ -355,9 +355,9 @@ namespace AddGrpD {
             // elements falls outside them.
             buffer.EncodeLength(elements.Length);
             for (int i = 0; i < elements.Length; i++) {
-                buffer.Context.EventDispatcher.StartElement("element", i);
+                buffer.Context.EventDispatcher.StartElement("elements", i);
                 elements[i].Encode(buffer);
-                buffer.Context.EventDispatcher.EndElement("element", i);
+                buffer.Context.EventDispatcher.EndElement("elements", i);
             }
         }
         /// <summary>

@@ -57,9 +57,9 @@ namespace AddGrpD {
 			buffer.SetSizeConstraint (0, 12);
 			buffer.EncodeLength (elements.Length);
 			for (int i0 = 0; i0 < elements.Length; i0++) {
-				buffer.Context.EventDispatcher.StartElement("element", i0);
+				buffer.Context.EventDispatcher.StartElement("elements", i0);
 				elements[i0].Encode (buffer);
-				buffer.Context.EventDispatcher.EndElement("element", i0);
+				buffer.Context.EventDispatcher.EndElement("elements", i0);
 			}
 
 		}

@@ -344,9 +344,9 @@ namespace AddGrpD
 
             for (int i = 0; i < elements.Length; i++)
             {
-                ((Asn1MessageBufferBase)buffer).Context.EventDispatcher.StartElement("element", i);
+                ((Asn1MessageBufferBase)buffer).Context.EventDispatcher.StartElement("elements", i);
                 elements[i].Encode(buffer);
-                ((Asn1MessageBufferBase)buffer).Context.EventDispatcher.EndElement("element", i);
+                ((Asn1MessageBufferBase)buffer).Context.EventDispatcher.EndElement("elements", i);
             }
         }
 
@@ -418,9 +418,9 @@ namespace AddGrpD
 
             for (int i = 0; i < elements.Length; i++)
             {
-                ((Asn1MessageBufferBase)buffer).Context.EventDispatcher.StartElement("element", i);
+                ((Asn1MessageBufferBase)buffer).Context.EventDispatcher.StartElement("elements", i);
                 elements[i].Encode(buffer);
-                ((Asn1MessageBufferBase)buffer).Context.EventDispatcher.EndElement("element", i);
+                ((Asn1MessageBufferBase)buffer).Context.EventDispatcher.EndElement("elements", i);
             }
         }
 

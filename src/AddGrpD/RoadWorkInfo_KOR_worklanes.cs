@@ -90,9 +90,9 @@ this.elements [i1] = new DSRC.LaneID ();
             buffer.SetSizeConstraint (1, 16);
             buffer.EncodeLength (this.elements.Length);
             for (int i1 = 0; i1 < this.elements.Length; i1++) {
-                buffer.Context.EventDispatcher.StartElement("element", i1);
+                buffer.Context.EventDispatcher.StartElement("elements", i1);
                 this.elements[i1].Encode (buffer);
-                buffer.Context.EventDispatcher.EndElement("element", i1);
+                buffer.Context.EventDispatcher.EndElement("elements", i1);
             }
         }
 

@@ -111,10 +111,10 @@ namespace AddGrpD {
       buffer.SetSizeConstraint (1, 32);
       buffer.EncodeLength (elements.Length);
       for (int i = 0; i < elements.Length; i++) {
-        buffer.Context.EventDispatcher.StartElement ("element", i);
+        buffer.Context.EventDispatcher.StartElement ("elements", i);
         elements [i].Encode (buffer);
 
-        buffer.Context.EventDispatcher.EndElement ("element", i);
+        buffer.Context.EventDispatcher.EndElement ("elements", i);
       }
     } /** End of encode method */
 

@@ -86,9 +86,9 @@ public class TrafficLightStatusList_KOR : Asn1SeqOf
         buffer.EncodeLength(elements.Length);
 
         for (int i = 0; i < elements.Length; i++) {
-            buffer.Context.EventDispatcher.StartElement("element", i);
+            buffer.Context.EventDispatcher.StartElement("elements", i);
             elements[i].Encode(buffer);
-            buffer.Context.EventDispatcher.EndElement("element", i);
+            buffer.Context.EventDispatcher.EndElement("elements", i);
         }
     }
 

@@ -92,9 +92,9 @@ namespace DSRC
             buffer.SetSizeConstraint(1L, 16L);
           buffer.EncodeLength (elements.Length);
             for (int elemIndex = 0; elemIndex < elements.Length; elemIndex++) {
-              buffer.Context.EventDispatcher.StartElement("element", elemIndex);
+              buffer.Context.EventDispatcher.StartElement("elements", elemIndex);
               elements[elemIndex].Encode(buffer);
-              buffer.Context.EventDispatcher.EndElement("element", elemIndex);
+              buffer.Context.EventDispatcher.EndElement("elements", elemIndex);
             }
         }
 

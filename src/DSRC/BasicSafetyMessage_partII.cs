@@ -66,9 +66,9 @@ public class BasicSafetyMessage_partII : Asn1SeqOf {
         // Encode expects elements to be set and within the same bounds that Decode applies.
         buffer.EncodeLength(elements.Length);
         for (int i = 0; i < elements.Length; i++) {
-            buffer.Context.EventDispatcher.StartElement("element", i);
+            buffer.Context.EventDispatcher.StartElement("elements", i);
             elements[i].Encode(buffer);
-            buffer.Context.EventDispatcher.EndElement("element", i);
+            buffer.Context.EventDispatcher.EndElement("elements", i);
         }
     }
 

@@ -1160,11 +1160,11 @@ public class RestrictionClassList : Asn1SeqOf {
         /* encode component values */
         
         for (int i = 0; i < elements.Length; i++) {
-            buffer.Context.EventDispatcher.StartElement("element", i);
+            buffer.Context.EventDispatcher.StartElement("elements", i);
             // Each entry writes id then users; a null entry, or one with a missing field, stops
             // encoding part way through.
             elements[i]!.Encode (buffer);
-            buffer.Context.EventDispatcher.EndElement("element", i);
+            buffer.Context.EventDispatcher.EndElement("elements", i);
         }
     }
 
@@ -1490,11 +1490,11 @@ public class RestrictionUserTypeList : Asn1SeqOf {
         /* encode component values */
         
         for (int i = 0; i < elements.Length; i++) {
-            buffer.Context.EventDispatcher.StartElement("element", i);
+            buffer.Context.EventDispatcher.StartElement("elements", i);
             // Each entry writes its extension bit, index and content; a null slot stops encoding
             // at that point.
             elements[i]!.Encode (buffer);
-            buffer.Context.EventDispatcher.EndElement("element", i);
+            buffer.Context.EventDispatcher.EndElement("elements", i);
         }
     }
 

@@ -99,9 +99,9 @@ namespace DSRC
 			buffer.EncodeLength(elements.Length);
 			for (int num = 0; num < elements.Length; num++)
 			{
-				base.Context.EventDispatcher.StartElement("element", num);
+				base.Context.EventDispatcher.StartElement("elements", num);
 				elements[num].Encode(buffer);
-				base.Context.EventDispatcher.EndElement("element", num);
+				base.Context.EventDispatcher.EndElement("elements", num);
 			}
 		}
 		/// <summary>
@@ -688,9 +688,9 @@ namespace DSRC
 			buffer.EncodeLength(elements.Length);
 			for (int num = 0; num < elements.Length; num++)
 			{
-				base.Context.EventDispatcher.StartElement("element", num);
+				base.Context.EventDispatcher.StartElement("elements", num);
 				elements[num].Encode(buffer);
-				base.Context.EventDispatcher.EndElement("element", num);
+				base.Context.EventDispatcher.EndElement("elements", num);
 			}
 		}
 		/// <summary>
@@ -780,9 +780,9 @@ namespace DSRC
 			buffer.EncodeLength(elements.Length);
 			for (int num = 0; num < elements.Length; num++)
 			{
-				base.Context.EventDispatcher.StartElement("element", num);
+				base.Context.EventDispatcher.StartElement("elements", num);
 				elements[num].Encode(buffer);
-				base.Context.EventDispatcher.EndElement("element", num);
+				base.Context.EventDispatcher.EndElement("elements", num);
 			}
 		}
 		/// <summary>

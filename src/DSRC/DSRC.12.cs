@@ -431,9 +431,9 @@ public class TrailerHistoryPointList : Asn1SeqOf {
     buffer.EncodeLength(elements.Length);
     for(int _i0 = 0; _i0 < elements.Length; _i0++) {
       // Events name each item "element" with its index, while Decode names them "elements".
-      buffer.Context.EventDispatcher.StartElement("element", _i0);
+      buffer.Context.EventDispatcher.StartElement("elements", _i0);
       elements[_i0].Encode(buffer);
-      buffer.Context.EventDispatcher.EndElement("element", _i0);
+      buffer.Context.EventDispatcher.EndElement("elements", _i0);
     }
   }
 

@@ -333,9 +333,9 @@ public class WorkZone : Asn1SeqOf {
         buffer.EncodeLength(elements.Length);
 
         for (int i = 0; i < elements.Length; ++i)  {
-            Context.EventDispatcher.StartElement("element", i);
+            Context.EventDispatcher.StartElement("elements", i);
             elements[i].Encode(buffer);
-            Context.EventDispatcher.EndElement("element", i);
+            Context.EventDispatcher.EndElement("elements", i);
         }
     }
 

@@ -430,9 +430,9 @@ public class EventDescription_description : Asn1SeqOf {
         buffer.SetSizeConstraint(1, 8);
         buffer.EncodeLength(elements.Length);
         for (int i = 0; i < elements.Length; ++i) {
-            buffer.Context.EventDispatcher.StartElement("element", i) ;
+            buffer.Context.EventDispatcher.StartElement("elements", i) ;
             elements[i].Encode(buffer);
-            buffer.Context.EventDispatcher.EndElement("element", i) ;
+            buffer.Context.EventDispatcher.EndElement("elements", i) ;
         }
     }
 
@@ -519,9 +519,9 @@ public class EventDescription_regional : Asn1SeqOf {
         buffer.SetSizeConstraint(1, 4);
         buffer.EncodeLength(elements.Length);
         for (int i = 0; i < elements.Length; ++i) {
-            buffer.Context.EventDispatcher.StartElement("element", i) ;
+            buffer.Context.EventDispatcher.StartElement("elements", i) ;
             elements[i].Encode(buffer);
-            buffer.Context.EventDispatcher.EndElement("element", i) ;
+            buffer.Context.EventDispatcher.EndElement("elements", i) ;
         }
     }
 
@@ -607,9 +607,9 @@ public class ExitService : Asn1SeqOf {
         buffer.SetSizeConstraint(1, 16);
         buffer.EncodeLength(elements.Length);
         for (int i = 0; i < elements.Length; ++i) {
-            buffer.Context.EventDispatcher.StartElement("element", i) ;
+            buffer.Context.EventDispatcher.StartElement("elements", i) ;
             elements[i].Encode(buffer);
-            buffer.Context.EventDispatcher.EndElement("element", i) ;
+            buffer.Context.EventDispatcher.EndElement("elements", i) ;
         }
     }
 

@@ -697,11 +697,11 @@ public class LaneDataAttributeList : Asn1SeqOf {
     buffer.EncodeLength ((long)this.elements.Length);
 
     for (int i = 0; i < this.elements.Length; i++) {
-      buffer.Context.EventDispatcher.StartElement ("element", i);
+      buffer.Context.EventDispatcher.StartElement ("elements", i);
 
       this.elements [i].Encode (buffer);
 
-      buffer.Context.EventDispatcher.EndElement ("element", i);
+      buffer.Context.EventDispatcher.EndElement ("elements", i);
     }
   }
 

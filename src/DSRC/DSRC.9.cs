@@ -787,9 +787,9 @@ public class RegionList : Com.Objsys.Asn1.Runtime.Asn1SeqOf {
 		// its array before reading the elements.
 		buffer.EncodeLength(this.elements.Length);
 		for (int index0 = 0; index0 < this.elements.Length; index0++) {
-			buffer.Context.EventDispatcher.StartElement("element", index0);
+			buffer.Context.EventDispatcher.StartElement("elements", index0);
 			elements [index0].Encode(buffer);
-			buffer.Context.EventDispatcher.EndElement("element", index0);
+			buffer.Context.EventDispatcher.EndElement("elements", index0);
 		}
 	}
 	

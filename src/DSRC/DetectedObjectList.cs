@@ -89,9 +89,9 @@ namespace DSRC
             buffer.EncodeLength(elements.Length);
             
             for (int elements_i = 0; elements_i < elements.Length; elements_i++) {
-                buffer.Context.EventDispatcher.StartElement("element", elements_i);
+                buffer.Context.EventDispatcher.StartElement("elements", elements_i);
                 elements[elements_i].Encode(buffer);
-                buffer.Context.EventDispatcher.EndElement("element", elements_i);
+                buffer.Context.EventDispatcher.EndElement("elements", elements_i);
             }
         }
 

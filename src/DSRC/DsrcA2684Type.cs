@@ -468,9 +468,9 @@ extElem1.mValue.Count;
 			// counts of any size.
 			buffer.EncodeLength(elements.Length);
 			for (int elemsi = 0; elemsi < elements.Length; elemsi++) {
-				buffer.Context.EventDispatcher.StartElement("element", elemsi);
+				buffer.Context.EventDispatcher.StartElement("elements", elemsi);
 				elements[elemsi].Encode(buffer);
-				buffer.Context.EventDispatcher.EndElement("element", elemsi);
+				buffer.Context.EventDispatcher.EndElement("elements", elemsi);
 			}
 		}
 
@@ -559,9 +559,9 @@ extElem1.mValue.Count;
 			buffer.SetSizeConstraint (1L, 32L);
 			buffer.EncodeLength(elements.Length);
 			for (int elemsi = 0; elemsi < elements.Length; elemsi++) {
-				buffer.Context.EventDispatcher.StartElement("element", elemsi);
+				buffer.Context.EventDispatcher.StartElement("elements", elemsi);
 				elements[elemsi].Encode(buffer);
-				buffer.Context.EventDispatcher.EndElement("element", elemsi);
+				buffer.Context.EventDispatcher.EndElement("elements", elemsi);
 			}
 		}
 

@@ -80,9 +80,9 @@ namespace DSRC
             buffer.EncodeLength(elements.Length);
 
             for (int _i0 = 0; _i0 < elements.Length; _i0++) {
-                buffer.Context.EventDispatcher.StartElement("element", _i0);
+                buffer.Context.EventDispatcher.StartElement("elements", _i0);
                 elements[_i0].Encode(buffer);
-                buffer.Context.EventDispatcher.EndElement("element", _i0);
+                buffer.Context.EventDispatcher.EndElement("elements", _i0);
             } // _i0
 
         }

@@ -536,9 +536,9 @@ public class GenericLane_regional
     _b.SetSizeConstraint(1, 4);
     _b.EncodeLength(elements.Length);
     for (int i=0; i < elements.Length; i++) {
-      _b.Context.EventDispatcher.StartElement ("element", i);
+      _b.Context.EventDispatcher.StartElement ("elements", i);
       elements[i].Encode (_b);
-      _b.Context.EventDispatcher.EndElement ("element", i);
+      _b.Context.EventDispatcher.EndElement ("elements", i);
     }
   }
 
@@ -610,9 +610,9 @@ public class GenericSignage
     _b.SetSizeConstraint(1, 16);
     _b.EncodeLength(elements.Length);
     for (int i=0; i < elements.Length; i++) {
-      _b.Context.EventDispatcher.StartElement ("element", i);
+      _b.Context.EventDispatcher.StartElement ("elements", i);
       elements[i].Encode (_b);
-      _b.Context.EventDispatcher.EndElement ("element", i);
+      _b.Context.EventDispatcher.EndElement ("elements", i);
     }
   }
 

@@ -86,9 +86,9 @@ int i1;
 i1 = 0;
 while (i1 < elements.Length)
 {
-buffer.Context.EventDispatcher.StartElement("element", i1);
+buffer.Context.EventDispatcher.StartElement("elements", i1);
 elements[i1].Encode(buffer);
-buffer.Context.EventDispatcher.EndElement("element", i1);
+buffer.Context.EventDispatcher.EndElement("elements", i1);
 i1++;
 }
 }

@@ -44,9 +44,9 @@ public class IntersectionGeometryList : Asn1SeqOf
 		buffer.SetSizeConstraint (1, 32);
 		buffer.EncodeLength (elements.Length);
 		for (int i = 0; i < elements.Length; i++) {
-			buffer.Context.EventDispatcher.StartElement ("element", i);
+			buffer.Context.EventDispatcher.StartElement ("elements", i);
 			elements[i].Encode (buffer);
-			buffer.Context.EventDispatcher.EndElement ("element", i);
+			buffer.Context.EventDispatcher.EndElement ("elements", i);
 		}
 	}
 
@@ -365,9 +365,9 @@ public class IntersectionGeometry_regional : Asn1SeqOf
 		buffer.SetSizeConstraint (1, 4);
 		buffer.EncodeLength (elements.Length);
 		for (int i = 0; i < elements.Length; i++) {
-			buffer.Context.EventDispatcher.StartElement ("element", i);
+			buffer.Context.EventDispatcher.StartElement ("elements", i);
 			elements[i].Encode (buffer);
-			buffer.Context.EventDispatcher.EndElement ("element", i);
+			buffer.Context.EventDispatcher.EndElement ("elements", i);
 		}
 	}
 

@@ -73,9 +73,9 @@ public class IntersectionStateList : Asn1SeqOf {
         buffer.EncodeLength (elements.Length);
         int i;
         for (i = 0; i < elements.Length; i++) {
-            buffer.Context.EventDispatcher.StartElement ("element", i);
+            buffer.Context.EventDispatcher.StartElement ("elements", i);
             elements[i].Encode (buffer);
-            buffer.Context.EventDispatcher.EndElement ("element", i);
+            buffer.Context.EventDispatcher.EndElement ("elements", i);
         }
     }
 

@@ -78,9 +78,9 @@ namespace DSRC {
       buffer.SetSizeConstraint(1, 255);
       buffer.EncodeLength(elements.Length);
       for (int i = 0; i < elements.Length; i++) {
-        buffer.Context.EventDispatcher.StartElement("element", i);
+        buffer.Context.EventDispatcher.StartElement("elements", i);
         elements[i].Encode(buffer);
-        buffer.Context.EventDispatcher.EndElement("element", i);
+        buffer.Context.EventDispatcher.EndElement("elements", i);
       }
     } // end Encode
 

@@ -184,11 +184,11 @@ public class MovementEventList : Asn1SeqOf {
             // Elements are written in array order, which is the order Decode rebuilds them in.
             for (int i = 0; i < elements.Length; i++) {
 
-                buffer.Context.EventDispatcher.StartElement("element", i);
+                buffer.Context.EventDispatcher.StartElement("elements", i);
 
                 ((Asn1Type)elements[i]).Encode(buffer);
 
-                buffer.Context.EventDispatcher.EndElement("element", i);
+                buffer.Context.EventDispatcher.EndElement("elements", i);
             }
         }
 

@@ -71,9 +71,9 @@ buffer.EncodeLength(elements.Length)
 ;
 for (int i = 0; i < elements.Length; i++)
 {
-buffer.Context.EventDispatcher.StartElement("element", i);
+buffer.Context.EventDispatcher.StartElement("elements", i);
 ( (RegionalExtension) (elements[i])) .Encode(buffer) ;
-buffer.Context.EventDispatcher.EndElement("element", i);
+buffer.Context.EventDispatcher.EndElement("elements", i);
 }
 }
 public override void Print (TextWriter _out, string _varName, int _level)

@@ -44,9 +44,9 @@ public class NodeSetLL : Asn1SeqOf
 		buffer.SetSizeConstraint (2, 63);
 		buffer.EncodeLength (elements.Length);
 		for (int i = 0; i < elements.Length; i++) {
-			buffer.Context.EventDispatcher.StartElement ("element", i);
+			buffer.Context.EventDispatcher.StartElement ("elements", i);
 			elements[i].Encode (buffer);
-			buffer.Context.EventDispatcher.EndElement ("element", i);
+			buffer.Context.EventDispatcher.EndElement ("elements", i);
 		}
 	}
 
@@ -332,9 +332,9 @@ public class NodeAttributeSetLL_regional : Asn1SeqOf
 		buffer.SetSizeConstraint (1, 4);
 		buffer.EncodeLength (elements.Length);
 		for (int i = 0; i < elements.Length; i++) {
-			buffer.Context.EventDispatcher.StartElement ("element", i);
+			buffer.Context.EventDispatcher.StartElement ("elements", i);
 			elements[i].Encode (buffer);
-			buffer.Context.EventDispatcher.EndElement ("element", i);
+			buffer.Context.EventDispatcher.EndElement ("elements", i);
 		}
 	}
 
@@ -384,9 +384,9 @@ public class NodeAttributeLLList : Asn1SeqOf
 		buffer.SetSizeConstraint (1, 8);
 		buffer.EncodeLength (elements.Length);
 		for (int i = 0; i < elements.Length; i++) {
-			buffer.Context.EventDispatcher.StartElement ("element", i);
+			buffer.Context.EventDispatcher.StartElement ("elements", i);
 			elements[i].Encode (buffer);
-			buffer.Context.EventDispatcher.EndElement ("element", i);
+			buffer.Context.EventDispatcher.EndElement ("elements", i);
 		}
 	}
 

@@ -44,9 +44,9 @@ public class NodeSetXY : Asn1SeqOf
 		buffer.SetSizeConstraint (2, 63);
 		buffer.EncodeLength (elements.Length);
 		for (int i = 0; i < elements.Length; i++) {
-			buffer.Context.EventDispatcher.StartElement ("element", i);
+			buffer.Context.EventDispatcher.StartElement ("elements", i);
 			elements[i].Encode (buffer);
-			buffer.Context.EventDispatcher.EndElement ("element", i);
+			buffer.Context.EventDispatcher.EndElement ("elements", i);
 		}
 	}
 
@@ -464,9 +464,9 @@ public class NodeAttributeSetXY_regional : Asn1SeqOf
 		buffer.SetSizeConstraint (1, 4);
 		buffer.EncodeLength (elements.Length);
 		for (int i = 0; i < elements.Length; i++) {
-			buffer.Context.EventDispatcher.StartElement ("element", i);
+			buffer.Context.EventDispatcher.StartElement ("elements", i);
 			elements[i].Encode (buffer);
-			buffer.Context.EventDispatcher.EndElement ("element", i);
+			buffer.Context.EventDispatcher.EndElement ("elements", i);
 		}
 	}
 
@@ -516,9 +516,9 @@ public class NodeAttributeXYList : Asn1SeqOf
 		buffer.SetSizeConstraint (1, 8);
 		buffer.EncodeLength (elements.Length);
 		for (int i = 0; i < elements.Length; i++) {
-			buffer.Context.EventDispatcher.StartElement ("element", i);
+			buffer.Context.EventDispatcher.StartElement ("elements", i);
 			elements[i].Encode (buffer);
-			buffer.Context.EventDispatcher.EndElement ("element", i);
+			buffer.Context.EventDispatcher.EndElement ("elements", i);
 		}
 	}
 

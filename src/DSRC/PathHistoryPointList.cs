@@ -62,9 +62,9 @@ namespace DSRC {
             buffer.SetSizeConstraint ((long)1, (long)23);
             buffer.EncodeLength ((long)numRecords);
             for ( int i = 0 ; i < numRecords ; ++i ) {
-                ((Asn1MessageBufferBase)buffer).Context.EventDispatcher.StartElement("element", i);
+                ((Asn1MessageBufferBase)buffer).Context.EventDispatcher.StartElement("elements", i);
                 elements[i].Encode( buffer);
-                ((Asn1MessageBufferBase)buffer).Context.EventDispatcher.EndElement("element", i);
+                ((Asn1MessageBufferBase)buffer).Context.EventDispatcher.EndElement("elements", i);
             }
         }
         public override void Print(TextWriter _out, string _varName, int _level) {

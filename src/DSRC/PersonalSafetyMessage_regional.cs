@@ -79,9 +79,9 @@ public override void Encode (Asn1PerEncodeBuffer buffer)
   buffer.SetSizeConstraint (1L, 4L);
   buffer.EncodeLength (elements.Length);
   for (int i = 0; i < elements.Length; i++) {
-    buffer.Context.EventDispatcher.StartElement ("element", i);
+    buffer.Context.EventDispatcher.StartElement ("elements", i);
     elements[i].Encode (buffer);
-    buffer.Context.EventDispatcher.EndElement ("element", i);
+    buffer.Context.EventDispatcher.EndElement ("elements", i);
   }
 }
 

@@ -91,9 +91,9 @@ namespace DSRC
             int i353;
             for (i353 = 0; (i353 < this.elements.Length); i353 = (i353 + 1))
             {
-                buffer.Context.EventDispatcher.StartElement("element", i353);
+                buffer.Context.EventDispatcher.StartElement("elements", i353);
                 this.elements[i353].Encode(buffer);
-                buffer.Context.EventDispatcher.EndElement("element", i353);
+                buffer.Context.EventDispatcher.EndElement("elements", i353);
             }
         }
         

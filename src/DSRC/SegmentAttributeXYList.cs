@@ -72,9 +72,9 @@ public class SegmentAttributeXYList : Asn1SeqOf
 		buffer.EncodeLength(elements.Length);
 		for (int _i_ = 0; _i_ < elements.Length; _i_++)
 		{
-			buffer.Context.EventDispatcher.StartElement("element", _i_);
+			buffer.Context.EventDispatcher.StartElement("elements", _i_);
 			elements[_i_].Encode(buffer);
-			buffer.Context.EventDispatcher.EndElement("element", _i_);
+			buffer.Context.EventDispatcher.EndElement("elements", _i_);
 		}
 	}
 

@@ -62,9 +62,9 @@ namespace DSRC {
     	buffer.SetSizeConstraint(1, 20);
       	buffer.EncodeLength(elements.Length);
       	for (int i0=0; i0 < elements.Length; i0++) {
-  			buffer.Context.EventDispatcher.StartElement("element", i0);
+  			buffer.Context.EventDispatcher.StartElement("elements", i0);
         	elements[i0].Encode(buffer);
-			buffer.Context.EventDispatcher.EndElement("element", i0);
+			buffer.Context.EventDispatcher.EndElement("elements", i0);
       	}
 	} // Encode
 

@@ -76,9 +76,9 @@ namespace DSRC
 			buffer.SetSizeConstraint(1L, 4L);
 			buffer.EncodeLength(elements.Length);
 			for (int _i = 0; _i < elements.Length; _i++) {
-				buffer.Context.EventDispatcher.StartElement("element", _i);
+				buffer.Context.EventDispatcher.StartElement("elements", _i);
 				elements[_i].Encode(buffer);
-				buffer.Context.EventDispatcher.EndElement("element", _i);
+				buffer.Context.EventDispatcher.EndElement("elements", _i);
 			}
 		}
 

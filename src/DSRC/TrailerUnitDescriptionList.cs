@@ -83,9 +83,9 @@ namespace DSRC
 			buffer.EncodeLength(elements.Length);
 
 			for (int i = 0; i < elements.Length; i++) {
-				buffer.Context.EventDispatcher.StartElement("element", i);
+				buffer.Context.EventDispatcher.StartElement("elements", i);
 				elements[i].Encode(buffer);
-				buffer.Context.EventDispatcher.EndElement("element", i);
+				buffer.Context.EventDispatcher.EndElement("elements", i);
 			}
 		}
 		

@@ -178,9 +178,9 @@ public override void Encode(Asn1PerEncodeBuffer buffer
     _nLen = (int)buffer.EncodeUnconsLength(elements.Length-ii);
     ii += _nLen;
     for(;_i<ii;_i++) {
-buffer.Context.EventDispatcher.StartElement("element",_i);
+buffer.Context.EventDispatcher.StartElement("elements",_i);
     ((Asn1Type)elements[_i]).Encode(buffer);
-buffer.Context.EventDispatcher.EndElement("element",_i);
+buffer.Context.EventDispatcher.EndElement("elements",_i);
 }
    } while (elements.Length != ii || _nLen >= 16384);
 	

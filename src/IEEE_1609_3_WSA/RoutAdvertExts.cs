@@ -141,10 +141,10 @@ public class RoutAdvertExts : Asn1SeqOf {
        // loop encode 'numElements' elements of this SequenceOf
 
        for (int index = stopIndex - numElements; index < stopIndex; index++) {
-         buffer.Context.EventDispatcher.StartElement("element",
+         buffer.Context.EventDispatcher.StartElement("elements",
                     index);
          elements[index].Encode (buffer);
-         buffer.Context.EventDispatcher.EndElement("element",
+         buffer.Context.EventDispatcher.EndElement("elements",
                     index);
        }
 

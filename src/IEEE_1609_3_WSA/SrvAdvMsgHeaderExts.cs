@@ -105,9 +105,9 @@ public class SrvAdvMsgHeaderExts : Com.Objsys.Asn1.Runtime.Asn1SeqOf {
 	        _segSize = (int) buffer.EncodeUnconsLength (elements.Length - _prevSegSize);
 	        _prevSegSize += _segSize;
 	        for (; i < _prevSegSize; ++i) {
-	            buffer.Context.EventDispatcher.StartElement ("element", i);
+	            buffer.Context.EventDispatcher.StartElement ("elements", i);
 	            elements[i].Encode(buffer);
-	            buffer.Context.EventDispatcher.EndElement ("element", i);
+	            buffer.Context.EventDispatcher.EndElement ("elements", i);
 	        }
 	    } while (elements.Length != _prevSegSize || _segSize >= 0x4000);
 	} //encode

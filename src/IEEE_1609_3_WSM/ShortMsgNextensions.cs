@@ -108,9 +108,9 @@ public override void Encode (Asn1PerEncodeBuffer buffer)
     _encVal = (int)buffer.EncodeUnconsLength(elements.Length - total);
     total += _encVal;
         for (; i < total; i++) {
-            buffer.Context.EventDispatcher.StartElement("element", i);
+            buffer.Context.EventDispatcher.StartElement("elements", i);
       elements[i].Encode(buffer);
-            buffer.Context.EventDispatcher.EndElement("element", i);
+            buffer.Context.EventDispatcher.EndElement("elements", i);
     }
     if ((elements.Length == total) && _encVal < 0x4000)
       break;

@@ -105,9 +105,9 @@ namespace IEEE_1609_3_WSM
             fragSize = (int)buffer.EncodeUnconsLength(elements.Length - offset);
             offset += fragSize;			
             for (; i < offset; i++) {
-                buffer.Context.EventDispatcher.StartElement("element", i);
+                buffer.Context.EventDispatcher.StartElement("elements", i);
                 elements[i].Encode(buffer);
-                buffer.Context.EventDispatcher.EndElement("element", i);
+                buffer.Context.EventDispatcher.EndElement("elements", i);
             }
         } while (elements.Length != offset || fragSize >= 0x4000);
     }

@@ -157,9 +157,9 @@ namespace ITIS
 			buffer.EncodeLength(elements.Length);
 			for (int i_ = 0; i_ < elements.Length; i_++)
 			{
-				buffer.Context.EventDispatcher.StartElement("element", i_);
+				buffer.Context.EventDispatcher.StartElement("elements", i_);
 				elements[i_].Encode(buffer);
-				buffer.Context.EventDispatcher.EndElement("element", i_);
+				buffer.Context.EventDispatcher.EndElement("elements", i_);
 			}
 		}
 
