@@ -841,9 +841,6 @@ public class LaneDataAttribute_addGrpB : Asn1Seq
 				}
 			}
 
-			// Runs only inside the extension branch. When the extension bit is clear, Decode
-			// consumes exactly that one bit.
-			buffer.ByteAlign();
 		}
 	}
 

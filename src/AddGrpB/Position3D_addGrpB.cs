@@ -163,8 +163,6 @@ namespace AddGrpB
                         ++n;
                     }
                 }
-                // Moves the buffer to the next octet boundary after the extension additions.
-                buffer.ByteAlign();
             }
         }
 

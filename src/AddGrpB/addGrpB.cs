@@ -258,8 +258,6 @@ namespace AddGrpB
             }
             else extElem1.SetOpenType(null,extensionIndex++);
         }
-        // Realigns the buffer to a byte boundary after the open-type additions are read.
-        buffer.ByteAlign();
       }
       
       

@@ -129,8 +129,6 @@ public override void Decode(Asn1PerDecodeBuffer buffer)
 			}
 		} // End for
 		} // End if
-		// Realigns to an octet boundary after the additions.
-		buffer.ByteAlign();
 	} // End if
 }
 

@@ -125,8 +125,6 @@ public override void Decode(Asn1PerDecodeBuffer buffer)
 			}
 		} // End for
 		} // End if
-		// Puts the reader back on an octet boundary once the additions are consumed.
-		buffer.ByteAlign();
 	} // End if
 }
 

@@ -119,7 +119,6 @@ public override void Decode(Asn1PerDecodeBuffer buffer)
 			}
 		} // End for
 		} // End if
-		buffer.ByteAlign();
 	} // End if
 }
 

@@ -179,7 +179,6 @@ namespace AddGrpC
                         i_++;
                     }
                 }
-                buffer.ByteAlign();
             }
         }
 

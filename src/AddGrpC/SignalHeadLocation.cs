@@ -165,7 +165,6 @@ namespace AddGrpC
                         i_++;
                     }
                 }
-                buffer.ByteAlign();
             }
         }
 

@@ -167,7 +167,6 @@ namespace AddGrpC
                         i_++;
                     }
                 }
-                buffer.ByteAlign();
             }
         }
 

@@ -395,8 +395,6 @@ namespace AddGrpD
                 }
             }
 
-            // Byte-align after decoding extension
-            buffer.ByteAlign();
            }
            }
 

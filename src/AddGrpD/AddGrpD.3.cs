@@ -185,9 +185,6 @@ public class ParkingCapacity_KOR : Asn1Seq {
 					}
 				}
 			}
-			// Moves the buffer to the next byte boundary after the additions, so whatever follows
-			// starts byte-aligned.
-			buffer.ByteAlign ();
 		}
 	}
 
@@ -713,7 +710,6 @@ public class ParkingZoneInformation_KOR : Asn1Seq {
 					}
 				}
 			}
-			buffer.ByteAlign ();
 		}
 	}
 

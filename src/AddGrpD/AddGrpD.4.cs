@@ -283,9 +283,6 @@ public Asn1OpenExt extElem1;
                     }
                 }
             }
-            // Aligns the read position to the next byte boundary after the extension additions
-            // have been read.
-            buffer.ByteAlign();            
         }
     }
 
@@ -566,7 +563,6 @@ public Asn1OpenExt extElem1;
                     }
                 }
             }
-            buffer.ByteAlign();            
         }
     }
 
@@ -807,7 +803,6 @@ public Asn1OpenExt extElem1;
                     }
                 }
             }
-            buffer.ByteAlign();            
         }
     }
 

@@ -298,8 +298,6 @@ while (nxt < nbits) {
 					}
 					nxt++;
 				}			}
-			// The buffer is realigned to the next byte boundary after the extension additions.
-			buffer.ByteAlign();
 
 		}    
 	}

@@ -149,9 +149,6 @@ namespace AddGrpD
                         num2++;
                     }
                 }
-                // Moves the buffer to the next octet boundary after the extension values have been
-                // read.
-                buffer.ByteAlign();
             }
         }
 
@@ -876,7 +873,6 @@ namespace AddGrpD
                         num2++;
                     }
                 }
-                buffer.ByteAlign();
             }
         }
 

@@ -533,7 +533,6 @@ public override void Decode(Asn1PerDecodeBuffer buffer) {
         }
       }
     }
-    ((Asn1DecodeBitBuffer)buffer).ByteAlign();
   }
 }
 

@@ -216,8 +216,6 @@ namespace AddGrpD
 						j++;
 					}
 				}
-				// Moves the buffer to the next octet boundary after the additions.
-				buffer.ByteAlign();
 			}
 		}
 
@@ -424,7 +422,6 @@ namespace AddGrpD
 						i++;
 					}
 				}
-				buffer.ByteAlign();
 			}
 		}
 
@@ -650,7 +647,6 @@ namespace AddGrpD
 						i++;
 					}
 				}
-				buffer.ByteAlign();
 			}
 		}
 

@@ -181,9 +181,6 @@ namespace AddGrpD {
                     } while (++actualExts < extCount);
                 }
 
-                // Moves the buffer to the next byte boundary, but only on the path where extension
-                // additions were read.
-                buffer.ByteAlign();
             }
         }
 
@@ -579,7 +576,6 @@ namespace AddGrpD {
                     } while (++actualExts < extCount);
                 }
 
-                buffer.ByteAlign();
             }
         }
 

@@ -314,8 +314,6 @@ namespace AddGrpD
                         }
                     }
                 }
-                // Realigns the buffer to a byte boundary once the extension part is consumed.
-                buffer.ByteAlign ();
             }
         }
 
@@ -633,8 +631,6 @@ namespace AddGrpD
                         }
                     }
                 }
-                // Realigns to a byte boundary after the extension part.
-                buffer.ByteAlign ();
             }
         }
 
@@ -973,8 +969,6 @@ namespace AddGrpD
                         }
                     }
                 }
-                // Realigns to a byte boundary after the extensions.
-                buffer.ByteAlign ();
             }
         }
 

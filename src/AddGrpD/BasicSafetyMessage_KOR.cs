@@ -296,7 +296,6 @@ namespace AddGrpD {
 						i++;
 					}
 				}
-				buffer.ByteAlign ();
 			}
 		}
 

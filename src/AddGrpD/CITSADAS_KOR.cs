@@ -264,8 +264,6 @@ namespace AddGrpD {
                   i++;
                }
             }
-            // Realigns to the next byte boundary after the extensions.
-            buffer.ByteAlign();
          }
       }
 

@@ -150,7 +150,6 @@ namespace AddGrpD
 				          extElem1.SetOpenType (null, i++);
 				      }
 				    }
-				  buffer.ByteAlign ();
 				} // e
 			}
 

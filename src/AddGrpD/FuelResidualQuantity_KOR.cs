@@ -143,8 +143,6 @@ namespace AddGrpD
 				          extElem1.SetOpenType (null, i++);
 				      }
 				    }
-				  // Puts the buffer back on an octet boundary after the extension block.
-				  buffer.ByteAlign ();
 				} // e
 			}
 

@@ -153,8 +153,6 @@ namespace AddGrpD
 				          extElem1.SetOpenType (null, i++);
 				      }
 				    }
-				  // Ends the extension block on an octet boundary.
-				  buffer.ByteAlign ();
 				} // e
 			}
 

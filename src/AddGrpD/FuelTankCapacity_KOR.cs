@@ -144,8 +144,6 @@ namespace AddGrpD
 				          extElem1.SetOpenType (null, i++);
 				      }
 				    }
-				  // Realigns the buffer to an octet after the extension block.
-				  buffer.ByteAlign ();
 				} // e
 			}
 

@@ -288,8 +288,6 @@ namespace AddGrpD
 					} 
 				} 
 
-				// Leaves the buffer on a byte boundary once the additions are read.
-				buffer.ByteAlign();
 			}  
 		} 
 

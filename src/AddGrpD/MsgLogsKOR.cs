@@ -182,9 +182,6 @@ namespace AddGrpD
                     }
                 }
 
-                // Moves the read position to the next byte boundary once the extension bodies are
-                // read; this only happens when the extension bit was set.
-                buffer.ByteAlign();
             }
         }
 

@@ -167,7 +167,6 @@ buffer.Context.EventDispatcher.EndElement("...", -1);
                     }
                 } /* End of if not all extension data fit into the normallyTwoBytes bytes */
 
-                buffer.ByteAlign();
             } /* Non-zero extension bit */
         }
 

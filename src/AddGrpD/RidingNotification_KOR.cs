@@ -220,9 +220,6 @@ namespace AddGrpD
                     }
                 }
                 
-                // Ends on an octet boundary after the extension part, even when every presence bit
-                // was clear.
-                buffer.ByteAlign();
             }
             
         }

@@ -285,9 +285,6 @@ buffer.Context.EventDispatcher.EndElement("...", -1);
                     }
                 } /* End of if not all extension data fit into the normallyTwoBytes bytes */
 
-                // Moves the read position to the next octet boundary once the extension values
-                // have been consumed.
-                buffer.ByteAlign();
             } /* Non-zero extension bit */
         }
 

@@ -218,8 +218,6 @@ buffer.Context.EventDispatcher.EndElement("...", -1);
                     }
                 } /* End of if not all extension data fit into the normallyTwoBytes bytes */
 
-                // Leaves the read position on an octet boundary after the extension values.
-                buffer.ByteAlign();
             } /* Non-zero extension bit */
         }
 

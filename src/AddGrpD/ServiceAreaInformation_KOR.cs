@@ -217,8 +217,6 @@ namespace AddGrpD
 						}
 					}
 				}
-				// Moves to the next octet boundary after the extension contents.
-				buffer.ByteAlign();
 			}
 		}
 		public override void Encode(Asn1PerEncodeBuffer buffer)

@@ -115,7 +115,6 @@ namespace AddGrpD
 						}
 					}
 				}
-				buffer.ByteAlign();
 			}
 		}
 		public override void Encode(Asn1PerEncodeBuffer buffer)

@@ -244,8 +244,6 @@ namespace AddGrpD {
           }
         }
 
-        // Moves to the next octet boundary once the additions have been read.
-        buffer.ByteAlign();
       }
     }  /** End Of decode method */
 

@@ -240,7 +240,6 @@ namespace DSRC
                   }
                 }
               }
-              buffer.ByteAlign();
             } // extbit
         }
 

@@ -145,8 +145,6 @@ public class AxleWeightSet : Asn1Seq {
                     }
                 }
             }
-            // Realigns to an octet boundary after the extension additions.
-            buffer.ByteAlign();
         }
 	}
 

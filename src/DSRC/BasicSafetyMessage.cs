@@ -156,8 +156,6 @@ public class BasicSafetyMessage : Asn1Seq {
                     }
                 }
             }
-            // Moves to the next octet boundary after the additions.
-            buffer.ByteAlign();
         }
 	}
 

@@ -217,7 +217,6 @@ namespace DSRC
 		      } // end while
 		  } // end if
 
-	      buffer.ByteAlign();
 		} //end if extbit present
 	  }
 

@@ -199,7 +199,6 @@ public class ComputedLane : Asn1Seq
 						extElem1.SetOpenType (null, p);
 				}
 			}
-			buffer.ByteAlign ();
 		}
 	}
 

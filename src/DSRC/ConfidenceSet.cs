@@ -253,7 +253,6 @@ public class ConfidenceSet : Asn1Seq {
 					idx++;
 				}
 			}
-			buffer.ByteAlign();
 		}
 	}
 	

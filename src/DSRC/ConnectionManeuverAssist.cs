@@ -162,7 +162,6 @@ public class ConnectionManeuverAssist : Asn1Seq {
                     }
                 }
             }
-            buffer.ByteAlign ();
         }
     }
 

@@ -443,9 +443,6 @@ namespace DSRC
 						num2++;
 					}
 				}
-				// Moves the read position to the next byte boundary once the extension part is
-				// read.
-				buffer.ByteAlign();
 			}
 		}
 		/// <summary>

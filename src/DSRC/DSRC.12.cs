@@ -232,8 +232,6 @@ if (headingPresent) {
             i++;
          }
       } // if(i < nBits)
-      // Moves to a byte boundary after the extension values, before the caller reads any further.
-      buffer.ByteAlign();
     } // if (extbit) {
 
   }

@@ -243,8 +243,6 @@ public class EventDescription : Asn1Seq {
                     }
                 }
             }
-            // After the additions are read the buffer moves to the next byte boundary.
-            buffer.ByteAlign();
         }
     }
 

@@ -380,9 +380,6 @@ namespace DSRC {
 							extElem1.SetOpenType(null, itemCount++);
 					}
 				}
-				// Moves the read position to the next byte boundary once the extension contents
-				// have been read.
-				buffer.ByteAlign();
 			}
 		}
 

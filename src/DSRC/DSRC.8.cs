@@ -296,9 +296,6 @@ namespace DSRC
 						}
 					}
 				}
-				// Realigns to an octet boundary after the extension part, matching where aligned
-				// PER puts the next item.
-				buffer.ByteAlign();
 			}
 		}
 

@@ -354,8 +354,6 @@ namespace DSRC
                         i++;
                     }
                 }
-                // Leaves the read position on an octet boundary once the extensions are consumed.
-                buffer.ByteAlign();
             }
         }
         /// <summary>

@@ -109,7 +109,6 @@ public class DisabledVehicle : Asn1Seq {
                     }
                 }
             }
-            buffer.ByteAlign ();
         }
     }
 

@@ -264,9 +264,6 @@ namespace DSRC
 					}
 				}
 
-				// Moves the read position to the next octet boundary once the extension values
-				// have been read.
-				buffer.ByteAlign();
 
 			}
 		}

@@ -357,7 +357,6 @@ namespace DSRC
                     }
                 }
 
-                buffer.ByteAlign();
             }
 
         }

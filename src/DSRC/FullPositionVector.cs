@@ -214,7 +214,6 @@ public class FullPositionVector : Asn1Seq {
                     }
                 }
             }
-            buffer.ByteAlign ();
         }
     }
 

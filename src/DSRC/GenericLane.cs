@@ -333,8 +333,6 @@ public class GenericLane
           }
         }
       }
-      // Moves the read position to the next byte boundary after the additions.
-      _b.ByteAlign();
     }
   }
 

@@ -260,8 +260,6 @@ extElem1.SetOpenType(null, j7++);
 i5++;
 }
 }
-// Align buffer to next byte boundary
-buffer.ByteAlign();
 }
 
 }

@@ -199,7 +199,6 @@ namespace DSRC
 
 
 				}
-				buffer.ByteAlign();
 			}
 		} //end Decode
 

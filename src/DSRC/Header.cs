@@ -172,7 +172,6 @@ namespace DSRC
 
 
 				}
-				buffer.ByteAlign();
 			}
 		} //end Decode
 

@@ -397,8 +397,6 @@ public class IntersectionCollision : Com.Objsys.Asn1.Runtime.Asn1Seq
                     i++;
                 }
             }
-            // Moves the read position to the next byte boundary once the extension section ends.
-            buffer.ByteAlign();
         }
     }
 

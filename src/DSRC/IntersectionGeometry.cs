@@ -220,7 +220,6 @@ public class IntersectionGeometry : Asn1Seq
 						extElem1.SetOpenType (null, p);
 				}
 			}
-			buffer.ByteAlign ();
 		}
 	}
 

@@ -212,7 +212,6 @@ public class IntersectionState : Asn1Seq {
                     }
                 }
             }
-            buffer.ByteAlign ();
         }
     }
 

@@ -175,7 +175,6 @@ public class MapData : Asn1Seq
 						extElem1.SetOpenType (null, p);
 				}
 			}
-			buffer.ByteAlign ();
 		}
 	}
 
@@ -444,7 +443,6 @@ public class DataParameters : Asn1Seq
 						extElem1.SetOpenType (null, p);
 				}
 			}
-			buffer.ByteAlign ();
 		}
 	}
 

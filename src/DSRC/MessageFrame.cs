@@ -89,7 +89,6 @@ public class MessageFrame : Asn1Seq
 						extElem1.SetOpenType (null, p);
 				}
 			}
-			buffer.ByteAlign ();
 		}
 	}
 

@@ -334,9 +334,6 @@ public class MovementEvent : Asn1Seq {
                     }
                 }
             }
-            // After the extension open types, the buffer is realigned to a byte boundary before
-            // the caller continues.
-            buffer.ByteAlign();
         }
     }
     

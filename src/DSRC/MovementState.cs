@@ -213,7 +213,6 @@ public class MovementState : Asn1Seq {
                     }
                 }
             }
-            buffer.ByteAlign ();
         }
 
         

@@ -321,7 +321,6 @@ cnt++;
 i++;
 }
 }
-buffer.ByteAlign();
 }
 }
 public override void Encode (Com.Objsys.Asn1.Runtime.Asn1PerEncodeBuffer buffer)

@@ -207,7 +207,6 @@ public class NodeAttributeSetLL : Asn1Seq
 						extElem1.SetOpenType (null, p);
 				}
 			}
-			buffer.ByteAlign ();
 		}
 	}
 

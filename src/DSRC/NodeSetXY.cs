@@ -144,7 +144,6 @@ public class NodeXY : Asn1Seq
 						extElem1.SetOpenType (null, p);
 				}
 			}
-			buffer.ByteAlign ();
 		}
 	}
 
@@ -339,7 +338,6 @@ public class NodeAttributeSetXY : Asn1Seq
 						extElem1.SetOpenType (null, p);
 				}
 			}
-			buffer.ByteAlign ();
 		}
 	}
 

@@ -198,7 +198,6 @@ namespace DSRC
 						}
 					}
 				}
-				buffer.ByteAlign();
 			}
 
 		} // End of Decode

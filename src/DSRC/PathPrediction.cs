@@ -130,9 +130,6 @@ namespace DSRC {
                         /* End of first Extension Addition Group */
                     }
                 }
-                // Runs only when the extension bit was set, and moves to the next byte boundary
-                // after the last entry.
-                buffer.ByteAlign();
             }
         }
         /// <summary>

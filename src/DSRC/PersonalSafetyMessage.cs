@@ -805,9 +805,6 @@ public class PersonalSafetyMessage : Com.Objsys.Asn1.Runtime.Asn1Seq
                     i++;    // next extension
                 }
             }
-            // Moves the buffer to the next byte boundary. This runs only after an extension block;
-            // when the extension bit is zero, decoding ends right after the last optional field.
-            buffer.ByteAlign();
         }   // extension fields      
     }
 

@@ -142,7 +142,6 @@ public override void Decode (Asn1PerDecodeBuffer buffer)
       }
 
 	}
-    buffer.ByteAlign ();
   }
 }
 

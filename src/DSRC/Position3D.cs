@@ -179,7 +179,6 @@ public override void Decode (Asn1PerDecodeBuffer buffer)
       }
 
 	}
-    buffer.ByteAlign ();
   }
 }
 

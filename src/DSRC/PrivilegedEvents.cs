@@ -148,7 +148,6 @@ namespace DSRC{
 						optcnt++;
 					}
 				}
-				 buffer.ByteAlign();
 			}
 		}
 

@@ -129,8 +129,6 @@ namespace DSRC {
 					}
 				}
 
-				// Restores octet alignment after the open types.
-				buffer.ByteAlign ();
 			}
 
 		}

@@ -246,7 +246,6 @@ namespace DSRC {
 						}
 					}
 				}
-				buffer.ByteAlign();
 			}
 		}
 

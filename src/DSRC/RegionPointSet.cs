@@ -192,8 +192,6 @@ namespace DSRC {
                         extbitsAvail++;
                     }
                 }
-                // Moves the read position to a byte boundary after the extension entries.
-                buffer.ByteAlign();
             }
         }
         

@@ -819,9 +819,6 @@ public class ObstacleDetection : Asn1Seq
 				} //for
 			} //if
 
-			// Returns the read position to an octet boundary after the additions, before whatever
-			// the enclosing type reads next.
-			buffer.ByteAlign ();  // 3.12
 		}
 	}
 

@@ -173,8 +173,6 @@ public class SPAT : Asn1Seq {
           }
         }
       }
-      // After the additions the buffer moves on to the next octet boundary.
-      buffer.ByteAlign();
     }
   }
 

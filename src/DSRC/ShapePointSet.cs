@@ -190,7 +190,6 @@ namespace DSRC
 						} else extElem1.SetOpenType(null, j++);
 					}
 				}
-				buffer.ByteAlign();
 			}
 		}
 

@@ -109,7 +109,6 @@ namespace DSRC
 						} else extElem1.SetOpenType(null, j++);
 					}
 				}
-				buffer.ByteAlign();
 			}
 		}
 

@@ -144,8 +144,6 @@ public class SpecialVehicleExtensions : Asn1Seq {
           }
         }
       }
-      // Realigns to an octet boundary after the additions.
-      buffer.ByteAlign();
     }
   }
 

@@ -110,7 +110,6 @@ namespace DSRC {
 					}
 				}
 			}
-			buffer.ByteAlign();
 		} //_extbit == true
 	}//Decode
 

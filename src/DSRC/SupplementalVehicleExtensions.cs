@@ -267,8 +267,6 @@ namespace DSRC
 						_i++;
 					}
 				}
-				// Aligns the buffer to a byte boundary after the additions have been read.
-				buffer.ByteAlign();
 			}
 		}
 

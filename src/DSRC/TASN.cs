@@ -592,9 +592,6 @@ namespace DSRC
 							extElem1.SetOpenType(null, _i++);
 					}
 				}
-				// Aligns to the next byte boundary after the extension part; this step runs only
-				// when the extension bit was set.
-				buffer.ByteAlign();
 			}
 		}
 

@@ -290,9 +290,6 @@ public class TireData : Asn1Seq {
                 }
             }
 
-            // Leaves the read position on a byte boundary after the extension part. Without it,
-            // whatever is read next would start in the middle of a byte.
-            buffer.ByteAlign ();
         }
     }   // Decode()
 

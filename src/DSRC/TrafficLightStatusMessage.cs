@@ -268,9 +268,6 @@ namespace DSRC
               extElem1.SetOpenType (null, _extIdx++);
           }
         }
-        // Moves to the next octet boundary after the additions; this happens only when the
-        // extension bit was set.
-        buffer.ByteAlign ();
       }
     }
     /// <summary>

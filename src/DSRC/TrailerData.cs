@@ -150,7 +150,6 @@ namespace DSRC
               extElem1.SetOpenType (null, _extIdx++);
           }
         }
-        buffer.ByteAlign ();
       }
     }
     public override void Encode (Com.Objsys.Asn1.Runtime.Asn1PerEncodeBuffer buffer)

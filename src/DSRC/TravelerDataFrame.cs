@@ -354,7 +354,6 @@ namespace DSRC {
             }
           }
         }
-      buffer.ByteAlign();
       }
     }
 

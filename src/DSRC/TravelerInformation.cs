@@ -230,7 +230,6 @@ namespace DSRC {
             }
           }
         }
-        buffer.ByteAlign();
       }
     }
 

@@ -284,9 +284,6 @@ namespace DSRC
 				         else extElem1.SetOpenType(null, index++);
 				      }
 				}
-				// Moves the read position to the next byte boundary once the extension additions
-				// have been read.
-				buffer.ByteAlign();
 			}
 		}
 

@@ -249,8 +249,6 @@ public override void Decode (Asn1PerDecodeBuffer buffer)
 			  }
 			}
 		}
-		// Realigns the buffer to an octet boundary after the additions.
-		buffer.ByteAlign();
 	}
 }
 

@@ -566,7 +566,6 @@ namespace DSRC
                         ++i;
                     }
                 }
-                ((Asn1DecodeBitBuffer) buffer).ByteAlign();
             }
         }
 

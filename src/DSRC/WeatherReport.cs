@@ -267,9 +267,6 @@ namespace DSRC
 						extensionAdditionsIndex++;
 					}
 				}
-				// The read ends on a byte boundary after the additions, so whatever follows the
-				// report starts on a whole byte.
-				buffer.ByteAlign();
 			}
 			
 		}
