@@ -41,7 +41,7 @@ namespace PCAPView
         private readonly List<BsmLite> _bsmLite = new List<BsmLite>();
         private readonly List<PvdLite> _pvdLite = new List<PvdLite>();
 
-        public PcapAnalyzer.VehicleFilterMode FilterMode { get; private set; }
+        public VehicleFilterMode FilterMode { get; private set; }
         public string FilterValue { get; private set; }
 
         public IReadOnlyList<int> BsmIndices => _bsmIndices;
@@ -202,7 +202,7 @@ namespace PCAPView
             // A zero or negative interval becomes 1 ms, which keeps nearly every packet of the
             // selected key.
             var interval = playIntervalMs > 0 ? playIntervalMs : 1;
-            var firstSeen = new Dictionary<string, DateTime>(StringComparer.Ordinal);
+            var lastKept = new Dictionary<string, DateTime>(StringComparer.Ordinal);
             var sizeNumberCounts = new Dictionary<string, int>(StringComparer.Ordinal);
 
             // 1) Sparse schedule per sizeNumber (keep first; then add only if interval passed)
@@ -230,19 +230,19 @@ namespace PCAPView
                 DateTime ts;
                 try { ts = GetTs(pktIdx); } catch { continue; }
 
-                // The first packet of a key is always kept and starts its interval clock; despite
-                // its name, firstSeen then holds the time of the last kept packet.
-                if (!firstSeen.TryGetValue(sizeNumber, out var prev))
+                // The first packet of a key is always kept and starts its interval clock; lastKept
+                // holds the time of the last kept packet of each key.
+                if (!lastKept.TryGetValue(sizeNumber, out var prev))
                 {
                     _bsmSchedule.Add(pktIdx);
-                    firstSeen[sizeNumber] = ts;
+                    lastKept[sizeNumber] = ts;
                     continue;
                 }
 
                 if ((ts - prev).TotalMilliseconds >= interval)
                 {
                     _bsmSchedule.Add(pktIdx);
-                    firstSeen[sizeNumber] = ts;
+                    lastKept[sizeNumber] = ts;
                 }
             }
 
