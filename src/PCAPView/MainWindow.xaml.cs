@@ -717,14 +717,14 @@ namespace PCAPView
                         // 위치 디코딩(가능하면 fid 및 lat/lon)
                         string bsmId = null;
 
-                        string fidStr = null;
                         string bsmSize = null;
+                        string bsmKey = null;
 
                         // Starting values for the position outputs; the decoder's out values
                         // replace them.
                         double lat = -90.0, lon = -180.0;
 
-                        bool okBsm = SAEJ2735.TryDecodeBsmCore(p.Payload, out bsmId, out fidStr, out bsmSize, out lat, out lon);
+                        bool okBsm = SAEJ2735.TryDecodeBsmCore(p.Payload, out bsmId, out bsmSize, out bsmKey, out lat, out lon);
 
                         RunI2vEventsInWindow(tNow);
 
@@ -1082,18 +1082,17 @@ namespace PCAPView
                 _playback.SeekByGridIndex(idx);
                 UpdateSeekText(idx);
 
-                var lst = Pcap.GetPackets();
-                var p = lst[idx];
+                var p = list[idx];
                 if (!IsUnparsed(p))
                 {
                     // ② BSM이면: ID + size를 기준으로 삼기
                     if (_followBySizeEnabled
                         && string.Equals(p.MsgID, "BSM", StringComparison.OrdinalIgnoreCase))
                     {
-                        string idOut2, sizeOut, fidOut;
+                        string idOut, sizeOut, keyOut;
                         double latOut, lonOut;
 
-                        if (SAEJ2735.TryDecodeBsmCore(p.Payload, out idOut2, out sizeOut, out fidOut, out latOut, out lonOut))
+                        if (SAEJ2735.TryDecodeBsmCore(p.Payload, out idOut, out sizeOut, out keyOut, out latOut, out lonOut))
                         {
                             // A BSM that decodes with a non-empty size becomes the follow target:
                             // later BSMs recenter the map only when their size matches this one. A
@@ -1101,10 +1100,10 @@ namespace PCAPView
                             if (!string.IsNullOrEmpty(sizeOut))
                             {
                                 _followBsmSize = sizeOut;
-                                _followBsmIdAtSelect = idOut2;
+                                _followBsmIdAtSelect = idOut;
 
                                 // ③ 지도 라인 고정(아이콘 색은 기존 BSM ID 로직 유지)
-                                webui?.SetFocusBsmId(idOut2);
+                                webui?.SetFocusBsmId(idOut);
                             }
                         }
                     }
@@ -1253,11 +1252,11 @@ namespace PCAPView
                         // The packet is drawn with the I2V hold time whatever its message type.
                         webui?.DrawPacketUI(0, index, buf, _i2vHoldTimeMs, startTime, fid);
                       
-                        string bsmId, fidStr, bsmSize;
+                        string bsmId, bsmSize, bsmKey;
                         double lat, lon;
 
                         if (string.Equals(p.MsgID, "BSM", StringComparison.OrdinalIgnoreCase)
-                            && SAEJ2735.TryDecodeBsmCore(buf, out bsmId, out bsmSize, out fidStr, out lat, out lon))
+                            && SAEJ2735.TryDecodeBsmCore(buf, out bsmId, out bsmSize, out bsmKey, out lat, out lon))
                         {
                             bool draw = true;
 

@@ -993,12 +993,12 @@ namespace PCAPView
                         id = SDSmsg.sourceID.ToString();
 
                         // log
-                        string msgCount = SDSmsg.equipmentType.ToString();
+                        string equipmentType = SDSmsg.equipmentType.ToString();
                         // log becomes the equipment type text, then "_obj:", then the number of
                         // detected objects; for example, three objects end it with "_obj:3".
                         string strObject = "_obj:";
                         int numObjects = SDSmsg.objects.elements.Length;
-                        log = msgCount + strObject + numObjects.ToString();
+                        log = equipmentType + strObject + numObjects.ToString();
                             break;
                     }
                     default:
@@ -1339,11 +1339,11 @@ namespace PCAPView
             {
                 // This pass must run after the first one, because a computed lane may point to a
                 // lane that appears later in laneSet, and that lane's nodes must already exist.
-                DSRC.GenericLane refLane = ig.laneSet.elements[i];
+                DSRC.GenericLane lane = ig.laneSet.elements[i];
                 // single Computed Lane
-                if (refLane.nodeList.ChoiceID == DSRC.NodeListXY._COMPUTED)
+                if (lane.nodeList.ChoiceID == DSRC.NodeListXY._COMPUTED)
                 {
-                    DSRC.ComputedLane compLane = (DSRC.ComputedLane)refLane.nodeList.GetElement();
+                    DSRC.ComputedLane compLane = (DSRC.ComputedLane)lane.nodeList.GetElement();
                     int pntIndex = -1;
                     // The reference lane is found by comparing ids as text, and the first match
                     // wins. If nothing matches, the computed lane stays null.
@@ -1561,10 +1561,10 @@ namespace PCAPView
             {
                 // Pass two runs only after every node-listed lane is filled, so forward references
                 // between lanes resolve.
-                DSRC.GenericLane refLane = roadSegment.roadLaneSet.elements[i];
-                if (refLane.nodeList.ChoiceID == DSRC.NodeListXY._COMPUTED)
+                DSRC.GenericLane lane = roadSegment.roadLaneSet.elements[i];
+                if (lane.nodeList.ChoiceID == DSRC.NodeListXY._COMPUTED)
                 {
-                    DSRC.ComputedLane compLane = (DSRC.ComputedLane)refLane.nodeList.GetElement();
+                    DSRC.ComputedLane compLane = (DSRC.ComputedLane)lane.nodeList.GetElement();
                     int pntIndex = -1;
                     for (int j = 0; j < laneId.Length; j++)
                     {

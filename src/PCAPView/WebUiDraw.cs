@@ -752,8 +752,8 @@ namespace PCAPView
                 // The filter reads the first data frame's msgId as a FurtherInfoID; if that frame
                 // is missing or holds another choice, the cast or index throws and the message is
                 // dropped even when no filter is set.
-                var fidFraming = (DSRC.FurtherInfoID)tim.dataFrames.elements[0].msgId.GetElement();
-                string fidStr = fidFraming.ToString();
+                var fid = (DSRC.FurtherInfoID)tim.dataFrames.elements[0].msgId.GetElement();
+                string fidStr = fid.ToString();
 
                 if (!string.IsNullOrEmpty(fidFilter) && !fidFilter.Equals(fidStr, StringComparison.OrdinalIgnoreCase))
                     return;
@@ -867,7 +867,7 @@ namespace PCAPView
             // Focus BSM (ID change + different vehicle fallback)
             // NOTE: keep ALL existing DrawSet/Path logic as-is below.
             // =========================
-            var focusVehSize = ExtractVehSize(BSM);
+            var vehSize = ExtractVehSize(BSM);
 
             // The focus logic only updates focus fields; it never blocks drawing, so every BSM
             // still goes on to the draw path.
@@ -877,8 +877,8 @@ namespace PCAPView
                 if (string.Equals(bsmid, _focusBsmId, StringComparison.OrdinalIgnoreCase))
                 {
                     // (Optional) update in case the size is missing
-                    if (_focusVehSize == null && focusVehSize != null)
-                        _focusVehSize = focusVehSize;
+                    if (_focusVehSize == null && vehSize != null)
+                        _focusVehSize = vehSize;
 
                     // Recording position and time here is what makes a later reacquire possible.
                     _focusLastPos = new GeoCoordinate { Latitude = my_lat, Longitude = my_lon };
@@ -892,10 +892,10 @@ namespace PCAPView
                     // it is known, the candidate must report the exact same width and length.
                     if (_focusVehSize != null)
                     {
-                        if (focusVehSize == null)
+                        if (vehSize == null)
                             sizeOk = false; // Focus is a size vehicle, but unable to check now → reject switching
                         else
-                            sizeOk = _focusVehSize.EqualsTo(focusVehSize);
+                            sizeOk = _focusVehSize.EqualsTo(vehSize);
                     }
 
                     // Example: focused vehicle last seen at t=0; a candidate at t=1000 ms passes,
@@ -911,7 +911,7 @@ namespace PCAPView
                         {
                             // ID replacement: update _focusBsmId and keep ALL existing DrawSet/Path logic as-is
                             _focusBsmId = bsmid;
-                            if (focusVehSize != null) _focusVehSize = focusVehSize;
+                            if (vehSize != null) _focusVehSize = vehSize;
                             _focusLastPos = new GeoCoordinate { Latitude = my_lat, Longitude = my_lon };
                             _focusLastSeenUtc = ctx.NowUtc;
                         }
@@ -933,21 +933,21 @@ namespace PCAPView
 
             // Signature of position (1e-6 deg) and vehicle attributes:
             // a position move or attribute change yields a new hash.
-            int sigLatCm = (int)Math.Round(my_lat * 1e6);
-            int sigLonCm = (int)Math.Round(my_lon * 1e6);
+            int sigLatE6 = (int)Math.Round(my_lat * 1e6);
+            int sigLonE6 = (int)Math.Round(my_lon * 1e6);
             // Example: latitude 37.5665123 becomes 37566512, so a move of about 0.1 m or more
             // changes the hash.
             unchecked
             {
                 uint bsmHash = 2166136261u;
-                bsmHash = Mix(bsmHash, sigLatCm);
-                bsmHash = Mix(bsmHash, sigLonCm);
+                bsmHash = Mix(bsmHash, sigLatE6);
+                bsmHash = Mix(bsmHash, sigLonE6);
                 bsmHash = Mix(bsmHash, responderTypeOrVehicleType);
                 bsmHash = Mix(bsmHash, lightsUse);
                 bsmHash = Mix(bsmHash, events != null ? events.GetHashCode() : 0);
                 // Size folds into one int, e.g. 200 x 450 cm gives 20000450; an attribute change
                 // alone is enough to force a redraw.
-                bsmHash = Mix(bsmHash, focusVehSize != null ? (focusVehSize.Width * 100000 + focusVehSize.Length) : 0);
+                bsmHash = Mix(bsmHash, vehSize != null ? (vehSize.Width * 100000 + vehSize.Length) : 0);
 
                 // A rejected draw still leaves the item alive, because UpsertLive already ran
                 // above.
@@ -1134,7 +1134,7 @@ namespace PCAPView
                 int type = (int)objData.detObjCommon.objType.mValue;
 
                 double headingDeg = Util.Convert_saeHeadingToHeading((int)objData.detObjCommon.heading.mValue);
-                int speedMps = Util.Convert_saeSpdToSpd((int)objData.detObjCommon.speed.mValue);
+                int speedKmh = Util.Convert_saeSpdToSpd((int)objData.detObjCommon.speed.mValue);
 
                 // Object keys combine source and object ID, e.g. "7:3", so equal object IDs from
                 // different sources stay apart.
@@ -1165,7 +1165,7 @@ namespace PCAPView
                     width = w,
                     length = l,
                     headingDeg = headingDeg,
-                    speedMps = speedMps,
+                    speedMps = speedKmh,
                     updatedAt = ctx.NowUtc.ToString("o"),
                     ttlMs = 2000
                 });
@@ -1201,7 +1201,7 @@ namespace PCAPView
             long[] laneIds = new long[laneSet.Length];
             string[] laneNames = new string[laneSet.Length];
             string[] laneTypes = new string[laneSet.Length];
-            string[] maneuvers = new string[laneSet.Length];
+            string[] connLaneIds = new string[laneSet.Length];
             string[] signalGroups = new string[laneSet.Length];
 
             WGS84Coord[] entryPoints = new WGS84Coord[laneSet.Length];
@@ -1241,7 +1241,7 @@ namespace PCAPView
                 if ((dirUse[0] & 128) == 128) laneTypes[i] = "I"; // Ingress
                 if ((dirUse[0] & 64) == 64) laneTypes[i] = "E"; // Egress
 
-                maneuvers[i] = "";
+                connLaneIds[i] = "";
                 signalGroups[i] = "";
 
                 DSRC.Connection[] connectsTo = null;
@@ -1254,10 +1254,10 @@ namespace PCAPView
                         DSRC.Connection conn = laneSet[i].connectsTo.elements[j];
                         // Connecting lane numbers and signal groups accumulate as comma-separated
                         // lists, e.g. "3, 7".
-                        maneuvers[i] =
-                            string.IsNullOrEmpty(maneuvers[i])
+                        connLaneIds[i] =
+                            string.IsNullOrEmpty(connLaneIds[i])
                             ? conn.connectingLane.lane.ToString()
-                            : maneuvers[i] + ", " + conn.connectingLane.lane.ToString();
+                            : connLaneIds[i] + ", " + conn.connectingLane.lane.ToString();
 
                         if (conn.signalGroup != null)
                         {
@@ -1302,7 +1302,7 @@ namespace PCAPView
                     laneNames[i],
                     laneTypes[i],
                     coordLine[i],
-                    maneuvers[i],
+                    connLaneIds[i],
                     signalGroups[i],
                     holdMs
                 );
@@ -1355,7 +1355,7 @@ namespace PCAPView
             long[] laneIds = new long[roadLaneSet.Length];
             string[] laneNames = new string[roadLaneSet.Length];
             string[] laneTypes = new string[roadLaneSet.Length];
-            string[] maneuvers = new string[roadLaneSet.Length];
+            string[] connLaneIds = new string[roadLaneSet.Length];
             string[] signalGroups = new string[roadLaneSet.Length];
 
             WGS84Coord[] entryPoints = new WGS84Coord[roadLaneSet.Length];
@@ -1377,8 +1377,8 @@ namespace PCAPView
                 if ((dirUse[0] & 128) == 128) laneTypes[i] = "I";
                 if ((dirUse[0] & 64) == 64) laneTypes[i] = "E";
 
-                // Road segment lanes store no connections, so the maneuver and signal-group arrays
-                // stay unset here.
+                // Road segment lanes store no connections, so the connecting-lane and signal-group
+                // arrays stay unset here.
                 connections[i] = null;
 
                 if (roadLaneSet[i].nodeList.ChoiceID == 1)
@@ -1409,7 +1409,7 @@ namespace PCAPView
                         laneNames[i],
                         laneTypes[i],
                         coordLine[i],
-                        maneuvers[i],
+                        connLaneIds[i],
                         signalGroups[i],
                         holdMs
                     );
