@@ -1185,7 +1185,7 @@ namespace PCAPView
 
                 // lane Id
                 laneId[i] = lane.laneID.mValue.ToString();
-                dirAttr[i] = Util.ReversByte(lane.laneAttributes.directionalUse.mValue[0]);
+                dirAttr[i] = Util.ReverseByte(lane.laneAttributes.directionalUse.mValue[0]);
 
                 // data from Lane type: Vehicle or Computed
                 // Vehicle Lane
@@ -1428,7 +1428,7 @@ namespace PCAPView
             {
                 DSRC.GenericLane lane = roadSegment.roadLaneSet.elements[i];
                 laneId[i] = lane.laneID.mValue.ToString();
-                dirAttr[i] = Util.ReversByte(lane.laneAttributes.directionalUse.mValue[0]);
+                dirAttr[i] = Util.ReverseByte(lane.laneAttributes.directionalUse.mValue[0]);
 
                 if (lane.laneAttributes.laneType.ChoiceID == DSRC.LaneTypeAttributes._VEHICLE)
                 {

@@ -1630,7 +1630,7 @@ namespace PCAPView
         }
 
         // 비트 순서 역순
-        public static int ReversByte(byte data)
+        public static int ReverseByte(byte data)
         {
             // Moves bit i to bit 7-i and bit 7-i to bit i for i from 0 to 3, mirroring the whole
             // byte: 0x01 gives 0x80, 0x03 gives 0xC0 and 0x0F gives 0xF0. The result is an int

@@ -402,23 +402,23 @@ namespace PCAPView
             }
         }
 
-        public void SetMAPConnLane(string id, string conid, WGS84Coord[] concoods)
+        public void SetMAPConnLane(string id, string conid, WGS84Coord[] concoords)
         {
             try
             {
                 // A null array, or any null element in it, makes the method return without
                 // drawing, so a connecting lane is drawn only when every point exists.
-                if (concoods == null)
+                if (concoords == null)
                 {
                     return;
                 }
 
-                if (concoods.Any(c => c == null))
+                if (concoords.Any(c => c == null))
                 {
                     return;
                 }
 
-                string conpointList = JsonConvert.SerializeObject((from c in concoods
+                string conpointList = JsonConvert.SerializeObject((from c in concoords
                                                                    select c.Latitude.ToString(CultureInfo.InvariantCulture) + "," + c.Longitude.ToString(CultureInfo.InvariantCulture)).ToArray());
                 string script = $@"setMAPConnect({JsStr(id)}, {JsStr(conid)}, {JsStr(conpointList)});";
                 ExecScript(script);
@@ -454,7 +454,7 @@ namespace PCAPView
         /// <summary>
         /// 화살표 출력정보 (TIM) Display
         /// </summary>
-        public void TimPointSet(TravelerInformation tim, string pid, int rseid, byte[] packet, int timout)
+        public void TimPointSet(TravelerInformation tim, string pid, int rseid, byte[] packet, int timeout)
         {
             // sourceid groups every TIM element from one roadside unit. msgid is declared outside
             // the frame loop, so a frame without a further-info id reuses the previous frame's
