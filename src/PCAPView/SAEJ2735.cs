@@ -303,21 +303,21 @@ namespace PCAPView
                 // (32) fall into default and return 0 even though their frame decoded.
                 switch (msgId)
                 {
-                    case 18: // MapData
+                    case mapData_msgID:
                         {
                             var v = new DSRC.MapData();
                             v.Decode(inner);
                             dec = v;
                             break;
                         }
-                    case 19: // SPAT
+                    case spatData_msgID:
                         {
                             var v = new DSRC.SPAT();
                             v.Decode(inner);
                             dec = v;
                             break;
                         }
-                    case 20: // BSM
+                    case bsmData_msgID:
                         {
                             var v = new DSRC.BasicSafetyMessage();
                             v.Decode(inner);
@@ -378,7 +378,7 @@ namespace PCAPView
                             }
                             break;
                         }
-                    case 26: // PVD
+                    case pvdData_msgID:
                         {
                             var v = new DSRC.ProbeVehicleData();
                             v.Decode(inner);
@@ -401,7 +401,7 @@ namespace PCAPView
                             }
                             break;
                         }
-                    case 27: // RSA
+                    case rsaData_msgID:
                         {
                             var v = new DSRC.RoadSideAlert();
                             v.Decode(inner);
@@ -423,14 +423,14 @@ namespace PCAPView
                             }
                             break;
                         }
-                    case 28: // RTCM
+                    case rtcmData_msgID:
                         {
                             var v = new DSRC.RTCMcorrections();
                             v.Decode(inner);
                             dec = v;
                             break;
                         }
-                    case 31: // TIM
+                    case timData_msgID:
                         {
                             var v = new DSRC.TravelerInformation();
                             v.Decode(inner);
@@ -453,7 +453,7 @@ namespace PCAPView
                             break;
                         }
                     // SDSM gets no extension decoding, so reg stays null for it.
-                    case 41: // SDSM
+                    case sdsmData_msgID:
                         {
                             var v = new DSRC.SensorDataSharingMessage();
                             v.Decode(inner);

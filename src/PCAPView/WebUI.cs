@@ -228,15 +228,15 @@ namespace PCAPView
                 // The message type number picks the icon family: 20 gives "bsm", 26 gives "pvd",
                 // 32 gives "psm", and any other value gives "unknown".
                 string type = "unknown";
-                if (msgtype == 20)
+                if (msgtype == bsmData_msgID)
                 {
                     type = "bsm";
                 }
-                else if (msgtype == 26)
+                else if (msgtype == pvdData_msgID)
                 {
                     type = "pvd";
                 }
-                else if (msgtype == 32)
+                else if (msgtype == psmData_msgID)
                 {
                     type = "psm";
                 }

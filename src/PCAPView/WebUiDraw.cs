@@ -462,15 +462,15 @@ namespace PCAPView
             // the decoded type and returns if it differs.
             switch (ctx.MsgId)
             {
-                case 18: HandleMap(ctx); break;
-                case 19: HandleSpat(ctx); break;
-                case 27: HandleRsa(ctx, fidFilter); break;
-                case 31: HandleTim(ctx, fidFilter); break;
+                case SAEJ2735.mapData_msgID: HandleMap(ctx); break;
+                case SAEJ2735.spatData_msgID: HandleSpat(ctx); break;
+                case SAEJ2735.rsaData_msgID: HandleRsa(ctx, fidFilter); break;
+                case SAEJ2735.timData_msgID: HandleTim(ctx, fidFilter); break;
 
-                case 20: HandleBsm(ctx); break;
-                case 26: HandlePvd(ctx); break;
+                case SAEJ2735.bsmData_msgID: HandleBsm(ctx); break;
+                case SAEJ2735.pvdData_msgID: HandlePvd(ctx); break;
 
-                case 41: HandleSdsm(ctx); break;
+                case SAEJ2735.sdsmData_msgID: HandleSdsm(ctx); break;
 
                 default:
                     // Unsupported / ignored
