@@ -1179,7 +1179,7 @@ namespace PCAPView
 
                 // 1 : Unsecured
                 // 2 : Signed
-                if (packet.content.ChoiceID == 1)
+                if (packet.content.ChoiceID == IEEE1609dot2.Ieee1609Dot2Content._UNSECUREDDATA)
                 {
                     var opq = (IEEE1609dot2BaseTypes.Opaque)packet.content.GetElement();
                     if (opq == null || opq.mValue == null || opq.Length <= 0) return false;
@@ -1189,7 +1189,7 @@ namespace PCAPView
                     sec = "unsecuredData";
                     return true;
                 }
-                else if (packet.content.ChoiceID == 2)
+                else if (packet.content.ChoiceID == IEEE1609dot2.Ieee1609Dot2Content._SIGNEDDATA)
                 {
                     var signed = (IEEE1609dot2.SignedData)packet.content.GetElement();
                     if (signed == null)
@@ -1197,9 +1197,9 @@ namespace PCAPView
 
                     // The signer choice only labels the record; the signature itself is not
                     // checked.
-                    if (signed.signer.ChoiceID == 1)
+                    if (signed.signer.ChoiceID == IEEE1609dot2.SignerIdentifier._DIGEST)
                         sec = "digest"; // Ieee1609Dot2.CertificateDigest : Hashed8
-                    else if (signed.signer.ChoiceID == 2)
+                    else if (signed.signer.ChoiceID == IEEE1609dot2.SignerIdentifier._CERTIFICATE)
                         sec = "certificate";  // IEEE1609dot2.CertificateBase : Explicit CertificateBase
                     else
                         sec = "signed";

@@ -944,7 +944,7 @@ namespace PCAPView
                                 break;
                             case DSRC.TravelerDataFrame_content._WORKZONE:
                                 DSRC.WorkZone msgWorkZone = (DSRC.WorkZone)itemsFirst.content.GetElement();
-                                if (msgWorkZone.elements[0] != null && msgWorkZone.elements[0].item.ChoiceID == ITIS.ITIScodesAndText_element_item._ITIS)
+                                if (msgWorkZone.elements[0] != null && msgWorkZone.elements[0].item.ChoiceID == DSRC.WorkZone_element_item._ITIS)
                                 {
                                     ITIS.ITIScodes text = (ITIS.ITIScodes)msgWorkZone.elements[0].item.GetElement();
                                     itiscode = text.ToString();
@@ -952,7 +952,7 @@ namespace PCAPView
                                 break;
                             case DSRC.TravelerDataFrame_content._GENERICSIGN:
                                 DSRC.GenericSignage msgGenericSignage = (DSRC.GenericSignage)itemsFirst.content.GetElement();
-                                if (msgGenericSignage.elements[0] != null && msgGenericSignage.elements[0].item.ChoiceID == ITIS.ITIScodesAndText_element_item._ITIS)
+                                if (msgGenericSignage.elements[0] != null && msgGenericSignage.elements[0].item.ChoiceID == DSRC.GenericSignage_element_item._ITIS)
                                 {
                                     ITIS.ITIScodes text = (ITIS.ITIScodes)msgGenericSignage.elements[0].item.GetElement();
                                     itiscode = text.ToString();
@@ -960,7 +960,7 @@ namespace PCAPView
                                 break;
                             case DSRC.TravelerDataFrame_content._SPEEDLIMIT:
                                 DSRC.SpeedLimit msgSpeedLimit = (DSRC.SpeedLimit)itemsFirst.content.GetElement();
-                                if (msgSpeedLimit.elements[0] != null && msgSpeedLimit.elements[0].item.ChoiceID == ITIS.ITIScodesAndText_element_item._ITIS)
+                                if (msgSpeedLimit.elements[0] != null && msgSpeedLimit.elements[0].item.ChoiceID == DSRC.SpeedLimit_element_item._ITIS)
                                 {
                                     ITIS.ITIScodes text = (ITIS.ITIScodes)msgSpeedLimit.elements[0].item.GetElement();
                                     itiscode = text.ToString();
@@ -968,7 +968,7 @@ namespace PCAPView
                                 break;
                             case DSRC.TravelerDataFrame_content._EXITSERVICE:
                                 DSRC.ExitService msgExitService = (DSRC.ExitService)itemsFirst.content.GetElement();
-                                if (msgExitService.elements[0] != null && msgExitService.elements[0].item.ChoiceID == ITIS.ITIScodesAndText_element_item._ITIS)
+                                if (msgExitService.elements[0] != null && msgExitService.elements[0].item.ChoiceID == DSRC.ExitService_element_item._ITIS)
                                 {
                                     ITIS.ITIScodes text = (ITIS.ITIScodes)msgExitService.elements[0].item.GetElement();
                                     itiscode = text.ToString();

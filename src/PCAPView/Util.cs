@@ -1472,7 +1472,7 @@ namespace PCAPView
             }
           
             // Offse_B12 타입 확인
-            if (offsetSystem.offset.ChoiceID == 1) // 1이 OffsetB12        
+            if (offsetSystem.offset.ChoiceID == DSRC.OffsetSystem_offset._XY) // 1이 OffsetB12        
             {
                 // Each x/y node moves the point before it (the reference for the first) by
                 // Coordinate.ProcessNodeCoordinates.
@@ -1485,7 +1485,7 @@ namespace PCAPView
                 }
             }
             // Offse_LL 타입 확인  
-            else if (offsetSystem.offset.ChoiceID == 2) // 2이 offsetLL 
+            else if (offsetSystem.offset.ChoiceID == DSRC.OffsetSystem_offset._LL) // 2이 offsetLL 
             {
                 // Offse_LL 타입으로 다운캐스팅
                 DSRC.NodeSetLL NodeLL = (DSRC.NodeSetLL)((DSRC.NodeListLL)offsetSystem.offset.GetElement()).GetElement();                                            
@@ -1502,7 +1502,7 @@ namespace PCAPView
 
                     WGS84Coord wgs84;
 
-                    if (item.delta.ChoiceID == 1) // OffsetLL - Node_LL_24B
+                    if (item.delta.ChoiceID == DSRC.NodeOffsetPointLL._NODE_LL1) // OffsetLL - Node_LL_24B
                     {
                         // Node_LL_24B 타입으로 다운캐스팅
                         DSRC.Node_LL_24B Node_LL_24B = (DSRC.Node_LL_24B)item.delta.GetElement();
@@ -1526,7 +1526,7 @@ namespace PCAPView
                         }
 
                     }
-                    else if (item.delta.ChoiceID == 2) // OffsetLL - Node_LL_28B
+                    else if (item.delta.ChoiceID == DSRC.NodeOffsetPointLL._NODE_LL2) // OffsetLL - Node_LL_28B
                     {
                         // Node_LL_28B 타입으로 다운캐스팅
                         DSRC.Node_LL_28B Node_LL_28B = (DSRC.Node_LL_28B)item.delta.GetElement();
@@ -1542,7 +1542,7 @@ namespace PCAPView
                             deltaLon = (long)(coordinates[i - 1].Longitude * PCAPView.Util.COORDINATE_MULTIPLIER) + Node_LL_28B.lon.mValue;
                         }
                     }
-                    else if (item.delta.ChoiceID == 3)  // OffsetLL - Node_LL_32B
+                    else if (item.delta.ChoiceID == DSRC.NodeOffsetPointLL._NODE_LL3)  // OffsetLL - Node_LL_32B
                     {
                         // Node_LL_32B 타입으로 다운캐스팅
                         DSRC.Node_LL_32B Node_LL_32B = (DSRC.Node_LL_32B)item.delta.GetElement();
@@ -1558,7 +1558,7 @@ namespace PCAPView
                             deltaLon = (long)(coordinates[i - 1].Longitude * PCAPView.Util.COORDINATE_MULTIPLIER) + Node_LL_32B.lon.mValue;
                         }
                     }
-                    else if (item.delta.ChoiceID == 4) // OffsetLL - Node_LL_36B
+                    else if (item.delta.ChoiceID == DSRC.NodeOffsetPointLL._NODE_LL4) // OffsetLL - Node_LL_36B
                     {
                         // Node_LL_36B 타입으로 다운캐스팅
                         DSRC.Node_LL_36B Node_LL_36B = (DSRC.Node_LL_36B)item.delta.GetElement();
@@ -1574,7 +1574,7 @@ namespace PCAPView
                             deltaLon = (long)(coordinates[i - 1].Longitude * PCAPView.Util.COORDINATE_MULTIPLIER) + Node_LL_36B.lon.mValue;
                         }
                     }
-                    else if (item.delta.ChoiceID == 5) // OffsetLL - Node_LL_44B
+                    else if (item.delta.ChoiceID == DSRC.NodeOffsetPointLL._NODE_LL5) // OffsetLL - Node_LL_44B
                     {
                         // Node_LL_44B 타입으로 다운캐스팅
                         DSRC.Node_LL_44B Node_LL_44B = (DSRC.Node_LL_44B)item.delta.GetElement();
@@ -1590,7 +1590,7 @@ namespace PCAPView
                             deltaLon = (long)(coordinates[i - 1].Longitude * PCAPView.Util.COORDINATE_MULTIPLIER) + Node_LL_44B.lon.mValue;
                         }
                     }
-                    else if (item.delta.ChoiceID == 6) // OffsetLL - Node_LL_48B
+                    else if (item.delta.ChoiceID == DSRC.NodeOffsetPointLL._NODE_LL6) // OffsetLL - Node_LL_48B
                     {
                         // Node_LL_48B 타입으로 다운캐스팅
                         DSRC.Node_LL_48B Node_LL_48B = (DSRC.Node_LL_48B)item.delta.GetElement();
@@ -1606,7 +1606,7 @@ namespace PCAPView
                             deltaLon = (long)(coordinates[i - 1].Longitude * PCAPView.Util.COORDINATE_MULTIPLIER) + Node_LL_48B.lon.mValue;
                         }
                     }
-                    else if (item.delta.ChoiceID == 7)//OffsetLL - Node_LL_64b
+                    else if (item.delta.ChoiceID == DSRC.NodeOffsetPointLL._NODE_LATLON)//OffsetLL - Node_LL_64b
                     {
                         // Node_LL_64b타입으로 다운캐스팅
                         DSRC.Node_LLmD_64b Node_LLmD_64b = (DSRC.Node_LLmD_64b)item.delta.GetElement();

@@ -479,7 +479,7 @@ namespace PCAPView
                     TravelerDataFrame tdf = tim.dataFrames.elements[ipos];
 
                     // 전자우편 형식의 메시지 ID : 0002
-                    if (tdf.msgId.ChoiceID == 1)
+                    if (tdf.msgId.ChoiceID == TravelerDataFrame_msgId._FURTHERINFOID)
                     {
                         FurtherInfoID fid = (FurtherInfoID)tdf.msgId.GetElement();
                         // Each id byte becomes two hex digits with the dashes removed, e.g. bytes
@@ -508,41 +508,41 @@ namespace PCAPView
                         // For each content kind the sign code is the first element's ITIS code,
                         // and only when that item is the code choice (ChoiceID 1); otherwise
                         // signType stays 0.
-                        case 1:
+                        case TravelerDataFrame_content._ADVISORY:
                             ITIScodesAndText advisory = (ITIScodesAndText)tdf.content.GetElement();
                             if (advisory.elements[0] != null)
                             {
-                                if (advisory.elements[0].item.ChoiceID == 1)
+                                if (advisory.elements[0].item.ChoiceID == ITIScodesAndText_element_item._ITIS)
                                 {
                                     signType = (int)((ITIScodes)advisory.elements[0].item.GetElement()).mValue;
                                 }
                             }
                             break;
-                        case 2:
+                        case TravelerDataFrame_content._WORKZONE:
                             DSRC.WorkZone workzone = (DSRC.WorkZone)tdf.content.GetElement();
                             if (workzone.elements[0] != null)
                             {
-                                if (workzone.elements[0].item.ChoiceID == 1)
+                                if (workzone.elements[0].item.ChoiceID == WorkZone_element_item._ITIS)
                                 {
                                     signType = (int)((ITIScodes)workzone.elements[0].item.GetElement()).mValue;
                                 }
                             }
                             break;
-                        case 3:
+                        case TravelerDataFrame_content._GENERICSIGN:
                             GenericSignage genericSign = (GenericSignage)tdf.content.GetElement();
                             if (genericSign.elements[0] != null)
                             {
-                                if (genericSign.elements[0].item.ChoiceID == 1)
+                                if (genericSign.elements[0].item.ChoiceID == GenericSignage_element_item._ITIS)
                                 {
                                     signType = (int)((ITIScodes)genericSign.elements[0].item.GetElement()).mValue;
                                 }
                             }
                             break;
-                        case 4:
+                        case TravelerDataFrame_content._SPEEDLIMIT:
                             SpeedLimit speedlimit = (SpeedLimit)tdf.content.GetElement();
                             if (speedlimit.elements[0] != null)
                             {
-                                if (speedlimit.elements[0].item.ChoiceID == 1)
+                                if (speedlimit.elements[0].item.ChoiceID == SpeedLimit_element_item._ITIS)
                                 {
                                     ITIScodes firstCode = (ITIScodes)speedlimit.elements[0].item.GetElement();
                                     ITIScodes secondCode = null;
@@ -573,11 +573,11 @@ namespace PCAPView
                                 }
                             }
                             break;
-                        case 5:
+                        case TravelerDataFrame_content._EXITSERVICE:
                             ExitService exitService = (ExitService)tdf.content.GetElement();
                             if (exitService.elements[0] != null)
                             {
-                                if (exitService.elements[0].item.ChoiceID == 1)
+                                if (exitService.elements[0].item.ChoiceID == ExitService_element_item._ITIS)
                                 {
                                     signType = (int)((ITIScodes)exitService.elements[0].item.GetElement()).mValue;
                                 }
@@ -628,7 +628,7 @@ namespace PCAPView
                         // with empty point lists.
                         if (tg.description != null)
                         {
-                            if (tg.description.ChoiceID == 1)
+                            if (tg.description.ChoiceID == GeographicalPath_description._PATH)
                             {
                                 // Offsets are turned into absolute coordinates relative to the
                                 // first region's anchor, so every region of a frame is placed from

@@ -981,7 +981,7 @@ namespace PCAPView
             string probeId = "unknown";
             // Only choice 1 of probeID.id is read as a temporary ID; any other choice leaves
             // "unknown".
-            if (pvd.probeID?.id != null && pvd.probeID.id.ChoiceID == 1)
+            if (pvd.probeID?.id != null && pvd.probeID.id.ChoiceID == DSRC.VehicleID._ENTITYID)
                 probeId = ((DSRC.TemporaryID)pvd.probeID.id.GetElement()).ToString();
 
             // When focusing: skip PVDs with a different probeId
@@ -1143,7 +1143,7 @@ namespace PCAPView
                 int w = 0, l = 0;
                 // Size is read only for choice 1 of the optional data, handled as detected-vehicle
                 // data; every other case reports 0 x 0.
-                if (objData.detObjOptData != null && objData.detObjOptData.ChoiceID == 1)
+                if (objData.detObjOptData != null && objData.detObjOptData.ChoiceID == DSRC.DetectedObjectOptionalData._DETVEH)
                 {
                     var vehScaleData = (DSRC.DetectedVehicleData)objData.detObjOptData.GetElement();
                     if (vehScaleData.size != null)
@@ -1272,7 +1272,7 @@ namespace PCAPView
                 connections[i] = connectsTo;
 
                 // NodeXY → coordinates (delta sum)
-                if (laneSet[i].nodeList.ChoiceID == 1)
+                if (laneSet[i].nodeList.ChoiceID == DSRC.NodeListXY._NODES)
                 {
                     // Node offsets chain: the first node is relative to the reference point and
                     // each later node to the previous one; only the first node is kept, as the
@@ -1381,7 +1381,7 @@ namespace PCAPView
                 // arrays stay unset here.
                 connections[i] = null;
 
-                if (roadLaneSet[i].nodeList.ChoiceID == 1)
+                if (roadLaneSet[i].nodeList.ChoiceID == DSRC.NodeListXY._NODES)
                 {
                     var nodes = ((DSRC.NodeSetXY)roadLaneSet[i].nodeList.GetElement()).elements;
                     var laneLine = new WGS84Coord[nodes.Length];
