@@ -85,7 +85,7 @@ namespace PCAPView
                 case DSRC.NodeOffsetPointXY._NODE_LATLON:
                 {
                     var pos = (DSRC.Node_LLmD_64b)node.delta.GetElement();
-                    return new WGS84Coord(pos.lat.mValue / 10000000.0, pos.lon.mValue / 10000000.0);
+                    return new WGS84Coord(pos.lat.mValue / (double)Util.COORDINATE_MULTIPLIER, pos.lon.mValue / (double)Util.COORDINATE_MULTIPLIER);
                 }
                 default:
                     return null;

@@ -1130,10 +1130,10 @@ namespace PCAPView
                 // position
                 // lat/lon deg : 0.0000001 scale
                 // Example: mValue=348926341 --- lat=34.8926341
-                lat = core.lat.mValue / 1e7;
+                lat = core.lat.mValue / (double)Util.COORDINATE_MULTIPLIER;
                 // Longitude uses the same 1e-7 degree scale as latitude; for example, 1270000000
                 // gives 127.0.
-                lon = core.long_.mValue / 1e7;
+                lon = core.long_.mValue / (double)Util.COORDINATE_MULTIPLIER;
 
                 // key fallback (TempID 없음)
                 if (string.IsNullOrEmpty(key))
@@ -1162,8 +1162,8 @@ namespace PCAPView
 
             // The reference point is in 1e-7 degree units; for example, 375123456 gives
             // 37.5123456.
-            double igRefLat = ig.refPoint.lat.mValue / (double)10000000;
-            double igRefLon = ig.refPoint.long_.mValue / (double)10000000;
+            double igRefLat = ig.refPoint.lat.mValue / (double)Util.COORDINATE_MULTIPLIER;
+            double igRefLon = ig.refPoint.long_.mValue / (double)Util.COORDINATE_MULTIPLIER;
             WGS84Coord igRefPoint = new WGS84Coord(igRefLat, igRefLon);
 
             // laneId holds each lane id as text, so computed lanes can find their reference lane
@@ -1324,8 +1324,8 @@ namespace PCAPView
                                     // from this position. A delta of any other kind leaves its
                                     // slot null.
                                     DSRC.Node_LLmD_64b pos = (DSRC.Node_LLmD_64b)node.delta.GetElement();
-                                    double lat = (double)pos.lat.mValue / 10000000;
-                                    double lon = (double)pos.lon.mValue / 10000000;
+                                    double lat = (double)pos.lat.mValue / Util.COORDINATE_MULTIPLIER;
+                                    double lon = (double)pos.lon.mValue / Util.COORDINATE_MULTIPLIER;
                                     mapCoordline[i][j] = new WGS84Coord(lat, lon);
                                 }
                             }
@@ -1410,8 +1410,8 @@ namespace PCAPView
         {
             if (roadSegment == null) return null;
 
-            double igRefLat = roadSegment.refPoint.lat.mValue / (double)10000000;
-            double igRefLon = roadSegment.refPoint.long_.mValue / (double)10000000;
+            double igRefLat = roadSegment.refPoint.lat.mValue / (double)Util.COORDINATE_MULTIPLIER;
+            double igRefLon = roadSegment.refPoint.long_.mValue / (double)Util.COORDINATE_MULTIPLIER;
             WGS84Coord igRefPoint = new WGS84Coord(igRefLat, igRefLon);
 
             int numLane = roadSegment.roadLaneSet.elements.Length;
@@ -1546,8 +1546,8 @@ namespace PCAPView
                                     // An absolute lat/lon node here also ignores the segment
                                     // reference point.
                                     DSRC.Node_LLmD_64b pos = (DSRC.Node_LLmD_64b)node.delta.GetElement();
-                                    double lat = (double)pos.lat.mValue / 10000000;
-                                    double lon = (double)pos.lon.mValue / 10000000;
+                                    double lat = (double)pos.lat.mValue / Util.COORDINATE_MULTIPLIER;
+                                    double lon = (double)pos.lon.mValue / Util.COORDINATE_MULTIPLIER;
                                     mapCoordline[i][j] = new WGS84Coord(lat, lon);
                                 }
                             }
@@ -1675,10 +1675,10 @@ namespace PCAPView
                 BSMmsg.Decode(inMsg2);
 
                 // WGS84
-                lat = (double)BSMmsg.coreData.lat.mValue / 10000000.0;
+                lat = (double)BSMmsg.coreData.lat.mValue / Util.COORDINATE_MULTIPLIER;
                 // Both coordinates use the 1e-7 degree scale; for example, 351234567 gives
                 // 35.1234567.
-                lon = (double)BSMmsg.coreData.long_.mValue / 10000000.0;
+                lon = (double)BSMmsg.coreData.long_.mValue / Util.COORDINATE_MULTIPLIER;
 
                 // TempID 있으면 헤더 rawId(plate/hex/full)와 1:1 매칭 가능
                 key = (BSMmsg.coreData.id != null) ? BSMmsg.coreData.id.ToString() : null;
@@ -1728,8 +1728,8 @@ namespace PCAPView
                 }
 
                 // The position comes from startVector, in 1e-7 degree units.
-                lat = (double)PVDmsg.startVector.lat.mValue / 10000000.0;
-                lon = (double)PVDmsg.startVector.long_.mValue / 10000000.0;
+                lat = (double)PVDmsg.startVector.lat.mValue / Util.COORDINATE_MULTIPLIER;
+                lon = (double)PVDmsg.startVector.long_.mValue / Util.COORDINATE_MULTIPLIER;
 
                 if (PVDmsg.regional != null)
                 {

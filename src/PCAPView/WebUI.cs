@@ -496,8 +496,8 @@ namespace PCAPView
                         GeographicalPath gp = tdf.regions.elements[0];
                         if (gp.anchor != null)  // <== Reference Position
                         {
-                            refPointLat = gp.anchor.lat.mValue / 1e7;
-                            refPointLon = gp.anchor.long_.mValue / 1e7;
+                            refPointLat = gp.anchor.lat.mValue / (double)Util.COORDINATE_MULTIPLIER;
+                            refPointLon = gp.anchor.long_.mValue / (double)Util.COORDINATE_MULTIPLIER;
                             refPoint = new WGS84Coord(refPointLat, refPointLon);
                         }
                     }
@@ -696,8 +696,8 @@ namespace PCAPView
                     long lon = rsa.position.long_.mValue;
                     // Position integers are in units of 1e-7 degree, e.g. 1271234567 becomes
                     // 127.1234567.
-                    refPointLat = lat / 1e7;
-                    refPointLon = lon / 1e7;
+                    refPointLat = lat / (double)Util.COORDINATE_MULTIPLIER;
+                    refPointLon = lon / (double)Util.COORDINATE_MULTIPLIER;
                 }
 
                 string ptcnt = "0";

@@ -792,8 +792,8 @@ namespace PCAPView
             string bsmid = BSM.coreData.id.ToString();
 
             // Coordinates arrive in units of 1e-7 degrees; example 375665000 becomes 37.5665.
-            double my_lat = BSM.coreData.lat.mValue / 10000000.0;
-            double my_lon = BSM.coreData.long_.mValue / 10000000.0;
+            double my_lat = BSM.coreData.lat.mValue / (double)Util.COORDINATE_MULTIPLIER;
+            double my_lon = BSM.coreData.long_.mValue / (double)Util.COORDINATE_MULTIPLIER;
 
 
             int vehtype = 20; // SAE values are 1~17, so the default is 20.
@@ -828,8 +828,8 @@ namespace PCAPView
                                         // final division.
                                         GeoCoordinate coordinate = new GeoCoordinate
                                         {
-                                            Latitude = (BSM.coreData.lat.mValue + p.latOffset.mValue) / 10000000.0,
-                                            Longitude = (BSM.coreData.long_.mValue + p.lonOffset.mValue) / 10000000.0
+                                            Latitude = (BSM.coreData.lat.mValue + p.latOffset.mValue) / (double)Util.COORDINATE_MULTIPLIER,
+                                            Longitude = (BSM.coreData.long_.mValue + p.lonOffset.mValue) / (double)Util.COORDINATE_MULTIPLIER
                                         };
                                         lstBSMPath.Add(coordinate);
                                     }
@@ -998,8 +998,8 @@ namespace PCAPView
 
 
             // The marker position is the PVD start vector in 1e-7 degree units.
-            double lat = pvd.startVector.lat.mValue / 10000000.0;
-            double lon = pvd.startVector.long_.mValue / 10000000.0;
+            double lat = pvd.startVector.lat.mValue / (double)Util.COORDINATE_MULTIPLIER;
+            double lon = pvd.startVector.long_.mValue / (double)Util.COORDINATE_MULTIPLIER;
 
             // Without the Korean regional extension or any sent-message entries there is nothing
             // to show, so no marker is drawn.
@@ -1111,8 +1111,8 @@ namespace PCAPView
             if (sdsm.refPos == null || sdsm.objects == null || sdsm.objects.elements == null)
                 return;
 
-            double refLat = sdsm.refPos.lat.mValue / 10000000.0;
-            double refLon = sdsm.refPos.long_.mValue / 10000000.0;
+            double refLat = sdsm.refPos.lat.mValue / (double)Util.COORDINATE_MULTIPLIER;
+            double refLon = sdsm.refPos.long_.mValue / (double)Util.COORDINATE_MULTIPLIER;
 
             var rp = new WGS84Coord(refLat, refLon);
             var lstSdsmObjs = new List<SAEJ2735.SdsmObj>();
@@ -1191,8 +1191,8 @@ namespace PCAPView
             string mapId = $"{ig.id.region.mValue}_{ig.id.id.mValue}";
             _mapGeometry[mapId] = ig;
 
-            double refLat = ig.refPoint.lat.mValue / 10000000.0;
-            double refLon = ig.refPoint.long_.mValue / 10000000.0;
+            double refLat = ig.refPoint.lat.mValue / (double)Util.COORDINATE_MULTIPLIER;
+            double refLon = ig.refPoint.long_.mValue / (double)Util.COORDINATE_MULTIPLIER;
             var refPoint = new WGS84Coord(refLat, refLon);
 
             var laneSet = ig.laneSet.elements;
@@ -1346,8 +1346,8 @@ namespace PCAPView
             // Same lane pipeline as intersections but without speed limits or connector lines.
             string mapId = $"{roadSegment.id.region.mValue}_{roadSegment.id.id.mValue}";
 
-            double refLat = roadSegment.refPoint.lat.mValue / 10000000.0;
-            double refLon = roadSegment.refPoint.long_.mValue / 10000000.0;
+            double refLat = roadSegment.refPoint.lat.mValue / (double)Util.COORDINATE_MULTIPLIER;
+            double refLon = roadSegment.refPoint.long_.mValue / (double)Util.COORDINATE_MULTIPLIER;
             var refPoint = new WGS84Coord(refLat, refLon);
 
             var roadLaneSet = roadSegment.roadLaneSet.elements;
