@@ -93,7 +93,7 @@ namespace PCAPView
 
             if (dX == noValue) dX = 0;
             if (dY == noValue) dY = 0;
-            return AddXYDistance(previous, dX / (double)100, dY / (double)100);
+            return AddXYDistance(previous, dX / 100.0, dY / 100.0);
         }
     }
 }

@@ -937,12 +937,11 @@ namespace PCAPView
             // 0) 8911 포트(Tazmen WAVE packet encapsulation): 33바이트 제어헤더 후 DOT3 시작
             if (dstPort == 8911)
             {
-                byte[] p = payload;
                 // Payloads of 33 bytes or fewer leave nothing after the header and fail.
                 if (payload.Length <= 33) return false;
 
                 int remain = payload.Length - 33;
-                p = new byte[remain];
+                byte[] p = new byte[remain];
                 Buffer.BlockCopy(payload, 33, p, 0, remain);
 
                 // Both calls here see the remaining bytes at offset 0.
@@ -955,14 +954,12 @@ namespace PCAPView
             // 1) Tazmen WAVE Packet Encapsulation(TZSP IEEE802.11, 37008):
             if (dstPort == 37008)
             {
-                byte[] p = payload;
-
                 // 1) Tazmen WAVE Packet Encapsulation + 2) 802.11 Header Skip
-                if (!TrySkipTazmenTzspAnd80211(p, out int afterHdr, out var signal, out var rate, out var hasFcs))
+                if (!TrySkipTazmenTzspAnd80211(payload, out int afterHdr, out var signal, out var rate, out var hasFcs))
                     return false;
 
                 // 2) EtherType(0x88dc/0x88da) 찾아서 DOT3 시작점으로
-                int dot3start = FindEthType88DcDa(p, afterHdr, 64);
+                int dot3start = FindEthType88DcDa(payload, afterHdr, 64);
                 // No 0x88DC/0x88DA pair within 64 bytes of the 802.11 header end means this is not
                 // a short-message frame.
                 if (dot3start < 0) return false;

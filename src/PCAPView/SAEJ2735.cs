@@ -67,7 +67,7 @@ namespace PCAPView
             data = "";
             // One buffer is built from the frame's inner octet string and consumed by whichever
             // branch matches. The false argument selects the unaligned PER variant.
-            Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(((DSRC.MsgFrameMsgData)messageframe.value_).mValue, false);
+            Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(messageframe.value_.mValue, false);
             // The branches are separate if statements rather than else-if. Because the id can
             // equal only one constant, at most one of them runs and reads inMsg.
             if (messageframe.messageId.mValue == mapData_msgID)
@@ -161,7 +161,7 @@ namespace PCAPView
                     // Only the first regional extension entry is read, and it is always decoded as
                     // ProbeVehicleData_KOR without looking at a region id. A message carrying
                     // several extensions therefore shows just the first one.
-                    DSRC.RegionalExtension ext = (DSRC.RegionalExtension)msgContent.regional.elements[0];
+                    DSRC.RegionalExtension ext = msgContent.regional.elements[0];
                     Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(ext.regExtValue.mValue, false);
                     ProbeVehicleData_KOR KOR = new ProbeVehicleData_KOR();
                     KOR.Decode(inMsg2);
@@ -187,7 +187,7 @@ namespace PCAPView
                 {
                     // RoadSideAlert follows the same pattern: the first regional entry is decoded
                     // as RoadSideAlert_KOR and its print is appended after the base message text.
-                    DSRC.RegionalExtension ext = (DSRC.RegionalExtension)msgContent.regional.elements[0];
+                    DSRC.RegionalExtension ext = msgContent.regional.elements[0];
                     Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(ext.regExtValue.mValue, false);
                     RoadSideAlert_KOR KOR = new RoadSideAlert_KOR();
                     KOR.Decode(inMsg2);
@@ -224,7 +224,7 @@ namespace PCAPView
                     // TravelerInformation follows the same pattern: the first regional entry is
                     // decoded as TravelerInformation_KOR and its print is appended after the base
                     // message.
-                    DSRC.RegionalExtension ext = (DSRC.RegionalExtension)msgContent.regional.elements[0];
+                    DSRC.RegionalExtension ext = msgContent.regional.elements[0];
                     Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(ext.regExtValue.mValue, false);
                     TravelerInformation_KOR KOR = new TravelerInformation_KOR();
                     KOR.Decode(inMsg2);
@@ -390,7 +390,7 @@ namespace PCAPView
                                 // Only the first regional extension is examined, and its value is
                                 // decoded as AddGrpD.ProbeVehicleData_KOR without checking a
                                 // region id. reg stays null when that entry has no value.
-                                var ext = (DSRC.RegionalExtension)v.regional.elements[0];
+                                var ext = v.regional.elements[0];
                                 if (ext?.regExtValue?.mValue != null)
                                 {
                                     var subDec = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(ext.regExtValue.mValue, false);
@@ -604,7 +604,7 @@ namespace PCAPView
                     // sees bits already read by another.
                     case mapData_msgID:
                     {
-                        Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(((DSRC.MsgFrameMsgData)msgFrame.value_).mValue, false);
+                        Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(msgFrame.value_.mValue, false);
                         DSRC.MapData MapMsg = new DSRC.MapData();
                         MapMsg.Decode(inMsg2);
 
@@ -635,7 +635,7 @@ namespace PCAPView
                     }
                     case spatData_msgID:
                     {
-                        Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(((DSRC.MsgFrameMsgData)msgFrame.value_).mValue, false);
+                        Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(msgFrame.value_.mValue, false);
                         DSRC.SPAT SpatMsg = new DSRC.SPAT();
                         SpatMsg.Decode(inMsg2);
 
@@ -648,7 +648,7 @@ namespace PCAPView
                     }
                     case bsmData_msgID:
                     {
-                        Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(((DSRC.MsgFrameMsgData)msgFrame.value_).mValue, false);
+                        Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(msgFrame.value_.mValue, false);
                         DSRC.BasicSafetyMessage BSMmsg = new DSRC.BasicSafetyMessage();
                         BSMmsg.Decode(inMsg2);
 
@@ -746,7 +746,7 @@ namespace PCAPView
                     }
                     case pvdData_msgID:
                     {
-                        Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(((DSRC.MsgFrameMsgData)msgFrame.value_).mValue, false);
+                        Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(msgFrame.value_.mValue, false);
                         DSRC.ProbeVehicleData PVDmsg = new DSRC.ProbeVehicleData();
                         PVDmsg.Decode(inMsg2);
 
@@ -773,7 +773,7 @@ namespace PCAPView
                         {
                             // Only the first regional entry is used, and it is decoded as
                             // ProbeVehicleData_KOR without checking a region id.
-                            DSRC.RegionalExtension ext = (DSRC.RegionalExtension)PVDmsg.regional.elements[0];
+                            DSRC.RegionalExtension ext = PVDmsg.regional.elements[0];
                             Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2_KOR = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(ext.regExtValue.mValue, false);
                             ProbeVehicleData_KOR KOR = new ProbeVehicleData_KOR();
                             KOR.Decode(inMsg2_KOR);
@@ -834,7 +834,7 @@ namespace PCAPView
                     }
                     case rsaData_msgID:
                     {
-                        Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(((DSRC.MsgFrameMsgData)msgFrame.value_).mValue, false);
+                        Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(msgFrame.value_.mValue, false);
                         DSRC.RoadSideAlert RSAmsg = new DSRC.RoadSideAlert();
                         RSAmsg.Decode(inMsg2);
 
@@ -853,7 +853,7 @@ namespace PCAPView
                         // Addendum Group D
                         if (RSAmsg.regional != null)
                         {
-                            DSRC.RegionalExtension ext = (DSRC.RegionalExtension)RSAmsg.regional.elements[0];
+                            DSRC.RegionalExtension ext = RSAmsg.regional.elements[0];
                             Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2_KOR = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(ext.regExtValue.mValue, false);
                             RoadSideAlert_KOR KOR = new RoadSideAlert_KOR();
                             KOR.Decode(inMsg2_KOR);
@@ -880,7 +880,7 @@ namespace PCAPView
                     }
                     case rtcmData_msgID:
                     {
-                        Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(((DSRC.MsgFrameMsgData)msgFrame.value_).mValue, false);
+                        Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(msgFrame.value_.mValue, false);
                         DSRC.RTCMcorrections RTCMmsg = new DSRC.RTCMcorrections();
                         RTCMmsg.Decode(inMsg2);
 
@@ -893,7 +893,7 @@ namespace PCAPView
                     }
                     case timData_msgID:
                     {
-                        Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(((DSRC.MsgFrameMsgData)msgFrame.value_).mValue, false);
+                        Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(msgFrame.value_.mValue, false);
                         DSRC.TravelerInformation TIMmsg = new DSRC.TravelerInformation();
                         TIMmsg.Decode(inMsg2);
 
@@ -908,7 +908,7 @@ namespace PCAPView
                         {
                             // The first regional entry is decoded and printed only, and none of
                             // its fields feed id, itiscode or log.
-                            DSRC.RegionalExtension ext = (DSRC.RegionalExtension)TIMmsg.regional.elements[0];
+                            DSRC.RegionalExtension ext = TIMmsg.regional.elements[0];
                             Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2_KOR = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(ext.regExtValue.mValue, false);
                             TravelerInformation_KOR KOR = new TravelerInformation_KOR();
                             KOR.Decode(inMsg2_KOR);
@@ -979,7 +979,7 @@ namespace PCAPView
                     }
                     case sdsmData_msgID:
                     {
-                        Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(((DSRC.MsgFrameMsgData)msgFrame.value_).mValue, false);
+                        Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(msgFrame.value_.mValue, false);
                         DSRC.SensorDataSharingMessage SDSmsg = new DSRC.SensorDataSharingMessage();
                         SDSmsg.Decode(inMsg2);
 
@@ -1042,12 +1042,12 @@ namespace PCAPView
                 {
                     case bsmData_msgID:
                         {
-                            Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(((DSRC.MsgFrameMsgData)v.value_).mValue, false);
+                            Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer inMsg2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(v.value_.mValue, false);
                             DSRC.BasicSafetyMessage BSMmsg = new DSRC.BasicSafetyMessage();
                             BSMmsg.Decode(inMsg2);
 
                             // ID
-                            DSRC.TemporaryID TemporaryID = (DSRC.TemporaryID)BSMmsg.coreData.id;
+                            DSRC.TemporaryID TemporaryID = BSMmsg.coreData.id;
                             id = TemporaryID.ToString();
                             // size joins the printed width and length as "W", the width, "_L" and
                             // the length, using each field's own ToString.
@@ -1223,13 +1223,13 @@ namespace PCAPView
                                     {
                                         // The first node is offset from the intersection reference
                                         // point.
-                                        mapCoordline[i][j] = Coordinate.AddXYDistance(igRefPoint, dX / (double)100, dY / (double)100);
+                                        mapCoordline[i][j] = Coordinate.AddXYDistance(igRefPoint, dX / 100.0, dY / 100.0);
                                     }
                                     else
                                     {
                                         // Later nodes chain from the previous computed node, which
                                         // is why the nodes must be processed in list order.
-                                        mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / (double)100, dY / (double)100);
+                                        mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / 100.0, dY / 100.0);
                                     }
                                 }
                                 else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXY._NODE_XY2)
@@ -1243,11 +1243,11 @@ namespace PCAPView
                                     if (dY == -1024) dY = 0;
                                     if (j == 0)
                                     {
-                                        mapCoordline[i][j] = Coordinate.AddXYDistance(igRefPoint, dX / (double)100, dY / (double)100);
+                                        mapCoordline[i][j] = Coordinate.AddXYDistance(igRefPoint, dX / 100.0, dY / 100.0);
                                     }
                                     else
                                     {
-                                        mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / (double)100, dY / (double)100);
+                                        mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / 100.0, dY / 100.0);
                                     }
                                 }
                                 else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXY._NODE_XY3)
@@ -1260,11 +1260,11 @@ namespace PCAPView
                                     if (dY == -2048) dY = 0;
                                     if (j == 0)
                                     {
-                                        mapCoordline[i][j] = Coordinate.AddXYDistance(igRefPoint, dX / (double)100, dY / (double)100);
+                                        mapCoordline[i][j] = Coordinate.AddXYDistance(igRefPoint, dX / 100.0, dY / 100.0);
                                     }
                                     else
                                     {
-                                        mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / (double)100, dY / (double)100);
+                                        mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / 100.0, dY / 100.0);
                                     }
                                 }
                                 else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXY._NODE_XY4)
@@ -1277,11 +1277,11 @@ namespace PCAPView
                                     if (dY == -4096) dY = 0;
                                     if (j == 0)
                                     {
-                                        mapCoordline[i][j] = Coordinate.AddXYDistance(igRefPoint, dX / (double)100, dY / (double)100);
+                                        mapCoordline[i][j] = Coordinate.AddXYDistance(igRefPoint, dX / 100.0, dY / 100.0);
                                     }
                                     else
                                     {
-                                        mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / (double)100, dY / (double)100);
+                                        mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / 100.0, dY / 100.0);
                                     }
                                 }
                                 else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXY._NODE_XY5)
@@ -1294,11 +1294,11 @@ namespace PCAPView
                                     if (dY == -8192) dY = 0;
                                     if (j == 0)
                                     {
-                                        mapCoordline[i][j] = Coordinate.AddXYDistance(igRefPoint, dX / (double)100, dY / (double)100);
+                                        mapCoordline[i][j] = Coordinate.AddXYDistance(igRefPoint, dX / 100.0, dY / 100.0);
                                     }
                                     else
                                     {
-                                        mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / (double)100, dY / (double)100);
+                                        mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / 100.0, dY / 100.0);
                                     }
                                 }
                                 else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXY._NODE_XY6)
@@ -1310,11 +1310,11 @@ namespace PCAPView
                                     if (dY == -32768) dY = 0;
                                     if (j == 0)
                                     {
-                                        mapCoordline[i][j] = Coordinate.AddXYDistance(igRefPoint, dX / (double)100, dY / (double)100);
+                                        mapCoordline[i][j] = Coordinate.AddXYDistance(igRefPoint, dX / 100.0, dY / 100.0);
                                     }
                                     else
                                     {
-                                        mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / (double)100, dY / (double)100);
+                                        mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / 100.0, dY / 100.0);
                                     }
                                 }
                                 else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXY._NODE_LATLON)
@@ -1391,7 +1391,7 @@ namespace PCAPView
                             mapCoordline[i] = new WGS84Coord[numVehicleLaneNode];
                             for (int k = 0; k < mapCoordline[pntIndex].Length; k++)
                             {
-                                mapCoordline[i][k] = Coordinate.AddXYDistance(mapCoordline[pntIndex][k], dX / (double)100, dY / (double)100);
+                                mapCoordline[i][k] = Coordinate.AddXYDistance(mapCoordline[pntIndex][k], dX / 100.0, dY / 100.0);
                             }
                         }
                     }
@@ -1454,11 +1454,11 @@ namespace PCAPView
                                     if (dY == -512) dY = 0;
                                     if (j == 0)
                                     {
-                                        mapCoordline[i][j] = Coordinate.AddXYDistance(igRefPoint, dX / (double)100, dY / (double)100);
+                                        mapCoordline[i][j] = Coordinate.AddXYDistance(igRefPoint, dX / 100.0, dY / 100.0);
                                     }
                                     else
                                     {
-                                        mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / (double)100, dY / (double)100);
+                                        mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / 100.0, dY / 100.0);
                                     }
                                 }
                                 else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXY._NODE_XY2)
@@ -1470,11 +1470,11 @@ namespace PCAPView
                                     if (dY == -1024) dY = 0;
                                     if (j == 0)
                                     {
-                                        mapCoordline[i][j] = Coordinate.AddXYDistance(igRefPoint, dX / (double)100, dY / (double)100);
+                                        mapCoordline[i][j] = Coordinate.AddXYDistance(igRefPoint, dX / 100.0, dY / 100.0);
                                     }
                                     else
                                     {
-                                        mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / (double)100, dY / (double)100);
+                                        mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / 100.0, dY / 100.0);
                                     }
                                 }
                                 else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXY._NODE_XY3)
@@ -1486,11 +1486,11 @@ namespace PCAPView
                                     if (dY == -2048) dY = 0;
                                     if (j == 0)
                                     {
-                                        mapCoordline[i][j] = Coordinate.AddXYDistance(igRefPoint, dX / (double)100, dY / (double)100);
+                                        mapCoordline[i][j] = Coordinate.AddXYDistance(igRefPoint, dX / 100.0, dY / 100.0);
                                     }
                                     else
                                     {
-                                        mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / (double)100, dY / (double)100);
+                                        mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / 100.0, dY / 100.0);
                                     }
                                 }
                                 else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXY._NODE_XY4)
@@ -1502,11 +1502,11 @@ namespace PCAPView
                                     if (dY == -4096) dY = 0;
                                     if (j == 0)
                                     {
-                                        mapCoordline[i][j] = Coordinate.AddXYDistance(igRefPoint, dX / (double)100, dY / (double)100);
+                                        mapCoordline[i][j] = Coordinate.AddXYDistance(igRefPoint, dX / 100.0, dY / 100.0);
                                     }
                                     else
                                     {
-                                        mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / (double)100, dY / (double)100);
+                                        mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / 100.0, dY / 100.0);
                                     }
                                 }
                                 else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXY._NODE_XY5)
@@ -1518,11 +1518,11 @@ namespace PCAPView
                                     if (dY == -8192) dY = 0;
                                     if (j == 0)
                                     {
-                                        mapCoordline[i][j] = Coordinate.AddXYDistance(igRefPoint, dX / (double)100, dY / (double)100);
+                                        mapCoordline[i][j] = Coordinate.AddXYDistance(igRefPoint, dX / 100.0, dY / 100.0);
                                     }
                                     else
                                     {
-                                        mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / (double)100, dY / (double)100);
+                                        mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / 100.0, dY / 100.0);
                                     }
                                 }
                                 else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXY._NODE_XY6)
@@ -1534,11 +1534,11 @@ namespace PCAPView
                                     if (dY == -32768) dY = 0;
                                     if (j == 0)
                                     {
-                                        mapCoordline[i][j] = Coordinate.AddXYDistance(igRefPoint, dX / (double)100, dY / (double)100);
+                                        mapCoordline[i][j] = Coordinate.AddXYDistance(igRefPoint, dX / 100.0, dY / 100.0);
                                     }
                                     else
                                     {
-                                        mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / (double)100, dY / (double)100);
+                                        mapCoordline[i][j] = Coordinate.AddXYDistance(mapCoordline[i][j - 1], dX / 100.0, dY / 100.0);
                                     }
                                 }
                                 else if (node.delta.ChoiceID == DSRC.NodeOffsetPointXY._NODE_LATLON)
@@ -1606,7 +1606,7 @@ namespace PCAPView
                             mapCoordline[i] = new WGS84Coord[numVehicleLaneNode];
                             for (int k = 0; k < mapCoordline[pntIndex].Length; k++)
                             {
-                                mapCoordline[i][k] = Coordinate.AddXYDistance(mapCoordline[pntIndex][k], dX / (double)100, dY / (double)100);
+                                mapCoordline[i][k] = Coordinate.AddXYDistance(mapCoordline[pntIndex][k], dX / 100.0, dY / 100.0);
                             }
                         }
                     }
@@ -1670,7 +1670,7 @@ namespace PCAPView
                 // Non-BSM frames return false with key still null.
                 if (frame.messageId.mValue != bsmData_msgID) return false;
 
-                var inMsg2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(((DSRC.MsgFrameMsgData)frame.value_).mValue, false);
+                var inMsg2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(frame.value_.mValue, false);
                 DSRC.BasicSafetyMessage BSMmsg = new DSRC.BasicSafetyMessage();
                 BSMmsg.Decode(inMsg2);
 
@@ -1715,7 +1715,7 @@ namespace PCAPView
 
                 if (frame.messageId.mValue != pvdData_msgID) return false;
 
-                var inMsg2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(((DSRC.MsgFrameMsgData)frame.value_).mValue, false);
+                var inMsg2 = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(frame.value_.mValue, false);
                 DSRC.ProbeVehicleData PVDmsg = new DSRC.ProbeVehicleData();
                 PVDmsg.Decode(inMsg2);
 
@@ -1735,7 +1735,7 @@ namespace PCAPView
                 {
                     // Only the first regional entry is read, and it is decoded as
                     // ProbeVehicleData_KOR without checking a region id.
-                    DSRC.RegionalExtension ext = (DSRC.RegionalExtension)PVDmsg.regional.elements[0];
+                    DSRC.RegionalExtension ext = PVDmsg.regional.elements[0];
                     var inMsg2_KOR = new Com.Objsys.Asn1.Runtime.Asn1PerDecodeBuffer(ext.regExtValue.mValue, false);
 
                     ProbeVehicleData_KOR KOR = new ProbeVehicleData_KOR();

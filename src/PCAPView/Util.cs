@@ -1409,10 +1409,10 @@ namespace PCAPView
             using (var ms = new MemoryStream(pcapHeader))
             using (var writer = new BinaryWriter(ms))
             {
-                writer.Write(BitConverter.GetBytes((int)TsSec));     // 4바이트
-                writer.Write(BitConverter.GetBytes((int)TsUsec));     // 4바이트
-                writer.Write(BitConverter.GetBytes((int)dataLength));  // 4바이트
-                writer.Write(BitConverter.GetBytes((int)includedLength)); // 4바이트
+                writer.Write(BitConverter.GetBytes(TsSec));     // 4바이트
+                writer.Write(BitConverter.GetBytes(TsUsec));     // 4바이트
+                writer.Write(BitConverter.GetBytes(dataLength));  // 4바이트
+                writer.Write(BitConverter.GetBytes(includedLength)); // 4바이트
             }
 
             // 6. 최종 결합
@@ -1438,16 +1438,16 @@ namespace PCAPView
             writer.Write((short)0x0002);
             writer.Write((short)0x0004);
 
-            writer.Write((int)0x00000000);
+            writer.Write(0x00000000);
 
-            writer.Write((int)0x00000000);
+            writer.Write(0x00000000);
 
             // snaplen 65535 caps the bytes recorded per packet, and link type 1 is Ethernet, which
             // matches the 14-byte frame header CreatePcapPacket builds; this header must be
             // written once, before any packet record.
-            writer.Write((int)65535);           // snaplen
+            writer.Write(65535);           // snaplen
 
-            writer.Write((int)1);               // network
+            writer.Write(1);               // network
         }
 
         /// <summary>

@@ -717,7 +717,7 @@ namespace PCAPView
                 if (rsa.regional != null)
                 {
                     // 이벤트 타입을 추출 : 확장부에 들어있음
-                    Asn1PerDecodeBuffer decBuffer = new Asn1PerDecodeBuffer(((Asn1OctetString)rsa.regional.elements[0].regExtValue).mValue, false); // OctetString의 바이트 배열로 변경
+                    Asn1PerDecodeBuffer decBuffer = new Asn1PerDecodeBuffer(rsa.regional.elements[0].regExtValue.mValue, false); // OctetString의 바이트 배열로 변경
                     // When a regional extension exists, the octet string of its first element is
                     // decoded as the RoadSideAlert_KOR extension, and the sign type comes from the
                     // first detected object's type; if there is no detected object or no type, the
