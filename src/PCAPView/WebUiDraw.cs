@@ -498,7 +498,7 @@ namespace PCAPView
 
         // ---------------------------
         // Common decode + hash + meta
-        // (FR-3: Decode once per packet)
+        // (Decode once per packet)
         // ---------------------------
         private bool TryDecodeCtx(int rseid, int num, byte[] payload, int holdMs, DateTime nowUtc, out DecodedCtx ctx)
         {
@@ -865,7 +865,6 @@ namespace PCAPView
 
             // =========================
             // Focus BSM (ID change + different vehicle fallback)
-            // NOTE: keep ALL existing DrawSet/Path logic as-is below.
             // =========================
             var vehSize = ExtractVehSize(BSM);
 
@@ -909,7 +908,7 @@ namespace PCAPView
                         double d = DistanceMeters(_focusLastPos, new GeoCoordinate { Latitude = my_lat, Longitude = my_lon });
                         if (d <= FOCUS_REACQUIRE_MAX_DIST_M)
                         {
-                            // ID replacement: update _focusBsmId and keep ALL existing DrawSet/Path logic as-is
+                            // ID replacement: update _focusBsmId
                             _focusBsmId = bsmid;
                             if (vehSize != null) _focusVehSize = vehSize;
                             _focusLastPos = new GeoCoordinate { Latitude = my_lat, Longitude = my_lon };
