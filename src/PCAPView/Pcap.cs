@@ -783,7 +783,7 @@ namespace PCAPView
         }
 
         /// <summary>
-        /// Tazmen WAVE Packet Encapsulation 헤더 파서
+        /// TZSP (TaZmen Sniffer Protocol) 헤더 파서
         /// </summary>
         private static bool TryParseTazmenTzsp(byte[] buf, out int afterOptionsOffset, out TzspInfo info)
         {
@@ -934,7 +934,7 @@ namespace PCAPView
         {
             if (payload == null || payload.Length < 2) return false;
 
-            // 0) 8911 포트(Tazmen WAVE packet encapsulation): 33바이트 제어헤더 후 DOT3 시작
+            // 0) 8911 포트: 33바이트 제어헤더 후 DOT3 시작
             if (dstPort == 8911)
             {
                 // Payloads of 33 bytes or fewer leave nothing after the header and fail.
@@ -951,10 +951,10 @@ namespace PCAPView
                 return false;
             }
 
-            // 1) Tazmen WAVE Packet Encapsulation(TZSP IEEE802.11, 37008):
+            // 1) TaZmen Sniffer Protocol (TZSP, IEEE802.11, 37008):
             if (dstPort == 37008)
             {
-                // 1) Tazmen WAVE Packet Encapsulation + 2) 802.11 Header Skip
+                // 1) TZSP + 2) 802.11 Header Skip
                 if (!TrySkipTazmenTzspAnd80211(payload, out int afterHdr, out var signal, out var rate, out var hasFcs))
                     return false;
 
