@@ -613,15 +613,15 @@ namespace PCAPView
                         {
                             // id joins region and intersection id with an underscore, taken from
                             // the first intersection only. For example, region 0 and id 1234 give
-                            // "0_1234".
-                            id = MapMsg.intersections.elements[0].id.region.mValue.ToString() + "_" + MapMsg.intersections.elements[0].id.id.mValue.ToString();
+                            // "0_1234", and id 1234 with no region gives "_1234".
+                            id = MapMsg.intersections.elements[0].id.region?.mValue.ToString() + "_" + MapMsg.intersections.elements[0].id.id.mValue.ToString();
                         }
                         if (MapMsg.roadSegments != null && MapMsg.roadSegments.elements.Length != 0)
                         {
                             // When the MAP also carries road segments, this overwrites the
                             // intersection id, so the first road segment wins if both lists are
                             // present.
-                            id = MapMsg.roadSegments.elements[0].id.region.mValue.ToString() + "_" + MapMsg.roadSegments.elements[0].id.id.mValue.ToString();
+                            id = MapMsg.roadSegments.elements[0].id.region?.mValue.ToString() + "_" + MapMsg.roadSegments.elements[0].id.id.mValue.ToString();
                         }
 
                         // j2735str
@@ -761,7 +761,7 @@ namespace PCAPView
                         {
                             // Only the entityID choice yields an id. A probe identified any other
                             // way leaves id as "null".
-                            if (PVDmsg.probeID.id.ChoiceID == DSRC.VehicleID._ENTITYID)
+                            if (PVDmsg.probeID.id != null && PVDmsg.probeID.id.ChoiceID == DSRC.VehicleID._ENTITYID)
                             {
                                 DSRC.TemporaryID TempVehicleID = (DSRC.TemporaryID)PVDmsg.probeID.id.GetElement();
                                 id = TempVehicleID.ToString();
@@ -921,8 +921,12 @@ namespace PCAPView
                         }
 
                         // ID
-                        DSRC.FurtherInfoID TimId = (DSRC.FurtherInfoID)TIMmsg.dataFrames.elements[0].msgId.GetElement();
-                        id = TimId.ToString();
+                        // A first frame named by a road sign leaves id as "null".
+                        if (TIMmsg.dataFrames.elements[0].msgId.ChoiceID == DSRC.TravelerDataFrame_msgId._FURTHERINFOID)
+                        {
+                            DSRC.FurtherInfoID TimId = (DSRC.FurtherInfoID)TIMmsg.dataFrames.elements[0].msgId.GetElement();
+                            id = TimId.ToString();
+                        }
 
                         if (TIMmsg.dataFrames.elements.Length == 0)
                             break;
@@ -1384,8 +1388,9 @@ namespace PCAPView
 
                         // The computed lane takes the reference lane's node count and shifts every
                         // node by the same offset, in centimetres divided by 100. For example, an
-                        // X offset of 350 moves each node 3.5 along X.
-                        int numVehicleLaneNode = mapCoordline[pntIndex].Length;
+                        // X offset of 350 moves each node 3.5 along X. A reference lane without a
+                        // polyline leaves the computed lane null.
+                        int numVehicleLaneNode = mapCoordline[pntIndex]?.Length ?? 0;
                         if (numVehicleLaneNode > 0)
                         {
                             mapCoordline[i] = new WGS84Coord[numVehicleLaneNode];
@@ -1600,7 +1605,7 @@ namespace PCAPView
                             dY = (int)((DSRC.DrivenLineOffsetLg)compLane.offsetYaxis.GetElement()).mValue;
                         }
 
-                        int numVehicleLaneNode = mapCoordline[pntIndex].Length;
+                        int numVehicleLaneNode = mapCoordline[pntIndex]?.Length ?? 0;
                         if (numVehicleLaneNode > 0)
                         {
                             mapCoordline[i] = new WGS84Coord[numVehicleLaneNode];
@@ -1721,7 +1726,7 @@ namespace PCAPView
 
                 // id is filled only for the entityID choice. Any other probe identification leaves
                 // it null.
-                if (PVDmsg.probeID != null && PVDmsg.probeID.id.ChoiceID == DSRC.VehicleID._ENTITYID)
+                if (PVDmsg.probeID?.id != null && PVDmsg.probeID.id.ChoiceID == DSRC.VehicleID._ENTITYID)
                 {
                     DSRC.TemporaryID temp = (DSRC.TemporaryID)PVDmsg.probeID.id.GetElement();
                     id = temp.ToString();

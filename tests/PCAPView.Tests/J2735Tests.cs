@@ -2,7 +2,8 @@
  * J2735 decoding through the program's own path (SAEJ2735: MessageFrame, then the message type from
  * value_.mValue): UPER vectors made independently from the standard's ASN.1, decode
  * to their values and print; one message of each type PCAPView handles, encoded by the codec,
- * decodes back equal; a TIM region's lat/lon and x/y node offsets turn into points from the anchor.
+ * decodes back equal; a TIM region's lat/lon and x/y node offsets turn into points from the anchor;
+ * MAP, TIM and PVD summaries keep their label when an optional id is absent.
  */
 using System;
 using System.Collections.Generic;
@@ -190,6 +191,35 @@ public class J2735Tests
             Assert.Equal(inner, Bytes((Asn1Type)dec));
             Assert.Equal(Text(msg), Text((Asn1Type)dec));
         }
+    }
+
+    [Fact]
+    public void SummariesOfMessagesWithoutAnOptionalIdKeepTheirLabel()
+    {
+        static byte[] Frame(long id, Asn1Type msg) => Bytes(new DSRC.MessageFrame(new DSRC.DSRCmsgID(id), new DSRC.MsgFrameMsgData(Bytes(msg))));
+
+        // A MAP whose intersection reference has no region.
+        var map = Decode<DSRC.MapData>(MapHex, 18);
+        map.intersections.elements[0].id.region = null;
+        Assert.Equal("MAP", SAEJ2735.GetDSRCmsgIDString_MessageFrame(Frame(18, map), out string id, out _, out _, out _));
+        Assert.Equal("_1234", id);
+
+        // A TIM whose first frame is named by a road sign, not a further-info id.
+        var tim = Decode<DSRC.TravelerInformation>(TimHex, 31);
+        var first = tim.dataFrames.elements[0];
+        first.msgId.Set_roadSignID(new DSRC.RoadSignID(first.regions.elements[0].anchor, new DSRC.HeadingSlice(new byte[] { 0xFF, 0xFF })));
+        Assert.Equal("TIM", SAEJ2735.GetDSRCmsgIDString_MessageFrame(Frame(31, tim), out id, out _, out _, out _));
+        Assert.Equal("null", id);
+
+        // A PVD whose probe ident gives only the vehicle type.
+        var position = new DSRC.FullPositionVector { long_ = new DSRC.Longitude(1270000000), lat = new DSRC.Latitude(375000000) };
+        var pvd = new DSRC.ProbeVehicleData(position, new DSRC.VehicleClassification(), new DSRC.ProbeVehicleData_snapshots(new[] { new DSRC.Snapshot(position) }));
+        pvd.probeID = new DSRC.VehicleIdent { vehicleType = DSRC.VehicleType.car() };
+        byte[] pvdFrame = Frame(SAEJ2735.pvdData_msgID, pvd);
+        Assert.Equal("PVD", SAEJ2735.GetDSRCmsgIDString_MessageFrame(pvdFrame, out id, out _, out _, out _));
+        Assert.Equal("null", id);
+        Assert.True(SAEJ2735.GetPvdKeyPos(pvdFrame, out id, out double lat, out double lon, out _));
+        Assert.Equal((null, 37.5, 127.0), (id, lat, lon));
     }
 
     static object DecodeAny(string hex)

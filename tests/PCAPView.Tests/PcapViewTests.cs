@@ -2,7 +2,7 @@
  * The viewer's jobs below the window, through the real classes as MainWindow joins them:
  * Pcap.Load of pcap and pcapng captures into rows and detail texts, PcapAnalyzer plus
  * PlaybackController playing the BSM schedule, and a MAP's lanes placed by GetMapCoordline and
- * Coordinate.
+ * Coordinate, a computed lane without a usable reference lane left unplaced.
  */
 using System;
 using System.Collections.Generic;
@@ -173,6 +173,22 @@ namespace PCAPView.Tests
 
             var entry = Coordinate.ProcessNodeCoordinates(node, new WGS84Coord(RefLat, RefLon));
             Assert.Equal(n0.Longitude, entry.Longitude, 12);
+        }
+
+        [Fact]
+        public void Map_computed_lane_whose_reference_lane_has_no_polyline_stays_null()
+        {
+            // Lane 1 is computed from lane 2, a crosswalk, in an intersection and in a road segment.
+            var ig = DecodeMapIntersection();
+            var lanes = ig.laneSet.elements;
+            lanes[1].laneAttributes.laneType.Set_crosswalk(new DSRC.LaneAttributes_Crosswalk(new byte[2]));
+            lanes[0].nodeList.Set_computed(new DSRC.ComputedLane(new DSRC.LaneID(2),
+                new DSRC.ComputedLane_offsetXaxis(DSRC.ComputedLane_offsetXaxis._SMALL, new DSRC.DrivenLineOffsetSm(350)),
+                new DSRC.ComputedLane_offsetYaxis(DSRC.ComputedLane_offsetYaxis._SMALL, new DSRC.DrivenLineOffsetSm(0)), null, null, null, null));
+
+            Assert.All(SAEJ2735.GetMapCoordline(ig), Assert.Null);
+            var segment = new DSRC.RoadSegment { refPoint = ig.refPoint, roadLaneSet = new DSRC.RoadLaneSetList(lanes) };
+            Assert.All(SAEJ2735.GetMapCoordline(segment), Assert.Null);
         }
     }
 }
