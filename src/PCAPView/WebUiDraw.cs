@@ -553,8 +553,8 @@ namespace PCAPView
                     if (ig?.id == null) continue;
 
                     // Example: region 0 and id 1234 give mapId "0_1234" and key "MAP:5:0_1234" for
-                    // roadside unit 5.
-                    string mapId = $"{ig.id.region.mValue}_{ig.id.id.mValue}";
+                    // roadside unit 5; with no region the mapId is "_1234".
+                    string mapId = $"{ig.id.region?.mValue}_{ig.id.id.mValue}";
                     string tkey = $"MAP:{ctx.Rseid}:{mapId}";
 
                     // The callback captures this iteration's mapId, so expiry clears only that
@@ -587,7 +587,7 @@ namespace PCAPView
                     var rs = map.roadSegments.elements[i];
                     if (rs?.id == null) continue;
 
-                    string mapId = $"{rs.id.region.mValue}_{rs.id.id.mValue}";
+                    string mapId = $"{rs.id.region?.mValue}_{rs.id.id.mValue}";
                     string tkey = $"MAP:{ctx.Rseid}:{mapId}";
 
                     Action clearRS = () =>
@@ -622,7 +622,7 @@ namespace PCAPView
             {
                 if (st?.id == null) continue;
 
-                string mapId = $"{st.id.region.mValue}_{st.id.id.mValue}";
+                string mapId = $"{st.id.region?.mValue}_{st.id.id.mValue}";
                 // Without a drawn MAP of this intersection there is nowhere to place the icons.
                 if (!_mapGeometry.TryGetValue(mapId, out var ig)) continue;
 
@@ -661,7 +661,8 @@ namespace PCAPView
                     }
 
                     // Colour is the first event's phase state; time is the seconds left to
-                    // minEndTime within the hour (one decimal), empty when absent or unknown (36000+).
+                    // minEndTime (one decimal), across the top of the hour and 0 once it has just
+                    // passed, empty when absent or unknown (36000+).
                     int leftColour = 0, straightColour = 0;
                     string leftTime = "", straightTime = "";
                     foreach (var ms in st.states.elements)
@@ -675,7 +676,7 @@ namespace PCAPView
                         if (ev.timing != null && ev.timing.minEndTime.mValue < 36000)
                         {
                             double left = ev.timing.minEndTime.mValue - nowMark;
-                            if (left < 0) left += 36000;
+                            if (left < -18000) left += 36000; else if (left < 0) left = 0;
                             time = (left / 10.0).ToString("F1", CultureInfo.InvariantCulture);
                         }
 
@@ -718,9 +719,10 @@ namespace PCAPView
             }
 
             // Example: fid "5", object type 3, lat 375665000 and lon 1269780000 give pid
-            // "5_3_375665000_1269780000"; an alert that moves gets a new key and marker.
-            pid = pid + "_" + rsa.position.lat.mValue.ToString();
-            pid = pid + "_" + rsa.position.long_.mValue.ToString();
+            // "5_3_375665000_1269780000"; an alert that moves gets a new key and marker, and one
+            // without a position gives 0 for both.
+            pid = pid + "_" + (rsa.position?.lat.mValue ?? 0).ToString();
+            pid = pid + "_" + (rsa.position?.long_.mValue ?? 0).ToString();
 
             string tkey = $"RSA:{ctx.Rseid}:{pid}";
             uint hash = Fnv1a32(ctx.Payload);
@@ -749,11 +751,10 @@ namespace PCAPView
             // FID 필터
             try
             {
-                // The filter reads the first data frame's msgId as a FurtherInfoID; if that frame
-                // is missing or holds another choice, the cast or index throws and the message is
-                // dropped even when no filter is set.
-                var fid = (DSRC.FurtherInfoID)tim.dataFrames.elements[0].msgId.GetElement();
-                string fidStr = fid.ToString();
+                // The filter reads the first data frame's msgId as a FurtherInfoID; a frame that
+                // holds another choice has no FID, so it passes only when no filter is set.
+                var fid = tim.dataFrames.elements[0].msgId.GetElement() as DSRC.FurtherInfoID;
+                string fidStr = fid?.ToString();
 
                 if (!string.IsNullOrEmpty(fidFilter) && !fidFilter.Equals(fidStr, StringComparison.OrdinalIgnoreCase))
                     return;
@@ -764,8 +765,8 @@ namespace PCAPView
             }
 
             // Keyed by packetID per roadside unit, so a new packet ID is a separate point and the
-            // old one remains until its TTL runs out.
-            string pid = tim.packetID.ToString();
+            // old one remains until its TTL runs out. A TIM without a packet ID is keyed "0".
+            string pid = tim.packetID?.ToString() ?? "0";
             string tkey = $"TIM:{ctx.Rseid}:{pid}";
 
             Action clear = () =>
@@ -1187,7 +1188,7 @@ namespace PCAPView
             // Builds per-lane arrays indexed like laneSet, draws each lane, then draws connector
             // lines between lane entry points in a second pass that needs every lane's entry point
             // first.
-            string mapId = $"{ig.id.region.mValue}_{ig.id.id.mValue}";
+            string mapId = $"{ig.id.region?.mValue}_{ig.id.id.mValue}";
             _mapGeometry[mapId] = ig;
 
             double refLat = ig.refPoint.lat.mValue / (double)Util.COORDINATE_MULTIPLIER;
@@ -1343,7 +1344,7 @@ namespace PCAPView
         private void ProcessRoadSegmentData(DSRC.RoadSegment roadSegment, int holdMs)
         {
             // Same lane pipeline as intersections but without speed limits or connector lines.
-            string mapId = $"{roadSegment.id.region.mValue}_{roadSegment.id.id.mValue}";
+            string mapId = $"{roadSegment.id.region?.mValue}_{roadSegment.id.id.mValue}";
 
             double refLat = roadSegment.refPoint.lat.mValue / (double)Util.COORDINATE_MULTIPLIER;
             double refLon = roadSegment.refPoint.long_.mValue / (double)Util.COORDINATE_MULTIPLIER;
