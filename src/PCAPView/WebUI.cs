@@ -547,15 +547,16 @@ namespace PCAPView
                                     ITIScodes firstCode = (ITIScodes)speedlimit.elements[0].item.GetElement();
                                     ITIScodes secondCode = null;
 
-                                    if (speedlimit.elements[1] != null)
+                                    if (speedlimit.elements.Length > 1 && speedlimit.elements[1] != null
+                                        && speedlimit.elements[1].item.ChoiceID == SpeedLimit_element_item._ITIS)
                                     {
                                         secondCode = (ITIScodes)speedlimit.elements[1].item.GetElement();
                                     }
 
                                     // The speed-limit kind keeps the first code only when it is
                                     // 4124 or 8026. For 268 the second element's code is used
-                                    // instead, when a second element exists. Any other first code
-                                    // leaves signType at 0.
+                                    // instead, when a second element exists and is a code. Any
+                                    // other first code leaves signType at 0.
                                     if ((int)firstCode.mValue == 4124) // 주행 시작
                                     {
                                         signType = (int)firstCode.mValue;
@@ -631,9 +632,10 @@ namespace PCAPView
                             if (tg.description.ChoiceID == GeographicalPath_description._PATH)
                             {
                                 // Offsets are turned into absolute coordinates relative to the
-                                // first region's anchor, so every region of a frame is placed from
-                                // that one reference point.
-                                polyPoints = Util.OffsetSystemToCoordinates((OffsetSystem)tg.description.GetElement(), refPoint);
+                                // region's own anchor, or to the first region's anchor when this
+                                // region has none.
+                                WGS84Coord regionRef = tg.anchor == null ? refPoint : new WGS84Coord(tg.anchor.lat.mValue / (double)Util.COORDINATE_MULTIPLIER, tg.anchor.long_.mValue / (double)Util.COORDINATE_MULTIPLIER);
+                                polyPoints = Util.OffsetSystemToCoordinates((OffsetSystem)tg.description.GetElement(), regionRef);
 
                                 for (int cpos = 0; cpos < polyPoints.Count; cpos++)
                                 {
