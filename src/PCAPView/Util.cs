@@ -996,9 +996,10 @@ namespace PCAPView
             using (Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
             {
                 socket.Connect(ipEndPoint);
+                socket.ReceiveTimeout = 3000;
                 socket.Send(ntpData);
-                // Receive blocks until the reply arrives and overwrites the same 48-byte buffer
-                // that held the request.
+                // Receive waits up to 3 s for the reply, else throws SocketException, and overwrites
+                // the same 48-byte buffer that held the request.
                 int receivedBytes = socket.Receive(ntpData);
             }
 
